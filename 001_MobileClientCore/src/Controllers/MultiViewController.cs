@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.Linq;
+using MobileClient.Core.Commands;
+using MobileClient.Core.Controllers.Abstract;
+using MobileClient.Core.Exceptions;
+using MobileClient.Core.Fields;
+using MobileClient.Core.Model;
+using MobileClient.Core.Utilities;
+using MobileClient.Data;
+
+namespace MobileClient.Core.Controllers
+{
+    /// <summary>
+    /// Dashboard that holds one sub-controller per view name in its "views" definition, in that
+    /// order.
+    /// </summary>
+    public class MultiViewController : DashboardController
+    {
+        public Controller[] SubControllers { get; private set; }
+
+        private Controller currentController;
+        public Controller CurrentController
+        {
+            get
+            {
+                return this.currentController;
+            }
+            set
+            {
+                this.currentController = value;
+            }
+        }
+
+        
+        internal MultiViewController(MobileView view, ApplicationManager appManager, Controller parentController, Field parentField) : base(view, appManager, parentController, parentField)
+        {
+            var views = this.Definitions.GetArray("views");
+
+            // A missing or empty list is a configuration error, so SubControllers always holds at
+            // least one entry.
+            if (views == null || views.Length == 0)
+                throw new ConfigurationException("No views defined.");
+
+            var _subControllers = new List<Controller>();
+
+            // One configuration connection serves every view lookup and is disposed once all
+            // controllers exist.
+            using (var con = this.CreateConfigConnection())
+            {
+                foreach (var item in views)
+                {
+                    var command = new GetViewCommand();
+                    var iview = command.GetView(con, item);
+                    ViewController viewController = this.AppManager.MappingFactory.CreateController(iview, this);
+                    _subControllers.Add(viewController);
+                }
+            }
+
+            this.SubControllers = _subControllers.ToArray();
+        }
+
+        /// <summary>
+        /// Sub-controllers share this controller's history, so they must be initialised after it.
+        /// </summary>
+        internal override void InitMvvm(DataHistoryMvvm history)
+        {
+            base.InitMvvm(history);
+
+            foreach (var c in this.SubControllers)
+                c.InitMvvm(history);
+        }
+    }
+}

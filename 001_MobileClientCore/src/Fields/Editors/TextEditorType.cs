@@ -1,0 +1,12 @@
+namespace MobileClient.Core.Fields.Editors
+{
+    /// <summary>
+    /// Text box style: single line, multiline or scrolling.
+    /// </summary>
+    public enum TextEditorType
+    {
+        Default,
+        Multiline,
+        Scrolling,
+    }
+}

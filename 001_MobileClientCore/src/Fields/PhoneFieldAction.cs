@@ -1,0 +1,12 @@
+namespace MobileClient.Core.Fields
+{
+    /// <summary>
+    /// Actions a phone field offers: both, call only or SMS only.
+    /// </summary>
+    public enum PhoneFieldAction
+    {
+        All,
+        Call,
+        SMS
+    }
+}

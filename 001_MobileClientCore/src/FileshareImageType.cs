@@ -1,0 +1,11 @@
+namespace MobileClient.Core
+{
+    /// <summary>
+    /// Image formats for fileshare photos.
+    /// </summary>
+    public enum FileshareImageType
+    {
+        Jpeg,
+        Png
+    }
+}

@@ -1,0 +1,11 @@
+namespace MobileClient.Core.Model
+{
+    /// <summary>
+    /// Kind of application configuration.
+    /// </summary>
+    public enum ApplicationType
+    {
+        ProductKey,
+        Dynamics,
+    }
+}

@@ -1,0 +1,9 @@
+namespace MobileClient.Core.Model
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    class Change
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace MobileClient.Core.Model
+{
+    public enum State
+    {
+        NotDownloaded,
+        OldVersion,
+        ActualVersion,
+        Downloading
+    }
+}

@@ -1,0 +1,8 @@
+namespace MobileClient.Core.Model
+{
+    public enum StatementType
+    {
+        Query,
+        JavaScript
+    }
+}

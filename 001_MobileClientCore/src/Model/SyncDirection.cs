@@ -1,0 +1,9 @@
+namespace MobileClient.Core.Model
+{
+    public enum SyncDirection
+    {
+        TwoWay,
+        ClientToServer,
+        ServerToClient,
+    }
+}

@@ -1,0 +1,9 @@
+namespace MobileClient.Core.Model
+{
+    public enum TextAlignment
+    {
+        Left,
+        Right,
+        Center,
+    }
+}

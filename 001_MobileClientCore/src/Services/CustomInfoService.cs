@@ -1,0 +1,49 @@
+using System;
+using DataObjects;
+using MobileClient.Core.Services.TestData;
+using System.Net.Http;
+using Newtonsoft.Json;
+using Talnolio.Common.Portable.Encryption;
+using MobileClient.Core.Exceptions;
+namespace MobileClient.Core.Services
+{
+    /// <summary>
+    /// Derives from Exception directly, so handlers catching UserException do not catch it.
+    /// </summary>
+    public class InfoServiceUnavailableException : Exception
+    {
+        public InfoServiceUnavailableException(): base()
+        {
+
+        }
+        public InfoServiceUnavailableException(string message):base(message)
+        {
+
+        }
+        public InfoServiceUnavailableException(string message, Exception inner):
+            base(message, inner)
+        {
+
+        }
+    }
+    /// <summary>
+    /// A UserException, so any handler for UserException catches this one too.
+    /// </summary>
+    public class InfoServiceLicenseException : UserException
+    {
+        public InfoServiceLicenseException():base()
+        {
+
+        }
+        public InfoServiceLicenseException(string message) : base(message)
+        {
+
+        }
+        public InfoServiceLicenseException(string message, Exception inner)
+            : base(message, inner)
+        {
+
+        }
+    }
+
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Threading.Tasks;
+
+namespace MobileClient.Core.Services.Mvvm
+{
+    public interface IErrorServiceSession
+    {
+        /// <summary>
+        /// showNotification decides whether the user gets a notice.
+        /// </summary>
+        void HandleException(Exception exception, bool showNotification);
+        void ShowException(Exception exception);
+        Task ShowExceptionAsync(Exception exception);
+    }
+}

@@ -1,0 +1,11 @@
+namespace MobileClient.Core
+{
+    /// <summary>
+    /// Thread on which work is run.
+    /// </summary>
+    public enum ThreadType
+    {
+        MainThread,
+        BackgroundThread,
+    }
+}

@@ -1,0 +1,10 @@
+namespace MobileClient.Core
+{
+    /// <summary>
+    /// Holds only the user type for now.
+    /// </summary>
+    public class User
+    {
+        public UserTypes UserType { get; set; }
+    }
+}

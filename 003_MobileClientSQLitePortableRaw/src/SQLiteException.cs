@@ -1,0 +1,40 @@
+using System;
+
+namespace MobileClient.SQLite.PortableRaw
+{
+    public class SQLiteException : Exception
+    {
+        public SQLiteException()
+        {
+            this.GetBaseException();
+        }
+        
+        public SQLiteException(string message)
+            : base(message)
+        {
+        }
+
+        public SQLiteException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+        }
+
+        public static SQLiteException FromResultCode(int rc)
+        {
+            // The typed null picks the two-argument overload, giving a code-only message.
+            return SQLiteException.FromResultCode(rc, (SQLitePCL.sqlite3)null);
+        }
+
+        public static SQLiteException FromResultCode(int rc, SQLitePCL.sqlite3 db)
+        {
+            string messText;
+            // With a connection, the engine's error text for it follows the code in parentheses;
+            // without one, only the number appears.
+            if (db != null)
+                messText = string.Format("SQLite error: {0} ({1})", rc, SQLitePCL.raw.sqlite3_errmsg(db));
+            else
+                messText = string.Format("SQLite error: {0}", rc);
+            return new SQLiteException(messText);
+        }
+    }
+}
