@@ -7,8 +7,6 @@ namespace NChart3D_Android {
 		/// <summary>
 		/// One cached method ID per Java method, shared across all NChart instances.
 		/// </summary>
-		static IntPtr id_shouldLimitRotationX;
-		static IntPtr id_setShouldLimitRotationX_Z;
 		/// <summary>
 		/// The property is unsafe because the setter uses stackalloc for the JNI argument array.
 		/// </summary>
@@ -52,7 +50,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_shouldStopAtCenter;
 		/// <summary>
 		/// The runtime finds this method by the name string in the Register attribute on the
 		/// getter, not through any C# call. Renaming it or its Register string breaks registration
@@ -78,7 +75,6 @@ namespace NChart3D_Android {
 			return __this.ShouldStopAtCenter;
 		}
 
-		static Delegate cb_setShouldStopAtCenter_Z;
 #pragma warning disable 0169
 		static Delegate GetSetShouldStopAtCenter_ZHandler ()
 		{
@@ -98,8 +94,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_shouldStopAtCenter;
-		static IntPtr id_setShouldStopAtCenter_Z;
 		public virtual unsafe bool ShouldStopAtCenter {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='shouldStopAtCenter' and count(parameter)=0]"
 			[Register ("shouldStopAtCenter", "()Z", "GetIsShouldStopAtCenterHandler")]
@@ -128,7 +122,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_shouldToggleAutoScrollByPan;
 		static Delegate GetIsShouldToggleAutoScrollByPanHandler ()
 		{
 			if (cb_shouldToggleAutoScrollByPan == null)
@@ -142,7 +135,6 @@ namespace NChart3D_Android {
 			return __this.ShouldToggleAutoScrollByPan;
 		}
 
-		static Delegate cb_setShouldToggleAutoScrollByPan_Z;
 #pragma warning disable 0169
 		static Delegate GetSetShouldToggleAutoScrollByPan_ZHandler ()
 		{
@@ -158,8 +150,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_shouldToggleAutoScrollByPan;
-		static IntPtr id_setShouldToggleAutoScrollByPan_Z;
 		public virtual unsafe bool ShouldToggleAutoScrollByPan {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='shouldToggleAutoScrollByPan' and count(parameter)=0]"
 			[Register ("shouldToggleAutoScrollByPan", "()Z", "GetIsShouldToggleAutoScrollByPanHandler")]
@@ -185,7 +175,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_isShowFPS;
 		static Delegate GetIsShowFPSHandler ()
 		{
 			if (cb_isShowFPS == null)
@@ -199,7 +188,6 @@ namespace NChart3D_Android {
 			return __this.ShowFPS;
 		}
 
-		static Delegate cb_setShowFPS_Z;
 #pragma warning disable 0169
 		static Delegate GetSetShowFPS_ZHandler ()
 		{
@@ -215,8 +203,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_isShowFPS;
-		static IntPtr id_setShowFPS_Z;
 		/// <summary>
 		/// The Java getter is named isShowFPS, so both the cached ID and the Register string use
 		/// that name rather than getShowFPS.
@@ -246,7 +232,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_getSizeAxis;
 		static Delegate GetGetSizeAxisHandler ()
 		{
 			if (cb_getSizeAxis == null)
@@ -263,7 +248,6 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.SizeAxis);
 		}
 
-		static IntPtr id_getSizeAxis;
 		/// <summary>
 		/// Only a getter is bound, so the size axis object cannot be replaced from C#. Its settings
 		/// are changed through the returned object.
@@ -284,7 +268,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_isStreamingMode;
 		static Delegate GetIsStreamingModeHandler ()
 		{
 			if (cb_isStreamingMode == null)
@@ -302,7 +285,6 @@ namespace NChart3D_Android {
 			return __this.StreamingMode;
 		}
 
-		static Delegate cb_setStreamingMode_Z;
 #pragma warning disable 0169
 		static Delegate GetSetStreamingMode_ZHandler ()
 		{
@@ -318,8 +300,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_isStreamingMode;
-		static IntPtr id_setStreamingMode_Z;
 		/// <summary>
 		/// The Java getter is isStreamingMode. The C# name drops the "is" prefix, but the JNI
 		/// lookup must keep it.
@@ -349,7 +329,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_getTimeAxis;
 		static Delegate GetGetTimeAxisHandler ()
 		{
 			if (cb_getTimeAxis == null)
@@ -367,7 +346,6 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.TimeAxis);
 		}
 
-		static IntPtr id_getTimeAxis;
 		/// <summary>
 		/// Read-only like SizeAxis, with the same local-reference handling for the returned
 		/// NChartTimeAxis.
@@ -385,7 +363,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_isUseParallelProjection;
 		static Delegate GetIsUseParallelProjectionHandler ()
 		{
 			if (cb_isUseParallelProjection == null)
@@ -399,7 +376,6 @@ namespace NChart3D_Android {
 			return __this.UseParallelProjection;
 		}
 
-		static Delegate cb_setUseParallelProjection_Z;
 #pragma warning disable 0169
 		static Delegate GetSetUseParallelProjection_ZHandler ()
 		{
@@ -415,8 +391,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_isUseParallelProjection;
-		static IntPtr id_setUseParallelProjection_Z;
 		/// <summary>
 		/// The Java getter is isUseParallelProjection. As with StreamingMode, the JNI lookup keeps
 		/// the "is" prefix.
@@ -446,7 +420,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_getUserInteractionMode;
 		static Delegate GetGetUserInteractionModeHandler ()
 		{
 			if (cb_getUserInteractionMode == null)
@@ -464,7 +437,6 @@ namespace NChart3D_Android {
 			return __this.UserInteractionMode;
 		}
 
-		static Delegate cb_setUserInteractionMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetUserInteractionMode_IHandler ()
 		{
@@ -480,8 +452,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getUserInteractionMode;
-		static IntPtr id_setUserInteractionMode_I;
 		/// <summary>
 		/// The mode is a plain int across JNI, and this binding adds no enum or range limits.
 		/// </summary>
@@ -512,7 +482,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_getVersionInfo;
 		static Delegate GetGetVersionInfoHandler ()
 		{
 			if (cb_getVersionInfo == null)
@@ -529,7 +498,6 @@ namespace NChart3D_Android {
 			return JNIEnv.NewString (__this.VersionInfo);
 		}
 
-		static IntPtr id_getVersionInfo;
 		/// <summary>
 		/// Read-only; each read makes a JNI call and builds a new managed string.
 		/// </summary>
@@ -549,7 +517,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_getXAngle;
 		static Delegate GetGetXAngleHandler ()
 		{
 			if (cb_getXAngle == null)
@@ -566,7 +533,6 @@ namespace NChart3D_Android {
 			return __this.XAngle;
 		}
 
-		static Delegate cb_setXAngle_F;
 #pragma warning disable 0169
 		static Delegate GetSetXAngle_FHandler ()
 		{
@@ -582,8 +548,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getXAngle;
-		static IntPtr id_setXAngle_F;
 		/// <summary>
 		/// The angle is passed as a 32-bit float in both directions, matching "()F" and "(F)V".
 		/// </summary>
@@ -615,7 +579,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_getYAngle;
 		static Delegate GetGetYAngleHandler ()
 		{
 			if (cb_getYAngle == null)
@@ -629,7 +592,6 @@ namespace NChart3D_Android {
 			return __this.YAngle;
 		}
 
-		static Delegate cb_setYAngle_F;
 #pragma warning disable 0169
 		static Delegate GetSetYAngle_FHandler ()
 		{
@@ -645,8 +607,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getYAngle;
-		static IntPtr id_setYAngle_F;
 		/// <summary>
 		/// Same float marshalling as XAngle.
 		/// </summary>
@@ -675,7 +635,6 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_getZoom;
 		static Delegate GetGetZoomHandler ()
 		{
 			if (cb_getZoom == null)
@@ -689,7 +648,6 @@ namespace NChart3D_Android {
 			return __this.Zoom;
 		}
 
-		static Delegate cb_setZoom_F;
 #pragma warning disable 0169
 		static Delegate GetSetZoom_FHandler ()
 		{

@@ -1,13 +1,9 @@
 using System;
 
-using Android.App;
 using Android.Content;
-using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Android.Views.Animations;
-using Android.Widget;
 using Java.Lang;
 
 namespace NChart3D_Android {

@@ -596,7 +596,6 @@ namespace NChart3D_Android {
 		/// <summary>
 		/// Stays null until the connector below first runs.
 		/// </summary>
-		static Delegate cb_setPointsHistoryLength_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same create-once caching as the other connectors, which keeps the delegate reachable

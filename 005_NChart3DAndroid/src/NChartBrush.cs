@@ -1,5 +1,4 @@
 using Android.Runtime;
-using Android.Graphics.Drawables;
 using System;
 using Android.Graphics;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Android.OS;
 using Java.Interop;
 using Android.Runtime;
 

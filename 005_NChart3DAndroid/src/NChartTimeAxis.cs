@@ -5,7 +5,6 @@ using Android.Graphics;
 using Android.Content;
 using Android.Views;
 using Java.Lang;
-using Java.Nio;
 
 namespace NChart3D_Android {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Android.Graphics;
 using Android.Views;
-using Java.IO;
 
 namespace NChart3D_Android
 {

@@ -1,0 +1,17 @@
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+
+namespace NChart3D_Android {
+	/// <summary>
+	/// Receives the legend's events. Java implementations are wrapped by INChartLegendDelegateInvoker.
+	/// </summary>
+	[Register("com/fenlemex/NChart/NChartLegendDelegate", "", "NChart3D_Android.INChartLegendDelegateInvoker")]
+	public interface INChartLegendDelegate : IJavaObject, System.IDisposable {
+		/// <summary>
+		/// Called when the entry of a series is clicked in the legend.
+		/// </summary>
+		[Register("seriesClicked", "(Lcom/fenlemex/NChart/NChartSeries;Lcom/fenlemex/NChart/NChartLegend;)V", "GetSeriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_Handler:NChart3D_Android.INChartLegendDelegateInvoker, NChart3D")]
+		void SeriesClicked(NChartSeries series, NChartLegend legend);
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+
+namespace NChart3D_Android {
+
+	/// <summary>
+	/// A mark added to a value axis.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartValueAxisMark']"
+	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartValueAxisMark", DoNotGenerateAcw=true)]
+	public class NChartValueAxisMark : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartValueAxisMark", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (NChartValueAxisMark); }
+		}
+
+		protected NChartValueAxisMark (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

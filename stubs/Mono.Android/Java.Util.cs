@@ -1,0 +1,15 @@
+// Stand-in for Java.Util.Date of Mono.Android (the Xamarin.Android runtime), which the NChart3D
+// binding (005) names as a parameter and result type only.
+
+using System;
+using Android.Runtime;
+
+namespace Java.Util {
+
+	/// <summary>
+	/// java.util.Date.
+	/// </summary>
+	public class Date : Java.Lang.Object {
+		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
