@@ -12,7 +12,6 @@ using MobileClient.Core.Services.Mvvm;
 using MobileClient.Core.Services.Mvvm.Platform;
 using MobileClient.Core.Tasks;
 using MobileClient.Data;
-using MobileClient.Entity.Views;
 using Plugin.Connectivity;
 using System;
 using System.Collections.Generic;
@@ -801,7 +800,7 @@ namespace MobileClient.Core
             using (IConnection connection = ConnectionFactory.CreateLocalConnection())
             {
                 GetViewCommand viewCommand = new GetViewCommand();
-                ViewWithControlsView view = viewCommand.GetView(connection, viewId);
+                MobileView view = viewCommand.GetView(connection, viewId);
 
                 return MappingFactory.CreateMainController(view);
             }

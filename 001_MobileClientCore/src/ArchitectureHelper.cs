@@ -5,9 +5,7 @@ using MobileClient.Core.Controllers;
 using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Commands;
 using MobileClient.Core.Model;
-using MobileClient.Core.Configuration;
 using MobileClient.Data;
-using MobileClient.Core.Clients;
 using MobileClient.Core.Fields;
 
 namespace MobileClient.Core

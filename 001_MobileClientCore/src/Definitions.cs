@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MobileClient.Core.Controllers.Layout;
-using MobileClient.Core.Controllers.Layout.Forms;
 using MobileClient.Core.Exceptions;
 using Talnolio.Common;
 

@@ -29,12 +29,22 @@ namespace MobileClient.Core
 
         /// <summary>
         /// overwriteRows is passed straight to the dialect, which decides how existing rows are
-        /// treated.
+        /// treated. With transaction the save runs in its own transaction, rolled back on failure.
         /// </summary>
-        public static void SaveTable(this IConnection connection, DataTable dataTable, bool overwriteRows)
+        public static void SaveTable(this IConnection connection, DataTable dataTable, bool overwriteRows = true, bool transaction = false)
         {
 			if (connection == null) throw new ArgumentNullException("connection");
+			if (transaction) new Commands.BeginTransactionCommand().Execute(connection);
+			try
+			{
 			connection.Dialect.SaveTable(connection, dataTable, overwriteRows);
+			}
+			catch
+			{
+				if (transaction) new Commands.RollbackTransactionCommand().Execute(connection);
+				throw;
+			}
+			if (transaction) new Commands.CommitTransactionCommand().Execute(connection);
         }
 
         public static void CreateIndex(this IConnection connection, DataIndex index, bool skipIfExists)

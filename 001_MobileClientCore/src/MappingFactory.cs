@@ -219,7 +219,7 @@ namespace MobileClient.Core
 		/// <summary>
 		/// Convenience overload that creates the controller with no parent field.
 		/// </summary>
-		internal ViewController CreateController(MobileView view, Controller parentController)
+		internal ViewController CreateController(MobileView view, Controller parentController = null)
 		{
 			return this.CreateController(view, parentController, null);
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MobileClient.Core.Commands;
-using MobileClient.Core.Commands.Results;
 using MobileClient.Core.Connections;
 using MobileClient.Core.Controllers;
 using MobileClient.Core.Controllers.Abstract;

@@ -7,7 +7,6 @@ using MobileClient.Core.Model;
 using System.Threading.Tasks;
 using System.Net.Http;
 using System.IO;
-using PrinoVo;
 
 namespace MobileClient.Core
 {
@@ -163,7 +162,7 @@ namespace MobileClient.Core
                         {
                             using (Stream stream = await httpClient.GetStreamAsync(name))
                             {
-                                using (Stream fs = ApplicationManager.OSManager.OpenFile(localPath, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite))
+                                using (Stream fs = ApplicationManager.OSManager.OpenFile(localPath, FileMode.Create, FileAccess.ReadWrite))
                                 {
                                     await stream.CopyToAsync(fs);
                                 }

@@ -1,6 +1,5 @@
 using System;
 
-using MobileClient.Core.Types;
 using MobileClient.Data;
 
 namespace MobileClient.SQLite.Common

@@ -111,10 +111,10 @@ namespace MobileClient.SQLite.Common
 
 				assignments.Append(String.Format("\"{0}\" = ?", columnName));
 
-				// SET placeholders take the Initial row version, while the WHERE placeholders
-				// below take the Final version; SET parameters must be added before the key
-				// parameters to match placeholder order.
-				parameters.UnnamedParameters.Add(oldValues[i]);
+				// SET placeholders take the Final (current) row version, while the WHERE
+				// placeholders below take the Initial version; SET parameters must be added before
+				// the key parameters to match placeholder order.
+				parameters.UnnamedParameters.Add(newValues[i]);
 			}
 
 			for (int i = 0; i < dataTable.Columns.Count; i++)
@@ -128,7 +128,7 @@ namespace MobileClient.SQLite.Common
 
 				keyFields.Append(String.Format("\"{0}\" = ?", columnName));
 
-				parameters.UnnamedParameters.Add(newValues[i]);
+				parameters.UnnamedParameters.Add(oldValues[i]);
 			}
 
 			// The no-change return comes before the key check, so a table without a key is only

@@ -205,7 +205,7 @@ namespace RemObjectsServices
 								deltaChange.Type = ChangeType.Delete;
 								break;
 
-							case DBChangeType.Edit:
+							case DBChangeType.Update:
 								deltaChange.Type = ChangeType.Edit;
 								break;
 
@@ -283,7 +283,7 @@ namespace RemObjectsServices
 								if (originalChange != null && (originalChange.Type != ChangeType.Edit ||
 									deltaChange.Type != ChangeType.Edit))
 								{
-									var change = new DBChange(DBChangeType.Edit);
+									var change = new DBChange(DBChangeType.Update);
 
 									foreach (MobileClient.Data.DataColumn column in dataTable.Columns)
 									{
@@ -308,7 +308,7 @@ namespace RemObjectsServices
 											dbChangeType = DBChangeType.Delete;
 											break;
 										case ChangeType.Edit:
-											dbChangeType = DBChangeType.Edit;
+											dbChangeType = DBChangeType.Update;
 											break;
 										case ChangeType.Insert:
 											dbChangeType = DBChangeType.Insert;

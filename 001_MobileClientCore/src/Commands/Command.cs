@@ -47,7 +47,7 @@ namespace MobileClient.Core.Commands {
             }
         }
 
-        public virtual int Execute(MobileClient.Core.Connections.IConnection connection, MobileClient.Core.Connections.IParameterStore parameters)
+        public virtual int Execute(MobileClient.Core.Connections.IConnection connection, MobileClient.Core.Connections.IParameterStore parameters = null)
         {
             if (connection == null)
                 throw new ArgumentNullException("connection");

@@ -19,7 +19,7 @@ namespace MobileClient.Core.Commands {
             if (viewId == null)
                 throw new ArgumentNullException("viewId");
 
-            MobileClient.Core.Commands.Parameter parameter = new Parameter();
+            MobileClient.Core.Parameter parameter = new Parameter();
             parameter.Add(entityTypeId);
             parameter.Add(viewId);
             // The target is bound twice, once for each of the two placeholders.

@@ -13,7 +13,7 @@ namespace MobileClient.Core.Commands {
             if (connection == null)
                 throw new ArgumentNullException("connection");
 
-            MobileClient.Core.Commands.Parameter parameter = new Parameter();
+            MobileClient.Core.Parameter parameter = new Parameter();
             parameter.Add(resourceType);
             parameter.Add(name);
             using (MobileClient.Data.IDataReader resourceReader = this.Query(connection, parameter))

@@ -9,7 +9,7 @@ namespace MobileClient.Core.Commands {
 
         public MobileClient.Core.Model.MobileView GetView(MobileClient.Core.Connections.IConnection connection, string viewId)
         {
-            MobileClient.Core.Commands.Parameter parameter = new Parameter();
+            MobileClient.Core.Parameter parameter = new Parameter();
             parameter.Add(viewId);
             using (MobileClient.Data.IDataReader viewReader = this.Query(connection, parameter))
             {

@@ -14,7 +14,7 @@ namespace MobileClient.Core.Commands {
 
         public MobileView[] GetViews(MobileClient.Core.Connections.IConnection connection, ViewType viewType)
         {
-            MobileClient.Core.Commands.Parameter parameter = new Parameter();
+            MobileClient.Core.Parameter parameter = new Parameter();
             // The type is passed by its enum name, not by its number.
             parameter.Add(EnumHelper.GetName(viewType));
             using (MobileClient.Data.IDataReader viewReader = this.Query(connection, parameter))

@@ -37,7 +37,7 @@ namespace MobileClient.Core.Commands {
 
         public override string GetCommandText(MobileClient.Core.Connections.IConnection connection)
         {
-            return ResolveCommandText(connection, this.LookupString, this.TargetColumnNames, this.TargetTableName, this.TargetKeyColumn);
+            return ResolveCommandText(connection, this.LookupString, string.Join(", ", this.TargetColumnNames), this.TargetTableName, this.TargetKeyColumn);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace MobileClient.Core.Commands {
                 throw new ArgumentNullException("viewId");
 
             // The order must match the placeholders of the "insert_favorite" template.
-            MobileClient.Core.Commands.Parameter parameter = new Parameter();
+            MobileClient.Core.Parameter parameter = new Parameter();
             parameter.Add(entityTypeId);
             parameter.Add(viewId);
             parameter.Add(target);

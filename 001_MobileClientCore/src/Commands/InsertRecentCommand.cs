@@ -23,7 +23,7 @@ namespace MobileClient.Core.Commands {
                 throw new ArgumentNullException("viewId");
 
             // The parameter order must match the placeholders in the "insert_recent" template.
-            MobileClient.Core.Commands.Parameter parameter = new Parameter();
+            MobileClient.Core.Parameter parameter = new Parameter();
             parameter.Add(entityTypeId);
             parameter.Add(viewId);
             parameter.Add(target);

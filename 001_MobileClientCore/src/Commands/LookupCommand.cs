@@ -21,7 +21,7 @@ namespace MobileClient.Core.Commands {
         public MobileClient.Core.Fields.LookupValue GetLookupValue(MobileClient.Core.Connections.IConnection connection, string lookupId, string codeId)
         {
             // The parameters are added in order, lookup id first and code id second.
-            MobileClient.Core.Commands.Parameter parameter = new Parameter();
+            MobileClient.Core.Parameter parameter = new Parameter();
             parameter.Add(lookupId);
             parameter.Add(codeId);
             using (MobileClient.Data.IDataReader lookupReader = this.Query(connection, parameter))

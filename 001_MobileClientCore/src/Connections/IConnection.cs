@@ -10,9 +10,9 @@ namespace MobileClient.Core.Connections
     {
         IConnectionDialect Dialect { get; }
         
-        Int32 Execute(String commandText, IParameterStore parameters);
+        Int32 Execute(String commandText, IParameterStore parameters = null);
 
-        MobileClient.Data.IDataReader Query(String commandText, IParameterStore parameters);
+        MobileClient.Data.IDataReader Query(String commandText, IParameterStore parameters = null);
 
         void CloseConnection();
     }

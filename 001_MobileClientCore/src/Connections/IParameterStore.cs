@@ -19,5 +19,7 @@ namespace MobileClient.Core.Connections
         UseFallback,
         SingleParameter,
         MultiParameter,
+        None = UseFallback,
+        Unnamed = MultiParameter,
     }
 }

@@ -2,7 +2,6 @@ using Jint.Runtime;
 using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Fields;
 using MobileClient.Core.Files;
-using MobileClient.Core.Models;
 
 namespace MobileClient.Core.Controllers
 {

@@ -181,7 +181,7 @@ namespace MobileClient.Core.Controllers
 
                 // The task is shown as blocking before it is awaited, so the user sees progress
                 // while the registration runs.
-                var task = this.ApplicationManager.RegisterApplicationAsync(this.ControllerType, this.AppKey, this.AppUsername, this.AppPassword, out taskResult);
+                var task = ApplicationManager.RegisterApplicationAsync(this.ControllerType, this.AppKey, this.AppUsername, this.AppPassword, out taskResult);
                 await this.ActionHandler.ShowBlockingTaskAsync(task, taskResult);
 
                 // By default a failed registration just returns here; the error is not shown by
@@ -213,7 +213,7 @@ namespace MobileClient.Core.Controllers
                     }
                     if (exc != null)
                     {
-                        await this.ServiceLocator.ErrorService.ShowExceptionAsync(exc);
+                        await ServiceLocator.ErrorService.ShowExceptionAsync(exc);
                         await this.ActionHandler.HideBlockingTaskAsync();
                         return;
                     }
@@ -230,16 +230,16 @@ namespace MobileClient.Core.Controllers
             // command.
             try
             {
-                using (var conn = this.ApplicationManager.globalConnectionFactory.CreateLocalConnection())
+                using (var conn = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
                 {
                     this.Application.Save(conn);
                 }
 
-                this.ApplicationManager.StartApplication(this.Application);
+                ApplicationManager.StartApplication(this.Application);
             }
             catch (Exception ex)
             {
-                this.ServiceLocator.ErrorService.ShowException(ex);
+                ServiceLocator.ErrorService.ShowException(ex);
             }
         }
 

@@ -31,7 +31,7 @@ namespace MobileClient.Core.Controllers
 
         public IEnumerable<MCApplication> Applications
         {
-            get { return this.ApplicationManager.RegisteredApplications; }
+            get { return ApplicationManager.RegisteredApplications; }
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace MobileClient.Core.Controllers
             if (application == null)
                 throw new ArgumentNullException("application");
 
-            this.ApplicationManager.StartApplication(application);
+            ApplicationManager.StartApplication(application);
         }
 
         private void Add()
@@ -155,14 +155,14 @@ namespace MobileClient.Core.Controllers
 
             // Index 0 is the first button, "yes"; any other answer leaves the application
             // registered.
-            if (await this.ServiceLocator.MessageBoxService.ShowMessageAsync(
+            if (await ServiceLocator.MessageBoxService.ShowMessageAsync(
                 CoreResources.deleteapp,
                 string.Format(CoreResources.DeleteAppConfirmation, application.Name),
                 CoreResources.yes,
                 CoreResources.no,
                 null) == 0)
             {
-                this.ApplicationManager.UnregisterApplication(application);
+                ApplicationManager.UnregisterApplication(application);
                 this.OnApplicationDeleted();
             }
         }
@@ -176,7 +176,7 @@ namespace MobileClient.Core.Controllers
 
             // Clears the synced data, privileges and pending task requests, then queues an initial
             // sync with id 0 so that the next start syncs everything again.
-            using (var conn = this.ApplicationManager.globalConnectionFactory.CreateLocalConnection())
+            using (var conn = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
             {
                 new DeleteSyncObjectsCommand().DeleteSyncObjects(conn, application.ID);
                 new DeletePrivilegesCommand().DeletePrivileges(conn, application.ID);
@@ -208,7 +208,7 @@ namespace MobileClient.Core.Controllers
 
             // A new reindex request is added only when none is queued yet, so repeated taps do not
             // stack requests.
-            using (var conn = this.ApplicationManager.globalConnectionFactory.CreateLocalConnection())
+            using (var conn = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
             {
                 if (!new GetTaskRequestsCommand().HasTaskRequest(conn, application.ID, TaskName.RecreateIndices))
                     new TaskRequest

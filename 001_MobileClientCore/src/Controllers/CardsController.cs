@@ -8,7 +8,6 @@ using MobileClient.Core.ViewModels;
 using MobileClient.Core.Commands.Global;
 using MobileClient.Core.Controllers;
 using MobileClient.Core.Commands;
-using MobileClient.Core.Commands.Sql;
 
 namespace MobileClient.Core.Controllers
 {

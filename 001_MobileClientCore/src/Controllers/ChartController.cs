@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MobileClient.Core.Model;
-using MobileClient.Core.ViewModel;
 using MobileClient.Data;
 using MobileClient.Core.Data;
 using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Exceptions;
 using MobileClient.Core.Commands;
 using MobileClient.Core.UICommands;
-using MobileClient.Core.Utilities;
 using Talnolio.Common;
 using MobileClient.Core.ViewModels;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
-using MobileClient.Core.Classes;
 using MobileClient.Core.Commands;
 using MobileClient.Core.Connections;
 using MobileClient.Core.Controllers.Abstract;
@@ -604,9 +603,9 @@ namespace MobileClient.Core.Controllers
                 Where(item => !item.IsHidden);
         }
 
-        public virtual IEnumerable<Field> GetDetailHeaderFields(bool includeButtons, bool includeSubViews)
+        public virtual IEnumerable<Field> GetDetailHeaderFields(bool includeLinkFields, bool includeYesNoFields)
         {
-            return GetDetailFields(includeButtons, includeSubViews).Where(item => (item.Group == 1));
+            return GetDetailFields(false, false).Where(item => (item.Group == 1) && (includeLinkFields || !(item is LinkedField)) && (includeYesNoFields || !(item is YesNoField)));
         }
 
         public virtual IEnumerable<Field> GetDetailContentFields(bool includeButtons, bool includeSubViews)

@@ -9,7 +9,6 @@ using Dropbox.Api;
 
 using MobileClient.Data;
 using MobileClient.Core.UICommands;
-using MobileClient.Core.ViewModels.WebView;
 using MobileClient.Core.Resources;
 using MobileClient.Core.ViewModels.Fields;
 using MobileClient.Core.Fields;
@@ -29,7 +28,7 @@ namespace MobileClient.Core.Controllers
 		/// </summary>
 		public Action<Uri> ResponseReceived;
 
-		internal DropboxWebController(MobileView view, ApplicationManager appManager, Controller parentController, Field parentField) :
+		internal DropboxWebController(MobileView view, ApplicationManager appManager, Controller parentController, Field parentField = null) :
 			base(view, appManager, parentController, parentField)
 		{
 		}

@@ -11,13 +11,10 @@ using MobileClient.Core.Fields;
 using MobileClient.Core.Controllers.Abstract;
 using Plugin.Connectivity;
 using Newtonsoft.Json;
-using MobileClient.Core.Massive;
 using System.Net.Http;
-using MobileClient.Core.Services.Http;
 using Dropbox.Api.Files;
 using Dropbox.Api;
 using MobileClient.Core.Files;
-using Dropbox.Api.Common;
 using MobileClient.Core.Documents;
 using System.Net.Http.Headers;
 

@@ -8,13 +8,8 @@ using MobileClient.Core.UICommands;
 using MobileClient.Core.Exceptions;
 using MobileClient.Core.Connections;
 using MobileClient.Core.ViewModels.Button;
-using MobileClient.Core.MenuCommands;
-using ImageSourceValue = MobileClient.Core.ViewModels.Fields.FieldImageViewModel.ImageSource;
-using StatusColor = MobileClient.Core.ViewModels.Fields.StatusColoring.StatusColor;
 using MobileClient.Core.ViewModels;
-using MobileClient.Core.ViewModels.FilterItems;
 using MobileClient.Core.Controllers.Abstract;
-using MobileClient.Core.Collections;
 using MobileClient.Data;
 
 namespace MobileClient.Core.Controllers

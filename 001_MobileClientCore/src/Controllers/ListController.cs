@@ -4,7 +4,6 @@ using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Fields;
 using MobileClient.Core.Model;
 using MobileClient.Core.UICommands;
-using MobileClient.Core.Utils;
 using MobileClient.Core.ViewModels;
 using MobileClient.Core.ViewModels.Button;
 using MobileClient.Data;

@@ -5,7 +5,6 @@ using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Exceptions;
 using MobileClient.Core.Fields;
 using MobileClient.Core.Model;
-using MobileClient.Core.Utilities;
 using MobileClient.Data;
 
 namespace MobileClient.Core.Controllers

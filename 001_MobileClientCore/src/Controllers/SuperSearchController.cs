@@ -5,6 +5,7 @@ using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Fields;
 using MobileClient.Core.Model;
 using MobileClient.Core.ViewModels;
+using MobileClient.Core.UICommands;
 
 namespace MobileClient.Core.Controllers
 {

@@ -14,6 +14,7 @@ using System;
 using MobileClient.Core.ViewModels;
 using System.Resources;
 using MobileClient.Core.Commands.Global;
+using MobileClient.Core.Controllers.Abstract;
 
  namespace MobileClient.Core.Controllers
 {
@@ -231,7 +232,7 @@ using MobileClient.Core.Commands.Global;
 			// The saved log file is read fully into memory and sent as a mail attachment named
 			// after the file.
 			string log = syncLogTrackerSerialization.LogFilePath ();
-			System.IO.Stream file = ApplicationManager.OSManager.OpenFile (log, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+			System.IO.Stream file = ApplicationManager.OSManager.OpenFile (log, FileMode.Open, FileAccess.Read);
 
 			System.IO.MemoryStream ms = new System.IO.MemoryStream();
 			file.CopyTo(ms);

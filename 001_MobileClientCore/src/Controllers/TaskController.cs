@@ -1,9 +1,6 @@
 using MobileClient.Core.Model;
-using MobileClient.Core.ViewModel;
 using MobileClient.Data;
 using MobileClient.Core.Commands;
-using MobileClient.Core.Converters;
-using MobileClient.Core.Serialization;
 using MobileClient.Core.Data;
 using System.Threading.Tasks;
 using MobileClient.Core.Controllers.Abstract;

@@ -82,7 +82,7 @@ namespace MobileClient.Core.Controllers
                     }
                     if (newView != null)
                     {
-                        var cont = this.ApplicationManager.Current.MappingFactory.CreateController(newView, this);
+                        var cont = ApplicationManager.Current.MappingFactory.CreateController(newView, this);
                         // The child history is keyed by this row, so the detail view opens in the
                         // context of the tapped tile.
                         cont.InitMvvm(this.GetChildHistory(this.Row));

@@ -4,7 +4,6 @@ using MobileClient.Core.Fields;
 using MobileClient.Core.ViewModels.Fields;
 using MobileClient.Core.UICommands;
 using MobileClient.Core.Exceptions;
-using ImageSourceValue = MobileClient.Core.ViewModels.Fields.FieldImageViewModel.ImageSource;
 using MobileClient.Core.Controllers.Abstract;
 
 using MobileClient.Data;

@@ -1,4 +1,3 @@
-using MobileClient.Core.Data.MetaModel;
 using MobileClient.Core.Fields;
 using MobileClient.Core.ViewModels;
 using MobileClient.Data;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Fields;
 using MobileClient.Core.Model;
-using MobileClient.Core.Utilities;
 using MobileClient.Data;
 
 namespace MobileClient.Core.Controllers

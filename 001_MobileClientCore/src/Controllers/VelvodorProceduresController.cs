@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using MobileClient.Core.Controllers.Abstract;
-using MobileClient.Core.Dynamic;
 using MobileClient.Core.Fields;
 using MobileClient.Core.Model;
 using MobileClient.Core.UICommands;
-using MobileClient.Core.Utilities;
 using MobileClient.Core.ViewModels;
 using MobileClient.Data;
 
@@ -260,8 +258,8 @@ namespace MobileClient.Core.Controllers
             if (this.RowSource != null)
             {
                 List<VelvodorProceduresDivision> divisions = new List<VelvodorProceduresDivision>();
-                foreach (Data.DataRow row in this.RowSource.Table.Rows)
-                    divisions.Add(new VelvodorProceduresDivision(row, row[this.DivisionField], Data.DataConverter.GetText(row, this.DivisionField)));
+                foreach (MobileClient.Data.DataRow row in this.RowSource.Table.Rows)
+                    divisions.Add(new VelvodorProceduresDivision(row, row[this.DivisionField], MobileClient.Data.DataConverter.GetText(row, this.DivisionField)));
                 this.Divisions = divisions.ToArray();
                 // Selecting the first division may run the value-changed event; on no rows the
                 // selection becomes null.

@@ -1,17 +1,13 @@
 using System;
 using System.Linq;
 using MobileClient.Core.Model;
-using MobileClient.Core.ViewModel;
 using MobileClient.Data;
 using MobileClient.Core.Commands;
-using MobileClient.Core.Converters;
-using MobileClient.Core.Serialization;
 using MobileClient.Core.UICommands;
 using MobileClient.Core.Data;
 using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Exceptions;
 using MobileClient.Core.Connections;
-using MobileClient.Data.Metadata;
 
 namespace MobileClient.Core.Controllers
 {

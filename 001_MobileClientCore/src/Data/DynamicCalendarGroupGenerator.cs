@@ -1,5 +1,4 @@
 using System;
-using PrinoVo;
 using MobileClient.Core.Commands;
 using MobileClient.Core.Connections;
 using MobileClient.Data;

@@ -3,11 +3,9 @@ using MobileClient.Core.Commands;
 using MobileClient.Core.Connections;
 using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Exceptions;
-using MobileClient.Core.Managers;
 using MobileClient.Core.Model;
 using MobileClient.Core.Resources;
 using MobileClient.Core.Tasks;
-using MobileClient.Core.ViewManagers.Abstract;
 using MobileClient.Data;
 
 namespace MobileClient.Core.Fields

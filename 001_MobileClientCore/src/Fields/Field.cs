@@ -69,7 +69,7 @@ namespace MobileClient.Core.Fields
 			return ReadOnly;
 		}
 
-		public abstract string GetDisplayText(DataRow row, int index);
+		public abstract string GetDisplayText(DataRow row, int index = 0);
 
 		/// <summary>
 		/// A display text that is null, empty or only whitespace counts as no text.

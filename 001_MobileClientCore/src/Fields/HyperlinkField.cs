@@ -1,7 +1,6 @@
 using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Fields.Editors;
 using MobileClient.Core.Model;
-using MobileClient.Core.SystemManaging;
 
 namespace MobileClient.Core.Fields
 {

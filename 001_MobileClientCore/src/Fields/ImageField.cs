@@ -2,18 +2,10 @@ using System;
 using MobileClient.Core.Controllers;
 using MobileClient.Core.Controllers.Abstract;
 using MobileClient.Core.Model;
-using MobileClient.Core.ViewManagers.Abstract;
 using MobileClient.Data;
 
 namespace MobileClient.Core.Fields
 {
-    public enum ImageFieldStretchBehaviour
-    {
-        None,
-        FitAvailableWidth,
-        FitAvailableWidthKeepRatio
-    }
-
     /// <summary>
     /// Represents a field holding image data - either static image or image with resource name from a specific column
     /// </summary>

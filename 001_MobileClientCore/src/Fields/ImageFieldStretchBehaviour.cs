@@ -9,5 +9,7 @@ namespace MobileClient.Core.Fields
         Uniform,
         UniformToFill,
         None,
+        FitAvailableWidth,
+        FitAvailableWidthKeepRatio,
     }
 }

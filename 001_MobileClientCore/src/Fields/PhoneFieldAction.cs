@@ -7,6 +7,7 @@ namespace MobileClient.Core.Fields
     {
         All,
         Call,
-        SMS
+        SMS,
+        Choice = All
     }
 }

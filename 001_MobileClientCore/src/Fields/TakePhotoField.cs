@@ -63,7 +63,7 @@ namespace MobileClient.Core.Fields
                 }
 
                 // Write file..
-                using (System.IO.Stream fs = ApplicationManager.OSManager.OpenFile(uniqueImagePath, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+                using (System.IO.Stream fs = ApplicationManager.OSManager.OpenFile(uniqueImagePath, FileMode.Create, FileAccess.Write))
                 {
                     using (var memStream = new System.IO.BinaryWriter(fs))
                     {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using MobileClient.Core.Controllers;
 using MobileClient.Core.Model;
 using Newtonsoft.Json;
-using MobileClient.Core.Integrations;
 
 namespace MobileClient.Core.Files
 {

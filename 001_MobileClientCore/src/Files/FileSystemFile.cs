@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using MobileClient.Core.Controllers;
 using MobileClient.Core.Model;
-using MobileClient.Core.Integrations;
 using Newtonsoft.Json;
 
 namespace MobileClient.Core.Files

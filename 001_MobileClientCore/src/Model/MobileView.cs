@@ -2,7 +2,6 @@ using Talnolio.Common;
 using MobileClient.Data;
 using MobileClient.Core.Exceptions;
 using MobileClient.Core.Commands.Global;
-using MobileClient.Core.Presentation.ClipBoard;
 
 namespace MobileClient.Core.Model
 {

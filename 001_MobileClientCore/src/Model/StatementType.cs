@@ -3,6 +3,7 @@ namespace MobileClient.Core.Model
     public enum StatementType
     {
         Query,
-        JavaScript
+        JavaScript,
+        Sql = Query
     }
 }

@@ -121,7 +121,7 @@ namespace MobileClient.Core.Scripting
 				using (var reader = connection.Query(query, Connections.SimpleParameterStore.CreateMultiParameterStore(parameters))) {
 					// All rows are copied into a table before the reader and connection are
 					// disposed, so the wrappers outlive them.
-					var table = new Data.DataTable(reader);
+					var table = new MobileClient.Data.DataTable(reader);
 					foreach (var row in table.Rows) {
 						result.Add(new JsDataRowWrapper(Engine, row));
 					}

@@ -1,9 +1,6 @@
 using System;
-using DataObjects;
-using MobileClient.Core.Services.TestData;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Talnolio.Common.Portable.Encryption;
 using MobileClient.Core.Exceptions;
 namespace MobileClient.Core.Services
 {

@@ -213,7 +213,7 @@ namespace MobileClient.Core.Statements
 			} catch (DatabaseLockedException ex) {
 				// A locked database is reported without UI and the statement is skipped; other
 				// exceptions propagate.
-				Controller.AppManager.ErrorService.HandleException(ex, nonUi: true);
+				Controller.AppManager.ErrorService.HandleException(ex, showNotification: false);
 			}
 			return null; // no result
 		}
@@ -224,7 +224,7 @@ namespace MobileClient.Core.Statements
 				// execute the script
 				engine.Execute (script);
 			} catch (DatabaseLockedException ex) {
-				Controller.AppManager.ErrorService.HandleException(ex, nonUi: true);
+				Controller.AppManager.ErrorService.HandleException(ex, showNotification: false);
 			}
 			return null; // no result
 		}

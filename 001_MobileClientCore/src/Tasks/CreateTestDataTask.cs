@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using MobileClient.Core.Connections;
-using MobileClient.Core.Returns;
 using MobileClient.Core.Commands;
 
 namespace MobileClient.Core.Tasks

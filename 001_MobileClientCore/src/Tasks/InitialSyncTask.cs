@@ -8,7 +8,6 @@ using MobileClient.Core.Connections;
 using MobileClient.Core.Database;
 using MobileClient.Core.Model;
 using MobileClient.Core.Resources;
-using MobileClient.Core.Returns;
 using MobileClient.Core.Services;
 using MobileClient.Data;
 
@@ -177,7 +176,7 @@ namespace MobileClient.Core.Tasks
 						this.UpdateStatusText(string.Format(CoreResources.downloadingx, resource.Name));
 						using (var downloadStream = ApplicationManager.OSManager.DownloadFile(new Uri(resource.Url)))
 						{
-							using (var fileStream = ApplicationManager.OSManager.OpenFile(ApplicationManager.OSManager.GetAppPath(app, ApplicationPath.Resources, resource.Name), System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite))
+							using (var fileStream = ApplicationManager.OSManager.OpenFile(ApplicationManager.OSManager.GetAppPath(app, ApplicationPath.Resources, resource.Name), FileMode.Create, FileAccess.ReadWrite))
 							{
 								downloadStream.CopyTo(fileStream);
 							}

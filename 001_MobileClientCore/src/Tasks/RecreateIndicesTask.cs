@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using MobileClient.Core.Returns;
 using MobileClient.Core.Connections;
 using MobileClient.Core.Services;
 using MobileClient.Core.Model;

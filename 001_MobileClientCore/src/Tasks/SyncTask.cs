@@ -5,7 +5,6 @@ using System.Linq;
 using MobileClient.Core.Connections;
 using MobileClient.Core.Commands;
 using MobileClient.Core.Resources;
-using MobileClient.Core.Returns;
 using MobileClient.Core.Services;
 using MobileClient.Core.Model;
 using MobileClient.Data;

@@ -79,7 +79,7 @@ namespace MobileClient.Core.Tasks
             UpdateTaskResult(0, CoreResources.startsync);
 
 			ISyncService syncService = appManager.ServiceFactory.GetCreator(ServiceType.RemObjects).CreateSyncService(
-				new Uri(app.ServerUrl), new LoginManager(appManager, changeIsUserActionPermitted: false));				                   
+				new Uri(app.ServerUrl), new LoginManager(appManager, queryCredential: false));				                   
 
 			SyncObject[] syncObjects;
 			// Sync objects are read through the global connection, not the application connection

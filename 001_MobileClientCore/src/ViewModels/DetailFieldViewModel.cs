@@ -8,7 +8,7 @@ namespace MobileClient.Core.ViewModels
     using MobileClient.Core.Fields;
     using MobileClient.Core.Messages;
     using MobileClient.Core.ViewModels.Mvvm;
-    using Data;
+    using MobileClient.Data;
 
     /// <summary>
     /// Display state for one detail field. Every instance is tracked weakly so that NotifyUpdate

@@ -4,7 +4,7 @@ namespace MobileClient.Core.ViewModels
     using System.Linq;
     using MobileClient.Core.Controllers;
     using MobileClient.Core.Factories;
-    using Data;
+    using MobileClient.Data;
 
     /// <summary>
     /// Builds four filtered field lists for one detail row; a field can appear in more than one
@@ -29,7 +29,7 @@ namespace MobileClient.Core.ViewModels
 
             // A field whose display-text check throws is reported without interrupting the user
             // and is left out, so one bad field does not break the screen.
-            Fields = controller.GetDetailFields(includeActionFields: true, includeSubviewFields: true)
+            Fields = controller.GetDetailFields(includeButtons: true, includeSubViews: true)
                       .Where(f =>
                       {
                           try
@@ -46,7 +46,7 @@ namespace MobileClient.Core.ViewModels
 
             // Editable fields are listed even when empty if the controller is in edit mode, so
             // blank values can still be filled in.
-            EditFields = controller.GetDetailFields(includeActionFields: false, includeSubviewFields: false)
+            EditFields = controller.GetDetailFields(includeButtons: false, includeSubViews: false)
                           .Where(f => !f.GetReadOnly(row))
                           .Where(f =>
                            {
@@ -81,7 +81,7 @@ namespace MobileClient.Core.ViewModels
 
             // In edit mode empty content fields are kept; otherwise only fields with display text
             // are shown.
-            ContentFields = controller.GetDetailContentFields(includeActionFields: true, includeSubviewFields: true)
+            ContentFields = controller.GetDetailContentFields(includeButtons: true, includeSubViews: true)
                              .Where(f =>
                               {
                                   try

@@ -92,7 +92,7 @@ namespace MobileClient.Core.ViewModels
             }
 
             // CELLFRONTWIDTH is read in tenths, defaulting to 2.
-            string width = listController.View.Definitions["CELLFRONTWIDTH"];
+            string width = listController.View.GetDefinitions()["CELLFRONTWIDTH"];
             if (width == null)
                 width = "2";
 

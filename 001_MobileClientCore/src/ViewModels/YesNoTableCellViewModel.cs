@@ -5,7 +5,6 @@ using MobileClient.Core.Connections;
 using MobileClient.Core.Controllers;
 using MobileClient.Core.Fields;
 using MobileClient.Core.Fields.Editors;
-using MobileClient.Core.Views;
 using MobileClient.Data;
 
 namespace MobileClient.Core.ViewModels

@@ -1,6 +1,6 @@
 using System;
 using NodaTime;
-using MobileClient.Core.ApplicationManager;
+using static MobileClient.Core.ApplicationManager;
 using MobileClient.Data;
 
 namespace MobileClient.SQLite.Common.FunctionStrategies
@@ -75,7 +75,7 @@ namespace MobileClient.SQLite.Common.FunctionStrategies
 			var param = DataConverter2.ToText(args[0]);
 
 			var dtzDefault = DateTimeZoneProviders.Tzdb.GetSystemDefault();
-			var zonedDateTime = NodaTime.SystemClock.Instance.Now.InZone(dtzDefault);
+			var zonedDateTime = NodaTime.SystemClock.Instance.GetCurrentInstant().InZone(dtzDefault);
 			var interval = zonedDateTime.GetZoneInterval();
 
 			LocalDateTime start, end;

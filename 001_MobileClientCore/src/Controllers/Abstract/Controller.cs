@@ -11,7 +11,6 @@ using MobileClient.Core.Resources;
 using MobileClient.Core.UICommands;
 using MobileClient.Core.ViewModels.Fields;
 
-using LocationLibrary;
 using MobileClient.Data;
 using MobileClient.Core.ViewModels.Button;
 using MobileClient.Core.Model;

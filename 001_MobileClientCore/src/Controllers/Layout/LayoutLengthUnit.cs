@@ -8,5 +8,6 @@ namespace MobileClient.Core.Controllers.Layout
         Auto,
         Star,
         Pixel,
+        Automatic = Auto,
     }
 }

@@ -3,7 +3,7 @@ namespace MobileClient.Core.Fields.Editors
     using System;
     using Controllers;
     using Controllers.Abstract;
-    using Data;
+    using MobileClient.Data;
     using MobileClient.Core.Messages;
     using MobileClient.Core.ViewModels;
 

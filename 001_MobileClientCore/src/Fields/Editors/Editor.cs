@@ -4,8 +4,7 @@ namespace MobileClient.Core.Fields.Editors
     using Core.ViewModels;
     using Controllers;
     using Controllers.Abstract;
-    using Service;
-    using Data;
+    using MobileClient.Data;
     using Exceptions;
     using Fields;
 

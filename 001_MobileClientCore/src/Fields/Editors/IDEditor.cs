@@ -8,9 +8,6 @@ using MobileClient.Core.Exceptions;
 using MobileClient.Core.Fields.Editors;
 using MobileClient.Core.Model;
 using MobileClient.Data;
-using MobileClient.Data.IO;
-using MobileClient.Data.Syntax;
-using MobileClient.Data.Syntax.Engines;
 using MobileClient.Core.ViewModels;
 
 namespace MobileClient.Core.Fields.Editors

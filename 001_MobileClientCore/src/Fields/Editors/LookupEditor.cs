@@ -4,7 +4,7 @@ namespace MobileClient.Core.Fields.Editors
     using System.Collections.Generic;
     using System.Linq;
     using Controllers;
-    using Data;
+    using MobileClient.Data;
     using MobileClient.Core.Connections;
     using MobileClient.Core.Controllers.Abstract;
     using Core.Commands;

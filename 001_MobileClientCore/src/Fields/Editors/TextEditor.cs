@@ -2,15 +2,8 @@ namespace MobileClient.Core.Fields.Editors
 {
     using System;
     using Controllers;
-    using Data;
+    using MobileClient.Data;
     using MobileClient.Core.ViewModels;
-
-    public enum TextEditorSnippetMode
-    {
-        NoSnippets,
-        LostFocus,
-        TextChanged
-    }
 
     /// <summary>
     /// Edits text columns. By default there is no length limit, the default keyboard is used and

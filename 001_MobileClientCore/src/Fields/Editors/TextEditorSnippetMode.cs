@@ -7,6 +7,8 @@ namespace MobileClient.Core.Fields.Editors
     {
         NoSnippets,
         NormalSnippets,
-        OnlyLast
+        OnlyLast,
+        LostFocus,
+        TextChanged
     }
 }

@@ -1,7 +1,7 @@
 namespace MobileClient.Core.Fields.Editors
 {
     using System;
-    using Data;
+    using MobileClient.Data;
     using MobileClient.Core.Controllers.Abstract;
     using MobileClient.Core.Messages;
     using MobileClient.Core.ViewModels;

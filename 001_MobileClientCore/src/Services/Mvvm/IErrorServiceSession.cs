@@ -8,7 +8,7 @@ namespace MobileClient.Core.Services.Mvvm
         /// <summary>
         /// showNotification decides whether the user gets a notice.
         /// </summary>
-        void HandleException(Exception exception, bool showNotification);
+        void HandleException(Exception exception, bool showNotification = false);
         void ShowException(Exception exception);
         Task ShowExceptionAsync(Exception exception);
     }

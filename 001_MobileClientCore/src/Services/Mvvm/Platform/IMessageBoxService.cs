@@ -9,7 +9,7 @@ namespace MobileClient.Core.Services.Mvvm.Platform
         /// Three-button message; the result says which button was pressed or that the box was
         /// cancelled.
         /// </summary>
-        Task<MessageResult> ShowMessageAsync(string title, string message, string button1, string button2, string button3);
+        Task<MessageResult> ShowMessageAsync(string title, string message, string button1, string button2, string button3 = null);
         /// <summary>
         /// Error box with a separate detail text.
         /// </summary>
