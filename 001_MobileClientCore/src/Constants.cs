@@ -157,9 +157,20 @@ namespace MobileClient.Core
 
 
 		/// <summary>
+		/// Environment variable naming a server on this machine (e.g. http://127.0.0.1:8099/bin);
+		/// when set, it takes the place of the info server, report server and demo app addresses.
+		/// </summary>
+		public const string LocalServerVariable = "MOBILECLIENT_SERVER";
+
+		/// <summary>
+		/// The server named by LocalServerVariable, or null when the variable is not set.
+		/// </summary>
+		public readonly static Uri LocalServerUrl = string.IsNullOrEmpty(Environment.GetEnvironmentVariable(LocalServerVariable)) ? null : new Uri(Environment.GetEnvironmentVariable(LocalServerVariable));
+
+		/// <summary>
 		/// URL to info server (display of information)
 		/// </summary>
-		public readonly static Uri[] InfoServerUrls = new Uri[] 
+		public readonly static Uri[] InfoServerUrls = LocalServerUrl != null ? new Uri[] { LocalServerUrl } : new Uri[] 
 		{ 
 			new Uri("http://www.infoserver.example/InfoServer.ashx/bin"),
 			new Uri("http://cloud.infoserver.example/InfoServer.ashx/bin")
@@ -168,6 +179,6 @@ namespace MobileClient.Core
 		/// <summary>
 		/// URL to report server 
 		/// </summary>
-		public readonly static Uri ReportServerUrl = new Uri("http://www.infoserver.example/InfoServer.ashx/bin");
+		public readonly static Uri ReportServerUrl = LocalServerUrl ?? new Uri("http://www.infoserver.example/InfoServer.ashx/bin");
 	}
 }

@@ -31,7 +31,7 @@ namespace MobileClient.SQLite.PortableRaw
             // With a connection, the engine's error text for it follows the code in parentheses;
             // without one, only the number appears.
             if (db != null)
-                messText = string.Format("SQLite error: {0} ({1})", rc, SQLitePCL.raw.sqlite3_errmsg(db));
+                messText = string.Format("SQLite error: {0} ({1})", rc, SQLitePCL.raw.sqlite3_errmsg(db).utf8_to_string());
             else
                 messText = string.Format("SQLite error: {0}", rc);
             return new SQLiteException(messText);

@@ -72,7 +72,16 @@ namespace CrmServer
 			}
 
 			var database = new CrmDatabase(path);
+			// The seed script, then the job seeds in the folder seed.d beside it, in name order.
+			string seedFolder = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(seedFile)), "seed.d");
 			string script = File.ReadAllText(seedFile);
+			if (Directory.Exists(seedFolder))
+			{
+				foreach (var file in Directory.GetFiles(seedFolder, "*.sql").OrderBy(f => f, StringComparer.Ordinal))
+				{
+					script += "\n" + File.ReadAllText(file);
+				}
+			}
 			using (var connection = database.Open())
 			using (var command = connection.CreateCommand())
 			{

@@ -69,7 +69,7 @@ namespace MobileClient.Core.Model
                 Username            = "demo",
                 Password            = "<demo-password>",
                 AutoLogin           = true,
-                ServerUrl            = "http://203.0.113.10:8099/BIN",
+                ServerUrl            = Constants.LocalServerUrl?.ToString() ?? "http://203.0.113.10:8099/BIN",
                 ServerValidUntil    = new DateTime(2030,1,1),
             };
         }

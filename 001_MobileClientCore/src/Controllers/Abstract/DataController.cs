@@ -650,17 +650,26 @@ namespace MobileClient.Core.Controllers.Abstract
         }
         #endregion
 
-        #region Fields
+        #region View fields
+        /// <summary>
+        /// Fields of the default scope, the ones a list or table shows.
+        /// </summary>
         public IEnumerable<Field> GetDefaultFields()
         {
             return Fields.Where(item => item.Scope == FieldScope.Default);
         }
 
+        /// <summary>
+        /// Fields shown as buttons of the title bar.
+        /// </summary>
         public IEnumerable<Field> GetTitleBarFields()
         {
             return Fields.Where(item => item.Scope == FieldScope.TitleBar);
         }
 
+        /// <summary>
+        /// Fields offered in the actions menu of the title bar.
+        /// </summary>
         public IEnumerable<Field> GetTitleBarAddFields()
         {
             return Fields.Where(item => item.Scope == FieldScope.TitleBarAdd);

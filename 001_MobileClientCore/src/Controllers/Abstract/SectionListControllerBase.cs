@@ -44,12 +44,17 @@ namespace MobileClient.Core.Controllers.Abstract
             return HasGroups;
         }
 
+        /// <summary>
+        /// A row of a virtual table that is not read yet is the empty placeholder; its item stays
+        /// uninitialised until the row arrives and the items are made again.
+        /// </summary>
         protected override ListItemSource MvvmCreateViewModelCollection(DataRowSource rowSource)
         {
             return new ListItemSource(rowSource, row =>
             {
                 var item = CreateItem();
-                InitItem(item, row);
+                if (row != DataRow.Empty)
+                    InitItem(item, row);
                 return item;
             });
         }
