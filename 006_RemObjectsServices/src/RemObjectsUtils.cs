@@ -75,9 +75,9 @@ namespace RemObjectsServices
 
 				using (var reader = new DataReaderAdapter(dataStreamer.GetDataReader(tableName)))
 				{
-					// Rows are loaded as Unchanged, so the table holds no pending edits
-					// afterwards.
-					dataTable.Load(reader, false, MobileClient.Data.DataRowState.Unchanged);
+					// Rows are loaded as Added: they are new to the local database, and the
+					// initial sync saves only added rows.
+					dataTable.Load(reader, false, MobileClient.Data.DataRowState.Added);
 				}
 
 				return dataTable;

@@ -1,0 +1,419 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using MobileClient.Core;
+using MobileClient.Core.Controllers;
+using MobileClient.Core.Controllers.Abstract;
+using MobileClient.Core.Documents;
+using MobileClient.Core.Tasks;
+using MobileClient.Core.UICommands;
+using MvvmBase.DataBinding;
+
+namespace MobileClientConsole
+{
+	/// <summary>
+	/// Shows controllers as text screens on a back stack. The top screen is printed with its
+	/// caption, its numbered content and its commands, and printed again (through
+	/// MvvmBase.DataBinding) when the properties it shows change. The user types a number (open
+	/// or edit that entry), a command word (a unique prefix is enough, "word N" for an entry,
+	/// "word TEXT" for a text) or "back".
+	/// </summary>
+	public class ConsoleActionHandler : ActionHandlerBase
+	{
+		private readonly ConsoleUI ui;
+		private readonly MainThread mainThread;
+		private readonly List<Controller> stack = new List<Controller>();
+
+		/// <summary>
+		/// Bindings on the shown controller; replaced when another controller comes to the top.
+		/// </summary>
+		private BindingManager<Controller> bindings;
+		private DataController loadingController;
+		private Screen screen;
+		private string lastPaint;
+		private int repaintPending;
+
+		public ConsoleActionHandler(ConsoleUI ui)
+		{
+			if (ui == null) throw new ArgumentNullException("ui");
+
+			this.ui = ui;
+			this.mainThread = ui.MainThread;
+			ui.Screens = this;
+		}
+
+		/// <summary>
+		/// The shown controller, or null.
+		/// </summary>
+		public Controller Top
+		{
+			get { return stack.Count > 0 ? stack[stack.Count - 1] : null; }
+		}
+
+		#region IActionHandler
+
+		/// <summary>
+		/// Registers the handler with the controller at once (callers wait for it), and shows it
+		/// on the main thread. A progress screen (TaskController) gives way to the next screen, and
+		/// an app's main view becomes the first screen.
+		/// </summary>
+		public override void ShowController(Controller controller)
+		{
+			if (controller == null) throw new ArgumentNullException("controller");
+
+			controller.ActionHandler = this;
+			OnMainThread(() =>
+			{
+				var top = Top;
+				if (top != null)
+				{
+					top.OnHide();
+					if (top is TaskController)
+						stack.Remove(top);
+				}
+				if (controller is MainController && controller.ParentController == null)
+				{
+					foreach (var item in stack)
+						item.OnHide();
+					stack.Clear();
+				}
+				stack.Remove(controller);
+				stack.Add(controller);
+				Activate(controller);
+			});
+		}
+
+		/// <summary>
+		/// The console has no dashboard containers: the controller gets a screen of its own.
+		/// </summary>
+		public override void ShowController(Controller controller, string dashboardContainer)
+		{
+			ShowController(controller);
+		}
+
+		public override void HideController(Controller controller, string dashboardContainer)
+		{
+			if (controller == null) throw new ArgumentNullException("controller");
+
+			OnMainThread(() =>
+			{
+				if (controller == Top)
+				{
+					Pop();
+				}
+				else if (stack.Remove(controller))
+				{
+					controller.OnHide();
+				}
+			});
+		}
+
+		/// <summary>
+		/// Leaving the last screen leaves the program, as leaving the phone app's last screen.
+		/// </summary>
+		public override void GoBack()
+		{
+			OnMainThread(Pop);
+		}
+
+		/// <summary>
+		/// Prints the task's title and its progress while it runs. The screen goes away by itself
+		/// when the task ends (unless CompatibilitySettings.DisableAutoHideBlockingTask, where the
+		/// caller shows the error and hides it), and a failure is shown here.
+		/// </summary>
+		public override async Task ShowBlockingTaskAsync(Task task, ITaskResult taskResult)
+		{
+			if (task == null) throw new ArgumentNullException("task");
+
+			var progress = new BindingManager<ITaskResult>(taskResult);
+			string last = null;
+			Action print = () =>
+			{
+				string text = ProgressText(taskResult);
+				if (text != null && text != Interlocked.Exchange(ref last, text))
+					ui.WriteLine("  " + text);
+			};
+			ui.WriteLine(string.Format("... {0}", taskResult != null ? taskResult.Title : ""));
+			var progressBinding = progress.AddPropertyChangedBinding("Progress", print);
+			var statusBinding = progress.AddPropertyChangedBinding("StatusText", print);
+
+			try
+			{
+				await task;
+			}
+			catch (Exception ex)
+			{
+				if (!CompatibilitySettings.DisableAutoHideBlockingTask)
+					await ServiceLocator.ErrorService.ShowExceptionAsync(ex);
+			}
+			finally
+			{
+				progress.RemoveBinding(progressBinding);
+				progress.RemoveBinding(statusBinding);
+			}
+		}
+
+		public override Task HideBlockingTaskAsync()
+		{
+			return Task.CompletedTask;
+		}
+
+		/// <summary>
+		/// A console opens no documents; it names the file that a phone would open.
+		/// </summary>
+		public override void ShowDocument(Document document)
+		{
+			if (document == null) throw new ArgumentNullException("document");
+
+			ui.WriteLine(string.Format("[document] {0}", document.FilePath));
+		}
+
+		public override void ShowDocumentForControllerId(Document doc, string p)
+		{
+			ShowDocument(doc);
+		}
+
+		public override void ShowDocumentForControllerId(Document doc, string p, ViewController viewcontroller)
+		{
+			ShowDocument(doc);
+		}
+
+		/// <summary>
+		/// This machine has no camera: no photo is taken, so the completion is not called.
+		/// </summary>
+		public override void TakePhoto(Action<byte[]> completion, FileshareImageType imageExtensionType, float maxImageSizeInMB, PhotoInputSourceType inputSourceType)
+		{
+			ui.WriteLine("[device] no camera: no photo taken");
+		}
+
+		#endregion
+
+		#region Screens
+
+		private void OnMainThread(Action action)
+		{
+			if (mainThread.IsCurrent)
+				action();
+			else
+				mainThread.Post(action);
+		}
+
+		private void Pop()
+		{
+			var top = Top;
+			if (top == null)
+				return;
+
+			stack.RemoveAt(stack.Count - 1);
+			top.OnHide();
+
+			if (Top == null)
+			{
+				Deactivate();
+				ui.Quit();
+				return;
+			}
+			Activate(Top);
+		}
+
+		/// <summary>
+		/// Shows the controller and binds its screen. A data controller loads its data when its
+		/// history is set (InitMvvm); one shown without a history is loaded here.
+		/// </summary>
+		private void Activate(Controller controller)
+		{
+			Deactivate();
+			controller.OnShow();
+
+			var dataController = controller as DataController;
+			if (dataController != null)
+			{
+				loadingController = dataController;
+				dataController.DataLoadedEvent += DataLoaded;
+				if (dataController.HistoryMvvm == null && !dataController.IsDataLoaded)
+					LoadData(dataController);
+			}
+
+			lastPaint = null;
+			screen = Screens.Build(controller);
+			bindings = new BindingManager<Controller>(controller);
+			foreach (var path in screen.Watch.Concat(new[] { "CaptionRow1", "CaptionRow2", Controller.ButtonsProperty }).Distinct())
+				bindings.AddPropertyChangedBinding(path, RequestRepaint);
+			RequestRepaint();
+		}
+
+		private async void LoadData(DataController controller)
+		{
+			try
+			{
+				await controller.MvvmLoadDataAsync();
+			}
+			catch (Exception ex)
+			{
+				controller.AppManager.ErrorService.ShowException(ex);
+			}
+		}
+
+		private void Deactivate()
+		{
+			if (loadingController != null)
+			{
+				loadingController.DataLoadedEvent -= DataLoaded;
+				loadingController = null;
+			}
+			bindings = null;
+		}
+
+		private void DataLoaded(object sender, EventArgs e)
+		{
+			RequestRepaint();
+		}
+
+		/// <summary>
+		/// Any thread; the screen is printed once on the main thread for all requests until then.
+		/// </summary>
+		private void RequestRepaint()
+		{
+			if (Interlocked.Exchange(ref repaintPending, 1) == 0)
+				mainThread.Post(Repaint);
+		}
+
+		private void Repaint()
+		{
+			Interlocked.Exchange(ref repaintPending, 0);
+
+			var top = Top;
+			if (top == null)
+				return;
+
+			screen = Screens.Build(top);
+			string text = screen.Render();
+			if (text != lastPaint)
+			{
+				lastPaint = text;
+				ui.WriteLine(text);
+			}
+		}
+
+		private static string ProgressText(ITaskResult taskResult)
+		{
+			if (taskResult == null)
+				return null;
+
+			var parts = new List<string>();
+			if (taskResult.HasProgress)
+				parts.Add(string.Format("{0:0}%", taskResult.Progress * 100));
+			if (taskResult.HasStatusText && !string.IsNullOrEmpty(taskResult.StatusText))
+				parts.Add(taskResult.StatusText);
+			return parts.Count > 0 ? string.Join(" ", parts) : null;
+		}
+
+		#endregion
+
+		#region Input
+
+		/// <summary>
+		/// Runs on the main thread for an input line that answers no question.
+		/// </summary>
+		public void HandleInput(string line)
+		{
+			line = (line ?? "").Trim();
+			int space = line.IndexOf(' ');
+			string word = (space < 0 ? line : line.Substring(0, space)).ToLowerInvariant();
+			string rest = space < 0 ? null : line.Substring(space + 1).Trim();
+
+			var top = Top;
+			if (word == "quit" || word == "exit")
+			{
+				ui.Quit();
+				return;
+			}
+			if (top == null || screen == null)
+			{
+				ui.WriteLine("(no screen shown; quit ends the program)");
+				return;
+			}
+			if (word == "")
+			{
+				lastPaint = null;
+				RequestRepaint();
+				return;
+			}
+			if (word == "back")
+			{
+				top.GoBackCommand.Execute();
+				return;
+			}
+
+			int number;
+			if (int.TryParse(word, out number))
+			{
+				if (number < 1 || number > screen.Items.Count)
+				{
+					ui.WriteLine(string.Format("(no entry {0})", number));
+					return;
+				}
+				Open(screen.Items[number - 1], rest);
+				return;
+			}
+
+			var matches = screen.Commands.Where(item => item.Word == word).ToList();
+			if (matches.Count == 0)
+				matches = screen.Commands.Where(item => item.Word.StartsWith(word, StringComparison.Ordinal)).ToList();
+			if (matches.Count != 1)
+			{
+				ui.WriteLine(matches.Count == 0
+					? string.Format("(unknown input: {0})", line)
+					: string.Format("({0} could be {1})", word, string.Join(", ", matches.Select(item => item.Word))));
+				return;
+			}
+
+			var command = matches[0];
+			object parameter = null;
+			if (command.ParameterType == typeof(string))
+			{
+				parameter = rest;
+			}
+			else if (command.ParameterType != null)
+			{
+				if (!int.TryParse(rest, out number) || number < 1 || number > screen.Items.Count || !command.ParameterType.IsInstanceOfType(screen.Items[number - 1].Value))
+				{
+					ui.WriteLine(string.Format("({0} needs an entry number)", command.Word));
+					return;
+				}
+				parameter = screen.Items[number - 1].Value;
+			}
+
+			if (!command.Command.CanExecute(parameter))
+			{
+				ui.WriteLine(string.Format("({0} is not possible now)", command.Word));
+				return;
+			}
+			command.Command.Execute(parameter);
+		}
+
+		private void Open(ScreenItem item, string text)
+		{
+			if (item.Edit != null)
+			{
+				if (text != null)
+					item.Edit(text);
+				else
+					ui.Ask(item.Label + ":", item.Edit);
+				return;
+			}
+
+			var command = screen.DefaultCommand;
+			if (command == null || !command.CanExecute(item.Value))
+			{
+				ui.WriteLine("(nothing to open)");
+				return;
+			}
+			command.Execute(item.Value);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,247 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using CrmServer;
+using MobileClient.Core.Resources;
+using Xunit;
+
+namespace MobileClient.Tests
+{
+    /// <summary>
+    /// The stand-in server, in-process on a free loopback port, shared by the tests of a class.
+    /// </summary>
+    public sealed class StandInServer : IDisposable
+    {
+        public CrmServerHost Host { get; private set; }
+
+        public StandInServer()
+        {
+            Host = new CrmServerHost(Path.Combine(Path.GetTempPath(), "mc-e2e-server-" + Guid.NewGuid().ToString("N")));
+            Host.Start(CrmServerHost.FindFreePort());
+        }
+
+        public string Url
+        {
+            get { return Host.Url; }
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            try { Directory.Delete(Host.DataFolder, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// The start (MobileClientConsole) as a child process on its own data folder, driven with typed
+    /// input; Expect waits for a text in the output after the previous match.
+    /// </summary>
+    public sealed class ClientProcess : IDisposable
+    {
+        private readonly Process process;
+        private readonly StringBuilder output = new StringBuilder();
+        private int position;
+
+        public ClientProcess(string dataFolder, string serverUrl)
+        {
+            var start = new ProcessStartInfo("dotnet")
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                UseShellExecute = false,
+            };
+            start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "MobileClientConsole.dll"));
+            start.ArgumentList.Add("--data");
+            start.ArgumentList.Add(dataFolder);
+            start.ArgumentList.Add("--server");
+            start.ArgumentList.Add(serverUrl);
+            process = Process.Start(start);
+            process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
+            process.ErrorDataReceived += (s, e) => { };
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
+        }
+
+        public void Send(string line)
+        {
+            process.StandardInput.WriteLine(line);
+            process.StandardInput.Flush();
+        }
+
+        /// <summary>
+        /// Returns the output from the previous match up to and including the text.
+        /// </summary>
+        public string Expect(string text, int seconds = 60)
+        {
+            var end = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                lock (output)
+                {
+                    var all = output.ToString();
+                    int index = all.IndexOf(text, position, StringComparison.Ordinal);
+                    if (index >= 0)
+                    {
+                        var seen = all.Substring(position, index + text.Length - position);
+                        position = index + text.Length;
+                        return seen;
+                    }
+                    if (DateTime.UtcNow > end || process.HasExited)
+                        throw new Xunit.Sdk.XunitException(string.Format("\"{0}\" not shown; output after the previous match:\n{1}", text, all.Substring(position)));
+                }
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>
+        /// Quits and waits for the program to end.
+        /// </summary>
+        public void Quit()
+        {
+            Send("quit");
+            Assert.True(process.WaitForExit(30000), "the program did not end");
+        }
+
+        public void Dispose()
+        {
+            if (!process.HasExited)
+                process.Kill(true);
+            process.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// End-to-end: the first jobs from the start against the stand-in server.
+    /// </summary>
+    public class StartTests : IClassFixture<StandInServer>, IDisposable
+    {
+        private const string Password = "<demo-password>";
+        private readonly StandInServer server;
+        private readonly string data = Path.Combine(Path.GetTempPath(), "mc-e2e-client-" + Guid.NewGuid().ToString("N"));
+
+        public StartTests(StandInServer server)
+        {
+            this.server = server;
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(data, true); } catch (IOException) { }
+        }
+
+        /// <summary>
+        /// Fills in the new-app screen and saves it.
+        /// </summary>
+        private static void Register(ClientProcess client, string key, string user, string password)
+        {
+            client.Send("1 " + key);
+            client.Send("2 " + user);
+            client.Send("3 " + password);
+            client.Expect("3 " + CoreResources.password + ": " + new string('*', password.Length));
+            client.Send("save");
+        }
+
+        /// <summary>
+        /// Registers with the server URL as key and waits for the main view's menu.
+        /// </summary>
+        private ClientProcess RegisterAndStart()
+        {
+            var client = new ClientProcess(data, server.Url);
+            client.Expect("commands: save");
+            Register(client, server.Url, "demo", Password);
+            client.Expect("== Synchronization");
+            client.Expect("100%");
+            client.Expect("== Main ==");
+            client.Expect("1 Contacts");
+            return client;
+        }
+
+        [Fact]
+        public void RegisterByServerUrlSyncsAndShowsTheMainMenu()
+        {
+            using (var client = RegisterAndStart())
+            {
+                client.Expect("showapplicationlist");
+                client.Quit();
+            }
+        }
+
+        [Fact]
+        public void RegisterRefusesAnEmptyKeyAndAKeyTheInfoServerRefuses()
+        {
+            using (var client = new ClientProcess(data, server.Url))
+            {
+                client.Expect("commands: save");
+                client.Send("save");
+                client.Expect(CoreResources.RegisterAppPleaseEnterProductKey);
+
+                Register(client, "ABCD-1234", "demo", Password);
+                client.Expect(CoreResources.InfoServerProductKeyInvalid);
+                client.Send("");
+                client.Expect("commands: save");
+                client.Quit();
+            }
+        }
+
+        [Fact]
+        public void StartAgainStartsTheRegisteredAppAndShowsTheAppListWhenAsked()
+        {
+            using (var client = RegisterAndStart())
+                client.Quit();
+
+            using (var client = new ClientProcess(data, server.Url))
+            {
+                var seen = client.Expect("== Main ==");
+                Assert.DoesNotContain("== " + CoreResources.newapp, seen);
+                client.Expect("1 Contacts");
+
+                client.Send("showapplicationlist");
+                client.Expect("== " + CoreResources.appoverview + " ==");
+                client.Expect("(" + server.Url + ", demo, last sync ");
+                client.Quit();
+            }
+
+            // Both starts asked the server for messages; the first processed its welcome message.
+            var log = string.Concat(Directory.GetFiles(Path.Combine(data, "db", "Logs")).Select(File.ReadAllText));
+            Assert.Contains("Processing message: Welcome to the demo server.", log);
+            Assert.Equal(2, log.Split("Downloading messages...").Length - 1);
+        }
+
+        [Fact]
+        public void ContactListOpensADetailAndGoesBack()
+        {
+            using (var client = RegisterAndStart())
+            {
+                client.Send("1");
+                client.Expect("== Contacts ==");
+                client.Expect("1 Adler | Anna");
+                client.Expect("5 Engel | Eva");
+
+                client.Send("2");
+                client.Expect("Last name: Brandt");
+                client.Expect("City: Hamburg");
+
+                client.Send("back");
+                client.Expect("== Contacts ==");
+                client.Quit();
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordShowsTheLoginError()
+        {
+            using (var client = new ClientProcess(data, server.Url))
+            {
+                client.Expect("commands: save");
+                Register(client, server.Url, "demo", "wrong");
+                client.Expect(CoreResources.LoginError);
+                client.Expect("commands: save");
+                client.Quit();
+            }
+        }
+    }
+}
