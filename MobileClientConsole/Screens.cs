@@ -72,7 +72,7 @@ namespace MobileClientConsole
 	/// One small render function per controller kind; every other controller shows its caption
 	/// and commands.
 	/// </summary>
-	public static class Screens
+	public static partial class Screens
 	{
 		public static Screen Build(Controller controller)
 		{
