@@ -27,6 +27,16 @@ namespace MobileClientConsole
 		private readonly List<Controller> stack = new List<Controller>();
 
 		/// <summary>
+		/// What each dashboard container shows (the last controller shown into it), per dashboard.
+		/// </summary>
+		private readonly System.Runtime.CompilerServices.ConditionalWeakTable<DashboardController, Dictionary<string, List<Controller>>> containers = new System.Runtime.CompilerServices.ConditionalWeakTable<DashboardController, Dictionary<string, List<Controller>>>();
+
+		/// <summary>
+		/// Controllers shown inside the top screen (Screen.Children).
+		/// </summary>
+		private readonly List<Controller> shownChildren = new List<Controller>();
+
+		/// <summary>
 		/// Bindings on the shown controller; replaced when another controller comes to the top.
 		/// </summary>
 		private BindingManager<Controller> bindings;
@@ -86,11 +96,71 @@ namespace MobileClientConsole
 		}
 
 		/// <summary>
-		/// The console has no dashboard containers: the controller gets a screen of its own.
+		/// The controller goes into the container of the nearest dashboard above it that has one;
+		/// the screens above that dashboard close, and the dashboard screen lists the container
+		/// with what it shows now. Without such a dashboard it gets a screen of its own.
 		/// </summary>
 		public override void ShowController(Controller controller, string dashboardContainer)
 		{
-			ShowController(controller);
+			if (controller == null) throw new ArgumentNullException("controller");
+			if (dashboardContainer == null)
+			{
+				ShowController(controller);
+				return;
+			}
+
+			controller.ActionHandler = this;
+			OnMainThread(() =>
+			{
+				var dashboard = FindDashboard(controller, dashboardContainer);
+				if (dashboard == null)
+				{
+					ShowController(controller);
+					return;
+				}
+				GetContainer(dashboard, dashboardContainer).Add(controller);
+				if (stack.Contains(dashboard) && Top != dashboard)
+				{
+					while (Top != dashboard)
+					{
+						var top = Top;
+						stack.Remove(top);
+						top.OnHide();
+					}
+					Activate(dashboard);
+				}
+				else
+					RequestRepaint();
+			});
+		}
+
+		/// <summary>
+		/// The controller shown last into the container of the dashboard, or null.
+		/// </summary>
+		public Controller GetContainerController(DashboardController dashboard, string dashboardContainer)
+		{
+			var container = GetContainer(dashboard, dashboardContainer);
+			return container.Count > 0 ? container[container.Count - 1] : null;
+		}
+
+		private List<Controller> GetContainer(DashboardController dashboard, string dashboardContainer)
+		{
+			var byName = containers.GetValue(dashboard, item => new Dictionary<string, List<Controller>>(StringComparer.OrdinalIgnoreCase));
+			List<Controller> container;
+			if (!byName.TryGetValue(dashboardContainer, out container))
+				byName[dashboardContainer] = container = new List<Controller>();
+			return container;
+		}
+
+		private static DashboardController FindDashboard(Controller controller, string dashboardContainer)
+		{
+			for (var item = controller.ParentController; item != null; item = item.ParentController)
+			{
+				var dashboard = item as DashboardController;
+				if (dashboard != null && dashboard.MvvmHasDashboardContainer(dashboardContainer))
+					return dashboard;
+			}
+			return null;
 		}
 
 		public override void HideController(Controller controller, string dashboardContainer)
@@ -106,6 +176,12 @@ namespace MobileClientConsole
 				else if (stack.Remove(controller))
 				{
 					controller.OnHide();
+				}
+				var dashboard = dashboardContainer == null ? null : FindDashboard(controller, dashboardContainer);
+				if (dashboard != null && GetContainer(dashboard, dashboardContainer).Remove(controller))
+				{
+					controller.OnHide();
+					RequestRepaint();
 				}
 			});
 		}
@@ -161,13 +237,22 @@ namespace MobileClientConsole
 		}
 
 		/// <summary>
-		/// A console opens no documents; it names the file that a phone would open.
+		/// A console opens no documents; it names the file that a phone would open, and prints the
+		/// first lines of a text document as the phone's viewer would show them.
 		/// </summary>
 		public override void ShowDocument(Document document)
 		{
 			if (document == null) throw new ArgumentNullException("document");
 
 			ui.WriteLine(string.Format("[document] {0}", document.FilePath));
+			if (document.MimeType.StartsWith("text/", StringComparison.Ordinal) && System.IO.File.Exists(document.FilePath))
+			{
+				var lines = System.IO.File.ReadAllLines(document.FilePath);
+				foreach (var line in lines.Take(10))
+					ui.WriteLine("| " + line);
+				if (lines.Length > 10)
+					ui.WriteLine(string.Format("| ({0} more lines)", lines.Length - 10));
+			}
 		}
 
 		public override void ShowDocumentForControllerId(Document doc, string p)
@@ -181,11 +266,21 @@ namespace MobileClientConsole
 		}
 
 		/// <summary>
-		/// This machine has no camera: no photo is taken, so the completion is not called.
+		/// This machine has no camera: the photo is an image file whose path the user types; an
+		/// empty answer or a missing file takes no photo, so the completion is not called.
 		/// </summary>
 		public override void TakePhoto(Action<byte[]> completion, FileshareImageType imageExtensionType, float maxImageSizeInMB, PhotoInputSourceType inputSourceType)
 		{
-			ui.WriteLine("[device] no camera: no photo taken");
+			ui.Ask("[device] no camera: image file of the photo:", path =>
+			{
+				path = (path ?? "").Trim();
+				if (path.Length == 0 || !System.IO.File.Exists(path))
+				{
+					ui.WriteLine("[device] no photo taken");
+					return;
+				}
+				completion(System.IO.File.ReadAllBytes(path));
+			});
 		}
 
 		#endregion
@@ -238,6 +333,7 @@ namespace MobileClientConsole
 
 			lastPaint = null;
 			screen = Screens.Build(controller);
+			ShowChildren();
 			bindings = new BindingManager<Controller>(controller);
 			foreach (var path in screen.Watch.Concat(new[] { "CaptionRow1", "CaptionRow2", Controller.ButtonsProperty }).Distinct())
 				bindings.AddPropertyChangedBinding(path, RequestRepaint);
@@ -264,6 +360,34 @@ namespace MobileClientConsole
 				loadingController = null;
 			}
 			bindings = null;
+			foreach (var child in shownChildren)
+			{
+				child.PropertyChanged -= ChildChanged;
+				child.OnHide();
+			}
+			shownChildren.Clear();
+		}
+
+		/// <summary>
+		/// Shows the controllers inside the screen (a data controller loads when shown) and prints
+		/// the screen again when one of them changes or when the screen's pending work ends.
+		/// </summary>
+		private void ShowChildren()
+		{
+			foreach (var child in screen.Children.Distinct().Except(shownChildren).ToList())
+			{
+				child.ActionHandler = this;
+				child.PropertyChanged += ChildChanged;
+				child.OnShow();
+				shownChildren.Add(child);
+			}
+			foreach (var task in screen.Pending)
+				task.ContinueWith(item => RequestRepaint());
+		}
+
+		private void ChildChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+		{
+			RequestRepaint();
 		}
 
 		private void DataLoaded(object sender, EventArgs e)
@@ -274,7 +398,7 @@ namespace MobileClientConsole
 		/// <summary>
 		/// Any thread; the screen is printed once on the main thread for all requests until then.
 		/// </summary>
-		private void RequestRepaint()
+		public void RequestRepaint()
 		{
 			if (Interlocked.Exchange(ref repaintPending, 1) == 0)
 				mainThread.Post(Repaint);
@@ -289,6 +413,7 @@ namespace MobileClientConsole
 				return;
 
 			screen = Screens.Build(top);
+			ShowChildren();
 			string text = screen.Render();
 			if (text != lastPaint)
 			{

@@ -148,6 +148,9 @@ namespace MobileClientConsole
 		{
 			if (uri == null) throw new ArgumentNullException("uri");
 
+			// Links to files on this device (the Dropbox stand-in's temporary links) are read directly.
+			if (uri.IsFile)
+				return new MemoryStream(File.ReadAllBytes(uri.LocalPath));
 			return new MemoryStream(httpClient.GetByteArrayAsync(uri).GetAwaiter().GetResult());
 		}
 

@@ -2,13 +2,17 @@
 // core's real classes with this platform's factory (ConsolePlatformFactory), calls
 // ApplicationManager.Init and Start, and pumps the main thread while it reads the user's input.
 //
-//   MobileClientConsole [--data DIR] [--server URL]
+//   MobileClientConsole [--data DIR] [--server URL] [--newappstart] [--startview]
 //
 // --data    folder for the client's files: settings.sqlite, machine-id, keys.json and one folder per
 //           registered app (default ./mobileclient-data)
 // --server  the stand-in server on this machine (default: environment variable MOBILECLIENT_SERVER,
 //           else http://127.0.0.1:8099/bin). The info server, the report server and the demo app
 //           use it in place of the addresses written in the code.
+// --newappstart  adding an app opens the new-app screen (product key, Dynamics server or demo
+//           app; CompatibilitySettings.NewAppStart) instead of the product key screen
+// --startview  an app starts with the view that its system_parameters name as start view
+//           (CompatibilitySettings.UseConfiguredStartView) instead of its main view
 using System;
 using System.IO;
 using System.Threading;
@@ -44,6 +48,12 @@ namespace MobileClientConsole
 							return Usage("--server needs an absolute URL");
 						server = value;
 						i++;
+						break;
+					case "--newappstart":
+						CompatibilitySettings.NewAppStart = true;
+						break;
+					case "--startview":
+						CompatibilitySettings.UseConfiguredStartView = true;
 						break;
 					case "-h":
 					case "--help":
@@ -105,7 +115,7 @@ namespace MobileClientConsole
 		{
 			if (error != null)
 				Console.Error.WriteLine(error);
-			Console.Error.WriteLine("usage: MobileClientConsole [--data DIR] [--server URL]");
+			Console.Error.WriteLine("usage: MobileClientConsole [--data DIR] [--server URL] [--newappstart] [--startview]");
 			return error == null ? 0 : 2;
 		}
 	}

@@ -45,6 +45,8 @@ namespace MobileClientConsole
 			Items = new List<ScreenItem>();
 			Commands = new List<ScreenCommand>();
 			Watch = new string[0];
+			Children = new List<Controller>();
+			Pending = new List<System.Threading.Tasks.Task>();
 		}
 
 		public string Caption { get; set; }
@@ -53,6 +55,19 @@ namespace MobileClientConsole
 		public List<ScreenCommand> Commands { get; private set; }
 		public ICoreUICommand DefaultCommand { get; set; }
 		public string[] Watch { get; set; }
+
+		/// <summary>
+		/// Controllers shown inside this screen (dashboard containers, views of a multi view,
+		/// tiles of a tile list): shown (so they load) while the screen is, and their changes
+		/// print it again.
+		/// </summary>
+		public List<Controller> Children { get; private set; }
+
+		/// <summary>
+		/// Work whose result the screen shows when it ends (e.g. a geocoding); it is printed again
+		/// then.
+		/// </summary>
+		public List<System.Threading.Tasks.Task> Pending { get; private set; }
 
 		public string Render()
 		{
@@ -87,14 +102,85 @@ namespace MobileClientConsole
 				ApplicationEdit((ApplicationEditController)controller, screen);
 			else if (controller is ApplicationListController)
 				ApplicationList((ApplicationListController)controller, screen);
+			else if (controller is SettingsController)
+				Settings((SettingsController)controller, screen);
 			else if (controller is TaskController)
 				TaskProgress((TaskController)controller, screen);
+			else if (controller is SynchronizationController)
+				Synchronization((SynchronizationController)controller, screen);
 			else if (controller is MainController)
 				MainView((MainController)controller, screen);
+			else if (controller is SuperSearchController)
+				SuperSearch((SuperSearchController)controller, screen);
+			else if (controller is FieldFilterController)
+				FieldFilters((FieldFilterController)controller, screen);
+			else if (controller is FieldFilterItemsController)
+				FieldFilterItems((FieldFilterItemsController)controller, screen);
+			else if (controller is TableController)
+				TableView((TableController)controller, screen);
+			else if (controller is GroupedTableController)
+				GroupedTable((GroupedTableController)controller, screen);
+			else if (controller is CardsController)
+				Cards((CardsController)controller, screen);
+			else if (controller is EditFieldController)
+				FieldEditor((EditFieldController)controller, screen);
+			else if (controller is LookupController)
+				LookupValues((LookupController)controller, screen);
+			else if (controller is MultiStepController)
+				MultiStep((MultiStepController)controller, screen);
+			else if (controller is DashboardController)
+				Dashboard((DashboardController)controller, screen);
+			else if (controller is TileViewController)
+				TileView((TileViewController)controller, screen);
+			else if (controller is TileListController)
+				TileList((TileListController)controller, screen);
+			else if (controller is SwitcherListController)
+				SwitcherList((SwitcherListController)controller, screen);
+			else if (controller is SwitcherButtonController)
+				SwitcherButton((SwitcherButtonController)controller, screen);
+			else if (controller is ChartController)
+				Chart((ChartController)controller, screen);
+			else if (controller is GaugeController)
+				Gauge((GaugeController)controller, screen);
+			else if (controller is SchedulerController)
+				Scheduler((SchedulerController)controller, screen);
+			else if (controller is FavoritesController)
+				Favorites((FavoritesController)controller, screen);
+			else if (controller is RecentsController)
+				Recents((RecentsController)controller, screen);
+			else if (controller is ShortcutController)
+				Shortcut((ShortcutController)controller, screen);
+			else if (controller is LogController)
+				Log((LogController)controller, screen);
+			else if (controller is DocumentListController)
+				DocumentList((DocumentListController)controller, screen);
+			else if (controller is DocumentPreviewController)
+				DocumentPreview((DocumentPreviewController)controller, screen);
+			else if (controller is FileshareController)
+				Fileshare((FileshareController)controller, screen);
+			else if (controller is DropboxWebController)
+				DropboxSignIn((DropboxWebController)controller, screen);
+			else if (controller is WebController)
+				Web((WebController)controller, screen);
+			else if (controller is MapController)
+				Map((MapController)controller, screen);
 			else if (controller is ListController)
 				ListView((ListController)controller, screen);
+			else if (controller is VelvodorProceduresController)
+				Procedures((VelvodorProceduresController)controller, screen);
+			else if (controller is VelvodorCreateCustomerController)
+				CreateCustomer((VelvodorCreateCustomerController)controller, screen);
+			else if (controller is TileController)
+				TileDetail((TileController)controller, screen);
+			else if (controller is FormController)
+				FormDetail((FormController)controller, screen);
 			else if (controller is DetailController)
 				Detail((DetailController)controller, screen);
+			if (controller is SettingsController)
+				SettingsPages((SettingsController)controller, screen);
+
+			if (controller is TableController)
+				TableSwitch((TableController)controller, screen);
 
 			AddCommands(controller, screen);
 			return screen;
@@ -139,6 +225,7 @@ namespace MobileClientConsole
 			screen.DefaultCommand = controller.SubViewFieldSelectedCommand;
 			foreach (var field in controller.MenuFields)
 				screen.Items.Add(new ScreenItem { Text = field.GetCaption(null), Value = field });
+			MainViewExtras(controller, screen);
 		}
 
 		private static void ListView(ListController controller, Screen screen)
@@ -151,11 +238,12 @@ namespace MobileClientConsole
 
 			var titleField = controller.GetTitleField();
 			var subtitleField = controller.GetSubtitleField();
-			foreach (var row in table.Rows.ToArray())
+			foreach (var row in ListPage(controller, table, screen))
 			{
 				var texts = new[] { titleField, subtitleField }.Where(item => item != null).Select(item => item.GetDisplayText(row, 0)).Where(item => !string.IsNullOrEmpty(item));
 				screen.Items.Add(new ScreenItem { Text = string.Join(" | ", texts), Value = row });
 			}
+			ListExtras(controller, screen);
 		}
 
 		private static void Detail(DetailController controller, Screen screen)
@@ -166,12 +254,7 @@ namespace MobileClientConsole
 			if (detailRow == null)
 				return;
 
-			foreach (var field in controller.IsEditMode ? detailRow.EditFields : detailRow.Fields)
-			{
-				if (field.IsHidden())
-					continue;
-				screen.Items.Add(new ScreenItem { Text = string.Format("{0}: {1}", field.Caption, field.DisplayText), Value = field.Field });
-			}
+			DetailFields(controller, detailRow, screen);
 		}
 
 		private static ScreenItem Input(string label, string shown, Action<string> edit)

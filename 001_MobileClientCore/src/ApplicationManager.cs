@@ -210,7 +210,7 @@ namespace MobileClient.Core
         /// </summary>
         public static MCApplication GetDemoApplication()
         {
-            const string demoAppId = "megademo";
+            const string demoAppId = "demo";
 
             MCApplication application = RegisteredApplications.Where(item => string.Equals(item.ID, demoAppId)).FirstOrDefault();
             if (application == null)
@@ -810,7 +810,7 @@ namespace MobileClient.Core
         /// This works the same way as the "loadsystem" message, but queues ResetConfiguration and
         /// avoids adding a duplicate.
         /// </summary>
-        public void PrepareResetConfiguration(MCApplication application)
+        public static void PrepareResetConfiguration(MCApplication application)
         {
             if (application == null)
             {

@@ -180,5 +180,11 @@ namespace MobileClient.Core
 		/// URL to report server 
 		/// </summary>
 		public readonly static Uri ReportServerUrl = LocalServerUrl ?? new Uri("http://www.infoserver.example/InfoServer.ashx/bin");
+
+		/// <summary>
+		/// Geocoding service of AddressField (search?q=ADDRESS&amp;format=json); the local server
+		/// answers it at /search.
+		/// </summary>
+		public readonly static Uri GeocodingUrl = LocalServerUrl != null ? new Uri(LocalServerUrl, "/search") : new Uri("https://nominatim.openstreetmap.org/search");
 	}
 }

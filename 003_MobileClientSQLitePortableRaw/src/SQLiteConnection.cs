@@ -57,6 +57,10 @@ namespace MobileClient.SQLite.PortableRaw
             }
 
             this.db = handle;
+            // Every command opens a connection of its own, and the last one to close checkpoints
+            // the WAL under a short exclusive lock; waiting a moment for it (as for any writer)
+            // keeps a parallel open from failing at once with SQLITE_BUSY.
+            raw.sqlite3_busy_timeout(this.db, 5000);
 
             try
             {

@@ -311,7 +311,10 @@ namespace CrmServer
 		/// </summary>
 		public List<MessageInfo> GetMessages(CrmSession session, ref DateTime lastSync)
 		{
+			// Whole seconds: the client keeps the date to the second, so a message of this second
+			// comes with the next fetch instead of twice.
 			DateTime now = DateTime.UtcNow;
+			now = now.AddTicks(-(now.Ticks % TimeSpan.TicksPerSecond));
 			var rows = database.Rows("SELECT * FROM srv_messages WHERE (idUserID IS NULL OR idUserID = '' OR idUserID = @user) " +
 				"AND julianday(dtChanged) > julianday(@since) AND julianday(dtChanged) <= julianday(@now) ORDER BY dtChanged, idMessageID",
 				P("user", session.UserId, "since", CrmDatabase.FormatDate(lastSync), "now", CrmDatabase.FormatDate(now)));

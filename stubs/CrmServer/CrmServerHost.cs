@@ -173,8 +173,23 @@ namespace CrmServer
 		{
 			try
 			{
+				if (!string.Equals(context.Request.HttpMethod, "POST", StringComparison.OrdinalIgnoreCase) && context.Request.Url.AbsolutePath.EndsWith("/search", StringComparison.OrdinalIgnoreCase))
+				{
+					// The geocoding service the client's AddressField asks: a JSON array of places.
+					Respond(context, 200, "application/json", System.Text.Encoding.UTF8.GetBytes(Geocode(context.Request.QueryString["q"])));
+					return;
+				}
 				if (!string.Equals(context.Request.HttpMethod, "POST", StringComparison.OrdinalIgnoreCase))
 				{
+					// Documents read by URL: GET /files/NAME serves the file NAME of srv_files.
+					string path = context.Request.Url.AbsolutePath;
+					if (path.StartsWith("/files/", StringComparison.Ordinal))
+					{
+						var data = Backend.Database.Scalar("SELECT bData FROM srv_files WHERE sFileName = @name",
+							new System.Collections.Generic.Dictionary<string, object> { { "name", Uri.UnescapeDataString(path.Substring(7)) } }) as byte[];
+						Respond(context, data == null ? 404 : 200, "application/octet-stream", data ?? System.Text.Encoding.UTF8.GetBytes("No such file.\n"));
+						return;
+					}
 					// Reachability probes and browsers get a short text answer.
 					Respond(context, 200, "text/plain", System.Text.Encoding.UTF8.GetBytes("CRM server stand-in: POST messages to any path.\n"));
 					return;
@@ -203,6 +218,23 @@ namespace CrmServer
 				{
 				}
 			}
+		}
+
+		/// <summary>
+		/// The places of srv_geocodes with this address, as the geocoding service answers:
+		/// [{"lat":"…","lon":"…","display_name":"…"}], or [] for an unknown address.
+		/// </summary>
+		private string Geocode(string address)
+		{
+			var places = Backend.Database.Rows("SELECT sAddress, sLat, sLon FROM srv_geocodes WHERE sAddress = @address",
+				new System.Collections.Generic.Dictionary<string, object> { { "address", address ?? "" } });
+			var items = new System.Collections.Generic.List<string>();
+			foreach (var place in places)
+			{
+				items.Add(string.Format("{{\"lat\":\"{0}\",\"lon\":\"{1}\",\"display_name\":\"{2}\"}}",
+					place["sLat"], place["sLon"], ((string)place["sAddress"]).Replace("\\", "\\\\").Replace("\"", "\\\"")));
+			}
+			return "[" + string.Join(",", items) + "]";
 		}
 
 		private static void Respond(HttpListenerContext context, int status, string contentType, byte[] body)

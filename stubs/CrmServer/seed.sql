@@ -98,6 +98,14 @@ CREATE TABLE srv_files (
 	bData BLOB NOT NULL
 );
 
+-- Places the geocoding stand-in answers (GET .../search?q=ADDRESS&format=json, the address the
+-- client's AddressField asks); coordinates as text with a '.' decimal point.
+CREATE TABLE srv_geocodes (
+	sAddress TEXT PRIMARY KEY COLLATE NOCASE,
+	sLat TEXT NOT NULL,
+	sLon TEXT NOT NULL
+);
+
 ------------------------------------------------------------------------------------------------
 -- Configuration tables (sync objects of type 'system')
 ------------------------------------------------------------------------------------------------

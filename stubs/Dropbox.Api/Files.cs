@@ -76,6 +76,28 @@ namespace Dropbox.Api.Files
 			});
 		}
 
+		/// <summary>
+		/// Stores the body as the file at path (parent folders are created). As with Dropbox's
+		/// default write mode (add, no autorename), a different file already at path is a
+		/// conflict; the same content is accepted again.
+		/// </summary>
+		public Task<FileMetadata> UploadAsync(string path, Stream body = null)
+		{
+			return Task.Run(() =>
+			{
+				var file = Resolve(path);
+				var content = new MemoryStream();
+				if (body != null)
+					body.CopyTo(content);
+				if (Directory.Exists(file) || (File.Exists(file) && !File.ReadAllBytes(file).SequenceEqual(content.ToArray())))
+					throw new ApiException("path/conflict/file/");
+
+				Directory.CreateDirectory(Path.GetDirectoryName(file));
+				File.WriteAllBytes(file, content.ToArray());
+				return new FileMetadata(ToDropboxPath(file), file);
+			});
+		}
+
 		private FileMetadata GetFile(string path)
 		{
 			var file = Resolve(path);

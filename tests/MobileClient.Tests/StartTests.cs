@@ -45,7 +45,7 @@ namespace MobileClient.Tests
         private readonly StringBuilder output = new StringBuilder();
         private int position;
 
-        public ClientProcess(string dataFolder, string serverUrl)
+        public ClientProcess(string dataFolder, string serverUrl, params string[] options)
         {
             var start = new ProcessStartInfo("dotnet")
             {
@@ -59,6 +59,8 @@ namespace MobileClient.Tests
             start.ArgumentList.Add(dataFolder);
             start.ArgumentList.Add("--server");
             start.ArgumentList.Add(serverUrl);
+            foreach (var option in options)
+                start.ArgumentList.Add(option);
             process = Process.Start(start);
             process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
             process.ErrorDataReceived += (s, e) => { };

@@ -195,7 +195,7 @@ namespace MobileClient.Core.Controllers
 
             this.ValidateActionHandler();
 
-            this.AppManager.PrepareResetConfiguration(application);
+            ApplicationManager.PrepareResetConfiguration(application);
             this.Start(application);
         }
 

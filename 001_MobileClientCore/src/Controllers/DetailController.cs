@@ -657,9 +657,10 @@ namespace MobileClient.Core.Controllers
 
         public override void EntityChanged(bool deleted)
         {
-            // A deleted entity cannot be shown any more, so the screen leaves instead of
-            // reloading.
-            if (deleted)
+            // A deleted entity cannot be shown any more, so the shown screen leaves instead of
+            // reloading; every live controller of the entity hears it, and only the shown one may
+            // go back (others are hidden, or were never shown and have no action handler).
+            if (deleted && IsShowing)
                 ActionHandler.GoBack();
             else
                 base.EntityChanged(deleted);

@@ -78,6 +78,10 @@ namespace MobileClient.Core.Controllers
 
         public async Task<bool> UploadFileToFolder(string path, FileSystemFile file)
         {
+            using (var body = new System.IO.MemoryStream(file.Data()))
+            {
+                await Client.Files.UploadAsync(path, body: body);
+            }
             return true;
         }
 

@@ -57,8 +57,8 @@ namespace MobileClient.Core.Controllers
             : base(view, false, appManager, parentController, parentField)
         {
 
-            var rangesList = this.Definitions.GetArray("RANGES");
-            var colorsList = this.Definitions.GetArray("RANGESCOLOR");
+            var rangesList = this.Definitions.GetArray("RANGES") ?? new string[0];
+            var colorsList = this.Definitions.GetArray("RANGESCOLOR") ?? new string[0];
 
             var returnedRanges = new List<GaugeRange>();
 

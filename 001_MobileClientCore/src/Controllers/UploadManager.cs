@@ -137,8 +137,10 @@ namespace MobileClient.Core.Controllers
                 }
                 else
                 {
-                    // A file that fails to upload goes to the back of the queue.
+                    // A file that fails to upload goes to the back of the queue and is tried again
+                    // after TimeBetweenRetries.
                     QueuedFiles.Enqueue(file);
+                    await System.Threading.Tasks.Task.Delay(TimeSpan.FromMilliseconds(TimeBetweenRetries));
                     return;
                 }
             }

@@ -50,7 +50,7 @@ namespace MobileClient.Core.Fields {
                 return null;
 
             // The address is escaped so that commas, spaces and "&" stay inside the q parameter.
-            string fullURL = $"https://nominatim.openstreetmap.org/search?q={Uri.EscapeDataString(rawAddress)}&format=json";
+            string fullURL = $"{Constants.GeocodingUrl}?q={Uri.EscapeDataString(rawAddress)}&format=json";
 
             using (var client = new HttpClient())
             {

@@ -170,6 +170,7 @@ namespace MobileClient.Core.Tasks
 											newRow[col.ColumnName] = null;
 										}
 									}
+									tblForAdd.Rows.Add(newRow);
 
 									connection.SaveTable(tblForAdd, false);
 

@@ -84,7 +84,7 @@ namespace RemObjectsServices.Portable
                 int rowsTotal;
                 bool moreDataAvailable;
 
-                return new { result = Service.Endget_syncobject_data(r, out rowsTotal, out rowsSent, out moreDataAvailable), rowsSent = rowsSent, rowsTotal = rowsTotal, moreDataAvailable = moreDataAvailable };
+                return new { result = Service.Endget_syncobject_data(r, out rowsSent, out rowsTotal, out moreDataAvailable), rowsSent = rowsSent, rowsTotal = rowsTotal, moreDataAvailable = moreDataAvailable };
             }, token, pageSize, null);
 
             // A null page is treated as the end of the data even if more was flagged.

@@ -96,7 +96,8 @@ namespace MobileClient.Core.Controllers.Abstract
         public DataRowSource RowSource { get; private set; }
 
         /// <summary>
-        /// Gets whether a load has finished. It stays true while later loads run.
+        /// Gets whether data has been loaded: set once the base load has published its rows (before
+        /// the overrides and the load's end). It stays true while later loads run.
         /// </summary>
         public bool DataLoaded
         {
@@ -411,6 +412,10 @@ namespace MobileClient.Core.Controllers.Abstract
             SetRow(!isVirtual && Table != null ? Table.Rows.FirstOrDefault() : null);
 
             dynamicRights = EventHandler.DynamicRights(View, Row);
+
+            // The data is there from here on: overrides that go on after this base load build
+            // editors (VelvodorProceduresController), and editors require DataLoaded.
+            DataLoaded = true;
         }
 
         /// <summary>

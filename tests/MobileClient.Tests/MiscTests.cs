@@ -1,0 +1,383 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using MobileClient.Core.Resources;
+using Xunit;
+
+namespace MobileClient.Tests
+{
+    /// <summary>
+    /// End-to-end: favourites, recents, shortcuts and the plain screens, documents, fileshare and
+    /// photos, settings, bug report and feedback, and statements, from the start against the
+    /// stand-in server (seed.d/60-misc.sql).
+    /// </summary>
+    public class MiscTests : IClassFixture<StandInServer>, IDisposable
+    {
+        private const string Password = "<demo-password>";
+        private readonly StandInServer server;
+        private readonly string data = Path.Combine(Path.GetTempPath(), "mc-e2e-misc-" + Guid.NewGuid().ToString("N"));
+        private readonly Dictionary<string, string> menu = new Dictionary<string, string>();
+
+        public MiscTests(StandInServer server)
+        {
+            this.server = server;
+            // The URL documents name the server's default port; this server runs on another one.
+            server.Host.Backend.Database.Execute("UPDATE misc_documents SET ssettings = replace(ssettings, '127.0.0.1:8099', @host) WHERE ssettings LIKE 'url=%'",
+                new Dictionary<string, object> { { "host", "127.0.0.1:" + server.Host.Port } });
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(data, true); } catch (IOException) { }
+        }
+
+        /// <summary>
+        /// Registers with the server URL as key and reads the main menu's numbers.
+        /// </summary>
+        private ClientProcess Start()
+        {
+            var client = new ClientProcess(data, server.Url);
+            client.Expect("commands: save");
+            client.Send("1 " + server.Url);
+            client.Send("2 demo");
+            client.Send("3 " + Password);
+            client.Expect("3 " + CoreResources.password + ": " + new string('*', Password.Length));
+            client.Send("save");
+            client.Expect("== Main ==");
+            foreach (Match match in Regex.Matches(client.Expect("commands: showsupersearch"), @"^\s*(\d+) (.+?)\r?$", RegexOptions.Multiline))
+                menu[match.Groups[2].Value] = match.Groups[1].Value;
+            return client;
+        }
+
+        private void Open(ClientProcess client, string entry)
+        {
+            client.Send(menu[entry]);
+            client.Expect("== " + entry + " ==");
+        }
+
+        /// <summary>
+        /// Goes back and waits for the screen with that caption.
+        /// </summary>
+        private static void Back(ClientProcess client, string caption)
+        {
+            client.Send("back");
+            client.Expect("== " + caption);
+        }
+
+        private string Log()
+        {
+            return string.Concat(Directory.GetFiles(Path.Combine(data, "db", "Logs")).Select(File.ReadAllText));
+        }
+
+        [Fact]
+        public void FavouriteAddedOnADetailIsListedAndOpensTheDetail()
+        {
+            using (var client = Start())
+            {
+                Open(client, "Document records");
+                client.Expect("2 Meeting notes | notes.txt");
+                client.Send("2");
+                client.Expect("4 Add to favourites");
+                client.Send("4");
+                Back(client, "Document records");
+                Back(client, "Main");
+
+                // The first favourite comes from the initial statement run after the initial sync.
+                Open(client, "Favourites");
+                client.Expect("1 Price list (initial)");
+                client.Expect("2 Meeting notes");
+                client.Send("2");
+                client.Expect("1 Title: Meeting notes");
+                Back(client, "Favourites");
+                client.Send("1");
+                client.Expect("1 Title: Price list");
+                client.Quit();
+            }
+        }
+
+        [Fact]
+        public void RecentsRecordEachDetailOnceNewestFirstAndReopenIt()
+        {
+            using (var client = Start())
+            {
+                Open(client, "Document records");
+                foreach (var row in new[] { "1", "2", "1" })
+                {
+                    client.Send(row);
+                    client.Expect("1 Title: ");
+                    // Recents are ordered by their time, kept to the second.
+                    Thread.Sleep(1200);
+                    Back(client, "Document records");
+                }
+                Back(client, "Main");
+
+                Open(client, "Recents");
+                Assert.Contains("1 Contact handbook (", client.Expect("2 Meeting notes ("));
+                Assert.DoesNotContain("  3 ", client.Expect("commands: back"));
+                client.Send("2");
+                client.Expect("1 Title: Meeting notes");
+                client.Quit();
+            }
+        }
+
+        [Fact]
+        public void ShortcutRunsItsFieldsAndSettingsLeadToLogAboutBookmarksAndLogin()
+        {
+            using (var client = Start())
+            {
+                Open(client, "Document records");
+                client.Expect("4 Price list | price-list.txt");
+                client.Send("rowlongselected 4");
+                client.Expect("== Quick actions ==");
+                client.Expect("3 Add to favourites");
+                client.Send("2");
+                client.Send("1");
+                client.Expect("1 Title: Price list (read)");
+                Back(client, "Quick actions");
+
+                // A favourite button belongs on a detail view.
+                client.Send("3");
+                client.Expect("[" + CoreResources.Error + "]");
+                Back(client, "Document records");
+                Back(client, "Main");
+
+                client.Send("showsettings");
+                client.Expect("== " + CoreResources.settings + " ==");
+                client.Send("log");
+                client.Expect("== Log ==");
+                client.Expect(".log (");
+                Back(client, CoreResources.settings);
+                client.Send("about");
+                client.Expect("== Bookmarks ==");
+                Back(client, CoreResources.settings);
+                client.Send("bookmarks");
+                client.Expect("== Bookmarks ==");
+                Back(client, CoreResources.settings);
+                client.Send("login");
+                client.Expect("== Login ==");
+                client.Quit();
+            }
+            Assert.Contains("Unable to execute button: No detail controller", Log());
+        }
+
+        [Fact]
+        public void DocumentsPreviewFromBlobUrlAndServerOpenMailDeleteAndLazyText()
+        {
+            using (var client = Start())
+            {
+                Open(client, "Documents");
+                client.Expect("1 Contact handbook | 41.02 KB");
+                client.Expect("4 Price list | 35 bytes");
+
+                // From the server, in pieces of 16 KiB.
+                client.Send("1");
+                client.Expect("handbook.txt (42000 bytes)");
+                client.Expect("| Line 0001 of the contact handbook.");
+                client.Send("opendocument");
+                client.Expect("| (1190 more lines)");
+                client.Send("senddocumentmail");
+                client.Expect("[device] mail to -; cc -; bcc -; subject ; attachments handbook.txt");
+                Back(client, "Documents");
+                client.Expect("1 Contact handbook | 41.02 KB (cached)");
+
+                // From a URL, and from the row's blob.
+                client.Send("4");
+                client.Expect("| Price list: 1 widget costs 10 EUR.");
+                Back(client, "Documents");
+                client.Send("2");
+                client.Expect("| Meeting notes kept in the row.");
+                Back(client, "Documents");
+
+                // A URL the server does not serve: nothing is loaded, so nothing opens.
+                client.Send("3");
+                client.Expect("[" + CoreResources.Error + "]");
+                client.Send("");
+                client.Expect("(not loaded)");
+                client.Send("opendocument");
+                client.Expect(CoreResources.DocumentNotLoadedError);
+                Back(client, "Documents");
+
+                client.Send("deletedocument 1");
+                client.Expect("1 Contact handbook | 41.02 KB" + Environment.NewLine);
+                Assert.False(File.Exists(Path.Combine(data, "db", "Documents", "handbook.txt")));
+                Back(client, "Main");
+
+                // Lazy text: the key names a server file, downloaded when the field is opened.
+                Open(client, "Document records");
+                client.Send("2");
+                client.Expect("3 Text: readme.txt");
+                client.Send("3");
+                client.Expect("| Demo server documents.");
+                Back(client, "Document records");
+                client.Send("1");
+                client.Expect("3 Text: missing.txt");
+                client.Send("3");
+                client.Expect("[" + CoreResources.Error + "]");
+                client.Quit();
+            }
+            Assert.Contains("The server has no file 'missing.txt'.", Log());
+        }
+
+        [Fact]
+        public void FileshareSignsInBrowsesFoldersAndPreviewsAFile()
+        {
+            var account = Path.Combine(data + "-dropbox");
+            Directory.CreateDirectory(Path.Combine(account, "Shared"));
+            File.WriteAllText(Path.Combine(account, "welcome.txt"), "Welcome to the shared folder.\n");
+            File.WriteAllText(Path.Combine(account, "Shared", "plan.txt"), "Team plan.\n");
+            Environment.SetEnvironmentVariable("DROPBOX_ACCOUNT_FOLDER", account);
+            try
+            {
+                using (var client = Start())
+                {
+                    Open(client, "Fileshare");
+                    client.Expect("Sign in at: https://www.dropbox.com/oauth2/authorize?response_type=token&client_id=stand-in-app&redirect_uri=http%3A%2F%2Flocalhost%2F");
+
+                    // A redirect without a token keeps the sign-in open.
+                    client.Send("redirect http://localhost/#error=access_denied");
+                    client.Expect("[" + CoreResources.Error + "]");
+                    client.Send("redirect http://localhost/#access_token=stand-in-token&token_type=bearer");
+                    client.Expect("== Fileshare ==");
+                    client.Expect("1 /Shared/");
+                    client.Expect("2 /welcome.txt");
+
+                    client.Send("2");
+                    client.Expect("| Welcome to the shared folder.");
+                    Back(client, "Fileshare");
+                    client.Send("1");
+                    client.Expect("== /Shared ==");
+                    client.Expect("1 /Shared/plan.txt");
+                    client.Quit();
+                }
+                Assert.Contains("\"stand-in-token\"", File.ReadAllText(Path.Combine(data, "keys.json")));
+            }
+            finally
+            {
+                try { Directory.Delete(account, true); } catch (IOException) { }
+            }
+        }
+
+        [Fact]
+        public void TakePhotoStoresTheImageInTheRowAndAsOfflineUpload()
+        {
+            var image = data + "-photo.jpeg";
+            File.WriteAllBytes(image, new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 4 });
+            try
+            {
+                using (var client = Start())
+                {
+                    Open(client, "Document records");
+                    client.Send("4");
+                    client.Expect("5 Take photo");
+
+                    // No file: no photo.
+                    client.Send("5");
+                    client.Expect("image file of the photo:");
+                    client.Send("");
+                    client.Expect("[device] no photo taken");
+
+                    client.Send("5");
+                    client.Expect("image file of the photo:");
+                    client.Send(image);
+                    Back(client, "Document records");
+                    client.Send("4");
+                    client.Expect("Photo file: " + Path.Combine(data, "db", "Documents", "Fileshare", "est"));
+                    client.Quit();
+                }
+                var stored = Directory.GetFiles(Path.Combine(data, "db", "Documents", "Fileshare", "est"), "*.jpeg").Single();
+                Assert.Equal(File.ReadAllBytes(image), File.ReadAllBytes(stored));
+            }
+            finally
+            {
+                File.Delete(image);
+            }
+        }
+
+        [Fact]
+        public void SettingsDeleteTheDocumentsAndSwitchTheAppOverview()
+        {
+            using (var client = Start())
+            {
+                Open(client, "Documents");
+                client.Send("2");
+                client.Expect("| Meeting notes kept in the row.");
+                Back(client, "Documents");
+                client.Expect("2 Meeting notes | 31 bytes (cached)");
+                Back(client, "Main");
+
+                client.Send("showsettings");
+                client.Expect("1 " + CoreResources.appoverview + ": off");
+                client.Send("1 on");
+                client.Expect("1 " + CoreResources.appoverview + ": on");
+                client.Send("deletedocs");
+                client.Expect(CoreResources.deleteDocsCompleted);
+                Back(client, "Main");
+                Open(client, "Documents");
+                client.Expect("2 Meeting notes | 31 bytes" + Environment.NewLine);
+                client.Quit();
+            }
+            Assert.Empty(Directory.GetFiles(Path.Combine(data, "db", "Documents"), "*", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void BugReportAndFeedbackSendTheLogFilesToTheReportServer()
+        {
+            var reports = Path.Combine(server.Host.DataFolder, "reports");
+            Func<string[]> folders = () => Directory.Exists(reports) ? Directory.GetDirectories(reports) : new string[0];
+            var before = folders();
+            using (var client = Start())
+            {
+                client.Send("showsettings");
+                client.Send("log");
+                client.Expect("== Log ==");
+                client.Send("sendbugreport The list froze " + data);
+                client.Send("sendfeedback Nice app " + data);
+                var end = DateTime.UtcNow.AddSeconds(30);
+                while (folders().Except(before).Count(item => File.ReadAllText(Path.Combine(item, "message.txt")).Contains(data)) < 2 && DateTime.UtcNow < end)
+                    Thread.Sleep(200);
+                client.Quit();
+            }
+            var mine = Directory.GetDirectories(reports).Except(before).Where(item => File.ReadAllText(Path.Combine(item, "message.txt")).Contains(data)).ToList();
+            var bug = mine.Single(item => Path.GetFileName(item).StartsWith("bugreport-", StringComparison.Ordinal));
+            var feedback = mine.Single(item => Path.GetFileName(item).StartsWith("feedback-", StringComparison.Ordinal));
+            Assert.Contains("The list froze", File.ReadAllText(Path.Combine(bug, "message.txt")));
+            Assert.Contains("Nice app", File.ReadAllText(Path.Combine(feedback, "message.txt")));
+            foreach (var folder in new[] { bug, feedback })
+                Assert.Contains(Directory.GetFiles(folder), item => item.EndsWith(".log", StringComparison.Ordinal) && File.ReadAllText(item).Contains("Downloading messages..."));
+        }
+
+        [Fact]
+        public void JavaScriptAndSqlStatementsRunWithViewAndRow()
+        {
+            using (var client = Start())
+            {
+                // onitemselected: executeQuery, alert and showDetailView.
+                Open(client, "Scripted contacts");
+                client.Expect("2 Brandt | Bernd");
+                client.Send("2");
+                client.Expect("[" + CoreResources.Info + "] Script: Brandt from Hamburg");
+                client.Expect("City: Hamburg");
+                Back(client, "Scripted contacts");
+                Back(client, "Main");
+
+                // Statement buttons: JavaScript (row, findField, executeQuery, alert, reload) and SQL.
+                Open(client, "Document records");
+                client.Send("2");
+                client.Expect("7 Check (script)");
+                client.Send("7");
+                client.Expect("[" + CoreResources.Info + "] Checked notes.txt (field stitle), text documents: 4");
+                client.Send("6");
+                client.Expect("1 Title: Meeting notes (read)");
+
+                // A script error is shown.
+                client.Send("8");
+                client.Expect("[" + CoreResources.Error + "]");
+                client.Quit();
+            }
+            Assert.Contains("Object has no method 'noSuchFunction'", Log());
+        }
+    }
+}
