@@ -44,11 +44,13 @@ namespace MobileClientConsole
 			var quickLinks = controller.QuickLinkFields.Select(item => item.GetCaption(null)).ToArray();
 			if (quickLinks.Length > 0)
 				screen.Lines.Add("quick links: " + string.Join(", ", quickLinks));
+#pragma warning disable 618
 			foreach (var tile in controller.Tiles.Where(item => item.Visible))
 			{
 				var texts = new[] { tile.Text1, tile.Text2, tile.Text3, tile.Text4 }.Where(item => !string.IsNullOrEmpty(item));
 				screen.Lines.Add(string.Format("tile: {0}{1}", string.Join(" | ", texts), tile.Color != null ? " (" + tile.Color + ")" : ""));
 			}
+#pragma warning restore 618
 
 			IList<SubviewField> globalMenu;
 			if (!globalMenus.TryGetValue(controller, out globalMenu))
@@ -243,7 +245,8 @@ namespace MobileClientConsole
 		{
 			screen.Watch = new[] { GroupedTableController.GroupedTableDataSourceProperty };
 			screen.DefaultCommand = controller.RowSelectedCommand;
-			screen.Lines.Add("columns: " + string.Join(", ", controller.GetTableFields().Select(item => item.GetCaption(null))));
+			screen.Lines.Add("columns: " + string.Join(", ", controller.GetTableFields().Select(item => item.GetCaption(null)))
+				+ (controller.ColsPerPage != null ? string.Format("; {0} a page", controller.ColsPerPage) : ""));
 			var rows = controller.GroupedTableDataSource;
 			if (rows == null)
 				return;
