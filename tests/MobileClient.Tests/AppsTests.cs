@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using MobileClient.Core.Resources;
-using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace MobileClient.Tests
@@ -13,53 +10,13 @@ namespace MobileClient.Tests
     /// indices, a second app) from the start against the stand-in server. Tests that change the
     /// server's data have a server of their own.
     /// </summary>
-    public class AppsTests : IClassFixture<StandInServer>, IDisposable
+    public class AppsTests : EndToEndTest, IClassFixture<StandInServer>
     {
-        private const string Password = "<demo-password>";
         private const string NewAppStart = "--newappstart";
-        private readonly StandInServer server;
-        private readonly string data = Path.Combine(Path.GetTempPath(), "mc-e2e-client-" + Guid.NewGuid().ToString("N"));
 
         public AppsTests(StandInServer server)
+            : base(server)
         {
-            this.server = server;
-        }
-
-        public void Dispose()
-        {
-            try { Directory.Delete(data, true); } catch (IOException) { }
-        }
-
-        #region Helpers
-
-        private string AppDatabase
-        {
-            get { return Path.Combine(data, "db", "Database", "db.sqlite"); }
-        }
-
-        /// <summary>
-        /// Fills in the shown app screen and saves it.
-        /// </summary>
-        private static void Register(ClientProcess client, string key, string user, string password)
-        {
-            client.Send("1 " + key);
-            client.Send("2 " + user);
-            client.Send("3 " + password);
-            client.Expect("3 " + CoreResources.password + ": " + new string('*', password.Length));
-            client.Send("save");
-        }
-
-        /// <summary>
-        /// First start: registers with the server URL as key and waits for the main view.
-        /// </summary>
-        private ClientProcess RegisterAndStart(string serverUrl)
-        {
-            var client = new ClientProcess(data, serverUrl);
-            client.Expect("commands: save");
-            Register(client, serverUrl, "demo", Password);
-            client.Expect("== Main ==");
-            client.Expect("commands:");
-            return client;
         }
 
         /// <summary>
@@ -72,54 +29,10 @@ namespace MobileClient.Tests
             return client.Expect("commands:");
         }
 
-        private static List<string> Values(string database, string sql)
-        {
-            var values = new List<string>();
-            using (var connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = database, Pooling = false }.ToString()))
-            {
-                connection.Open();
-                using (var command = connection.CreateCommand())
-                {
-                    command.CommandText = sql;
-                    using (var reader = command.ExecuteReader())
-                    {
-                        while (reader.Read())
-                            values.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i)))));
-                    }
-                }
-            }
-            return values;
-        }
-
-        private static void Execute(string database, string sql)
-        {
-            using (var connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = database, Pooling = false }.ToString()))
-            {
-                connection.Open();
-                using (var command = connection.CreateCommand())
-                {
-                    command.CommandText = sql;
-                    command.ExecuteNonQuery();
-                }
-            }
-        }
-
-        private static void ExecuteOnServer(StandInServer server, string sql)
-        {
-            using (var connection = server.Host.Backend.Database.Open())
-            using (var command = connection.CreateCommand())
-            {
-                command.CommandText = sql;
-                command.ExecuteNonQuery();
-            }
-        }
-
-        #endregion
-
         [Fact]
         public void OverviewSettingShowsTheListAtStartAndStartsTheChosenApp()
         {
-            using (var client = RegisterAndStart(server.Url))
+            using (var client = StartAtMain(server.Url, out _))
             {
                 client.Send("showsettings");
                 client.Expect("1 " + CoreResources.appoverview + ": off");
@@ -188,7 +101,7 @@ namespace MobileClient.Tests
                 client.Quit();
             }
 
-            Assert.Equal(new[] { "demo|demo|" + server.Url }, Values(Path.Combine(data, "settings.sqlite"), "SELECT Id, Username, ServerUrl FROM applications"));
+            Assert.Equal(new[] { "demo|demo|" + server.Url }, Values(SettingsDatabase, "SELECT Id, Username, ServerUrl FROM applications"));
             Assert.True(File.Exists(Path.Combine(data, "demo", "Database", "demo.sqlite")));
         }
 
@@ -222,13 +135,13 @@ namespace MobileClient.Tests
                 client.Quit();
             }
 
-            Assert.Equal(new[] { Password }, Values(Path.Combine(data, "settings.sqlite"), "SELECT Password FROM applications"));
+            Assert.Equal(new[] { Password }, Values(SettingsDatabase, "SELECT Password FROM applications"));
         }
 
         [Fact]
         public void DeleteAppAsksThenRemovesItsFolderDatabaseAndRows()
         {
-            using (var client = RegisterAndStart(server.Url))
+            using (var client = StartAtMain(server.Url, out _))
             {
                 ShowList(client);
                 client.Send("deleteapplication 1");
@@ -246,7 +159,7 @@ namespace MobileClient.Tests
             }
 
             Assert.False(Directory.Exists(Path.Combine(data, "db")));
-            string settings = Path.Combine(data, "settings.sqlite");
+            string settings = SettingsDatabase;
             Assert.Empty(Values(settings, "SELECT Id FROM applications"));
             foreach (var table in new[] { "syncobjects", "privileges", "taskrequests", "logfiles" })
                 Assert.Empty(Values(settings, "SELECT AppId FROM " + table));
@@ -256,9 +169,9 @@ namespace MobileClient.Tests
         public void ResetAppDownloadsEverythingAgainAtTheNextStart()
         {
             using (var own = new StandInServer())
-            using (var client = RegisterAndStart(own.Url))
+            using (var client = StartAtMain(own.Url, out _))
             {
-                ExecuteOnServer(own, "UPDATE mobileViews SET sCaption = 'Start' WHERE idViewID = 'main'; UPDATE contact_sync SET scity = 'Bonn' WHERE idcontactid = 'C-0002'");
+                own.Execute("UPDATE mobileViews SET sCaption = 'Start' WHERE idViewID = 'main'; UPDATE contact_sync SET scity = 'Bonn' WHERE idcontactid = 'C-0002'");
                 ShowList(client);
                 client.Send("resetapplication 1");
                 client.Expect("== Synchronization");
@@ -277,13 +190,13 @@ namespace MobileClient.Tests
         {
             using (var own = new StandInServer())
             {
-                using (var client = RegisterAndStart(own.Url))
+                using (var client = StartAtMain(own.Url, out _))
                     client.Quit();
 
                 // A local change waiting for upload, and changes on the server to configuration
                 // and data.
                 Execute(AppDatabase, "UPDATE contact_sync SET scity = 'Potsdam' WHERE idcontactid = 'C-0001'");
-                ExecuteOnServer(own, "UPDATE mobileViews SET sCaption = 'Start' WHERE idViewID = 'main'; UPDATE contact_sync SET scity = 'Bonn' WHERE idcontactid = 'C-0002'");
+                own.Execute("UPDATE mobileViews SET sCaption = 'Start' WHERE idViewID = 'main'; UPDATE contact_sync SET scity = 'Bonn' WHERE idcontactid = 'C-0002'");
 
                 using (var client = new ClientProcess(data, own.Url))
                 {
@@ -304,7 +217,7 @@ namespace MobileClient.Tests
         public void RecreateIndicesBuildsTheIndicesFromTheDefinitionAgain()
         {
             const string Index = "contactnote_sync_idx_idcontactid+dtdate";
-            using (var client = RegisterAndStart(server.Url))
+            using (var client = StartAtMain(server.Url, out _))
                 client.Quit();
 
             // The index went wrong on the device: same name, another column.

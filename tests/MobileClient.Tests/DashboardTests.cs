@@ -1,8 +1,5 @@
 using System;
 using System.Globalization;
-using System.IO;
-using System.Linq;
-using System.Text.RegularExpressions;
 using MobileClient.Core.Resources;
 using Xunit;
 
@@ -12,55 +9,25 @@ namespace MobileClient.Tests
     /// End-to-end: dashboards, multi view, tiles, charts, gauge, scheduler, map, web and switcher
     /// from the start against the stand-in server (seed.d/50-dashboard.sql).
     /// </summary>
-    public class DashboardTests : IClassFixture<StandInServer>, IDisposable
+    public class DashboardTests : EndToEndTest, IClassFixture<StandInServer>
     {
-        private const string Password = "<demo-password>";
-        private readonly StandInServer server;
-        private readonly string data = Path.Combine(Path.GetTempPath(), "mc-e2e-client-" + Guid.NewGuid().ToString("N"));
+        /// <summary>
+        /// An entry's text ends at the end of its line or before a " (" or " |" (the menu numbers
+        /// depend on the other jobs' entries, so entries are found by their text).
+        /// </summary>
+        private const string TextEnd = @"(?: \(| \||\r?$)";
+
         private string mainView;
 
         public DashboardTests(StandInServer server)
+            : base(server)
         {
-            this.server = server;
-        }
-
-        public void Dispose()
-        {
-            try { Directory.Delete(data, true); } catch (IOException) { }
-        }
-
-        /// <summary>
-        /// Registers with the server URL as key and waits for the main view's menu.
-        /// </summary>
-        private ClientProcess RegisterAndStart()
-        {
-            var client = new ClientProcess(data, server.Url);
-            client.Expect("commands: save");
-            client.Send("1 " + server.Url);
-            client.Send("2 demo");
-            client.Send("3 " + Password);
-            client.Expect("3 " + CoreResources.password + ": " + new string('*', Password.Length));
-            client.Send("save");
-            client.Expect("== Main ==");
-            mainView = client.Expect("commands:");
-            return client;
-        }
-
-        /// <summary>
-        /// Types the number of an entry of the last screen seen (the menu numbers depend on the
-        /// other jobs' entries).
-        /// </summary>
-        private static void Choose(ClientProcess client, string screen, string entry)
-        {
-            var matches = Regex.Matches(screen, @"^\s*(\d+) " + Regex.Escape(entry) + @"(?: \(| \||\r?$)", RegexOptions.Multiline);
-            Assert.True(matches.Count > 0, "no entry " + entry + " in\n" + screen);
-            client.Send(matches[matches.Count - 1].Groups[1].Value);
         }
 
         private ClientProcess OpenTiles()
         {
-            var client = RegisterAndStart();
-            Choose(client, mainView, "Tiles");
+            var client = StartAtMain(server.Url, out mainView);
+            Choose(client, mainView, "Tiles", TextEnd);
             client.Expect("== Tiles ==");
             return client;
         }
@@ -68,9 +35,9 @@ namespace MobileClient.Tests
         [Fact]
         public void DashboardListsItsContainersAndNavigatesInsideThem()
         {
-            using (var client = RegisterAndStart())
+            using (var client = StartAtMain(server.Url, out mainView))
             {
-                Choose(client, mainView, "Dashboard");
+                Choose(client, mainView, "Dashboard", TextEnd);
                 client.Expect("== Dashboard ==");
                 client.Expect("grid 2 rows x 2 columns, rows per page 2 (top row 1), margin 8, spacing 4");
                 client.Expect("1 left [row 1, column 1, 1x1]: Contact list: Adler | Anna; Brandt | Bernd");
@@ -99,7 +66,7 @@ namespace MobileClient.Tests
                 // Multi view: its views, loaded; the gauge with two number fields keeps 0.
                 client.Send("back");
                 client.Expect("== Main ==");
-                Choose(client, mainView, "Multi view");
+                Choose(client, mainView, "Multi view", TextEnd);
                 client.Expect("== Multi view ==");
                 client.Expect("1 view Revenue (bar): type Bar");
                 client.Expect("East -> 27000; North -> 75000; South -> 45000; West -> 15000");
@@ -118,7 +85,7 @@ namespace MobileClient.Tests
                 client.Send("back");
                 client.Expect("== Main ==");
 
-                Choose(client, mainView, "Tile list");
+                Choose(client, mainView, "Tile list", TextEnd);
                 client.Expect("== Tile list ==");
                 client.Expect("page 2 rows x 3 columns");
                 client.Expect("background #FFCC00");
@@ -160,7 +127,7 @@ namespace MobileClient.Tests
                 var tiles = client.Expect("commands:");
                 foreach (var chart in charts)
                 {
-                    Choose(client, tiles, chart[0]);
+                    Choose(client, tiles, chart[0], TextEnd);
                     client.Expect(chart[1]);
                     client.Expect(chart[2]);
                     if (chart[0] == "Bar")
@@ -185,7 +152,7 @@ namespace MobileClient.Tests
         {
             using (var client = OpenTiles())
             {
-                Choose(client, client.Expect("commands:"), "Revenue | against target");
+                Choose(client, client.Expect("commands:"), "Revenue | against target", TextEnd);
                 client.Expect("== Revenue gauge ==");
                 client.Expect("value 162000 (min 0, max 200000)");
                 client.Expect("range 0-100000: #DC3912");
@@ -204,9 +171,9 @@ namespace MobileClient.Tests
             var tomorrow = today.AddDays(1);
             Func<DateTime, string> day = date => date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
-            using (var client = RegisterAndStart())
+            using (var client = StartAtMain(server.Url, out mainView))
             {
-                Choose(client, mainView, "Scheduler");
+                Choose(client, mainView, "Scheduler", TextEnd);
                 client.Expect("== Scheduler ==");
                 client.Expect("Day view of " + day(today));
                 client.Expect(string.Format("1 {0} 09:00 - {0} 10:00 Team meeting", day(today)));
@@ -236,10 +203,8 @@ namespace MobileClient.Tests
                 // The moved row goes to the server with the next sync.
                 client.Send("back");
                 client.Expect("== Main ==");
-                Choose(client, mainView, "Synchronization");
-                client.Expect("commands: sync");
-                client.Send("sync");
-                client.Expect("100% " + CoreResources.finishsync);
+                OpenSync(client, mainView);
+                Sync(client);
                 client.Quit();
             }
             Assert.Equal(day(tomorrow) + " 16:00:00.000", server.Host.Backend.Database.Scalar("SELECT dtstart FROM dash_appointment_sync WHERE idappointmentid = 'A-03'", null));
@@ -248,9 +213,9 @@ namespace MobileClient.Tests
         [Fact]
         public void MapTakesCoordinatesFromTheRowOrTheGeocodingAndOpensThemOnTheDevice()
         {
-            using (var client = RegisterAndStart())
+            using (var client = StartAtMain(server.Url, out mainView))
             {
-                Choose(client, mainView, "Locations");
+                Choose(client, mainView, "Locations", TextEnd);
                 client.Expect("== Locations ==");
                 client.Expect("3 Lost site");
 
@@ -297,12 +262,12 @@ namespace MobileClient.Tests
             using (var client = OpenTiles())
             {
                 var tiles = client.Expect("commands:");
-                Choose(client, tiles, "Help");
+                Choose(client, tiles, "Help", TextEnd);
                 client.Expect("== Help page ==");
                 client.Expect("url: https://www.example.com/crm/help");
                 client.Send("back");
                 client.Expect("== Tiles ==");
-                Choose(client, tiles, "Best region");
+                Choose(client, tiles, "Best region", TextEnd);
                 client.Expect("== Best region page ==");
                 client.Expect("url: https://www.example.com/crm/regions/North");
                 client.Quit();
@@ -312,9 +277,9 @@ namespace MobileClient.Tests
         [Fact]
         public void SwitcherShowsTheChosenButtonsOrRowsDetailInItsTargetContainer()
         {
-            using (var client = RegisterAndStart())
+            using (var client = StartAtMain(server.Url, out mainView))
             {
-                Choose(client, mainView, "Switcher");
+                Choose(client, mainView, "Switcher", TextEnd);
                 client.Expect("== Switcher ==");
                 client.Expect("1 button Contacts: 5");
                 client.Expect("2 button Sales: 162000");

@@ -1,7 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using MobileClient.Core.Resources;
 using Xunit;
 
@@ -11,20 +11,11 @@ namespace MobileClient.Tests
     /// End-to-end: navigation and the list views (seed.d/30-lists.sql) from the start against the
     /// stand-in server.
     /// </summary>
-    public class ListsTests : IClassFixture<StandInServer>, IDisposable
+    public class ListsTests : EndToEndTest, IClassFixture<StandInServer>
     {
-        private const string Password = "<demo-password>";
-        private readonly StandInServer server;
-        private readonly string data = Path.Combine(Path.GetTempPath(), "mc-e2e-lists-" + Guid.NewGuid().ToString("N"));
-
         public ListsTests(StandInServer server)
+            : base(server, "mc-e2e-lists-")
         {
-            this.server = server;
-        }
-
-        public void Dispose()
-        {
-            try { Directory.Delete(data, true); } catch (IOException) { }
         }
 
         /// <summary>
@@ -32,13 +23,7 @@ namespace MobileClient.Tests
         /// </summary>
         private ClientProcess RegisterAndStart(StandInServer on, string firstScreen, params string[] options)
         {
-            var client = new ClientProcess(data, on.Url, options);
-            client.Expect("commands: save");
-            client.Send("1 " + on.Url);
-            client.Send("2 demo");
-            client.Send("3 " + Password);
-            client.Expect("3 " + CoreResources.password + ": " + new string('*', Password.Length));
-            client.Send("save");
+            var client = StartAndRegister(on.Url, options);
             client.Expect("== Synchronization");
             if (firstScreen != null)
                 client.Expect("== " + firstScreen + " ==");
@@ -53,22 +38,6 @@ namespace MobileClient.Tests
             var client = RegisterAndStart(server, "Main");
             main = client.Expect("commands: showsupersearch");
             return client;
-        }
-
-        /// <summary>
-        /// The number of the entry with this text in a printed screen.
-        /// </summary>
-        private static string Entry(string screen, string text)
-        {
-            var match = Regex.Match(screen, @"^\s*(\d+) " + Regex.Escape(text) + @"\r?$", RegexOptions.Multiline);
-            Assert.True(match.Success, "no entry \"" + text + "\" in:\n" + screen);
-            return match.Groups[1].Value;
-        }
-
-        private static void Open(ClientProcess client, string screen, string entry, string caption)
-        {
-            client.Send(Entry(screen, entry));
-            client.Expect("== " + caption + " ==");
         }
 
         [Fact]
@@ -122,14 +91,14 @@ namespace MobileClient.Tests
                 Assert.Contains("  1 [O] Answer letters | Office", list);
                 Assert.Contains("  6 [T] Order toner | Tech", list);
 
-                client.Send(Entry(list, "[S] Quarterly review | Sales"));
+                Choose(client, list, "[S] Quarterly review | Sales", LineEnd);
                 client.Expect("== Quarterly review ==");
                 client.Expect("Contact: Adler");
                 client.Send("back");
                 client.Expect("commands: search");
 
                 // long press: the first shortcut view, whose phone field calls the task's contact
-                client.Send("rowlongselected " + Entry(list, "[T] Fix the printer | Tech"));
+                client.Send("rowlongselected " + Entry(list, "[T] Fix the printer | Tech", LineEnd));
                 client.Expect("== Fix the printer ==");
                 client.Send("1");
                 client.Expect("[device] call +49 89 1234503");
@@ -178,7 +147,7 @@ namespace MobileClient.Tests
                 while (!hits.Contains("[Tasks]"))
                     hits = client.Expect("commands: search");
                 Assert.Contains("[Contacts] Adler | Anna", hits);
-                client.Send(Entry(hits, "[Tasks] Answer letters"));
+                Choose(client, hits, "[Tasks] Answer letters", LineEnd);
                 client.Expect("== Answer letters ==");
                 client.Expect("Status: waiting");
                 client.Send("back");
@@ -286,7 +255,7 @@ namespace MobileClient.Tests
                 // the task's contact (an ID field) is picked in its selection list
                 Open(client, main, "Tasks", "Tasks");
                 var list = client.Expect("commands: search");
-                client.Send(Entry(list, "[S] Quarterly review | Sales"));
+                Choose(client, list, "[S] Quarterly review | Sales", LineEnd);
                 client.Expect("4 Contact: Adler");
                 client.Send("edit");
                 client.Expect("(edit mode)");
@@ -364,13 +333,7 @@ namespace MobileClient.Tests
         /// </summary>
         private static void SetStartView(StandInServer on, string viewId)
         {
-            using (var connection = on.Host.Backend.Database.Open())
-            using (var command = connection.CreateCommand())
-            {
-                command.CommandText = "UPDATE system_parameters SET sValue = $view WHERE sName = 'startview'";
-                command.Parameters.AddWithValue("$view", viewId);
-                Assert.Equal(1, command.ExecuteNonQuery());
-            }
+            Assert.Equal(1, on.Execute("UPDATE system_parameters SET sValue = $view WHERE sName = 'startview'", new Dictionary<string, object> { { "$view", viewId } }));
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Threading;
 using MobileClient.Core.Resources;
 using Xunit;
@@ -14,48 +13,32 @@ namespace MobileClient.Tests
     /// photos, settings, bug report and feedback, and statements, from the start against the
     /// stand-in server (seed.d/60-misc.sql).
     /// </summary>
-    public class MiscTests : IClassFixture<StandInServer>, IDisposable
+    public class MiscTests : EndToEndTest, IClassFixture<StandInServer>
     {
-        private const string Password = "<demo-password>";
-        private readonly StandInServer server;
-        private readonly string data = Path.Combine(Path.GetTempPath(), "mc-e2e-misc-" + Guid.NewGuid().ToString("N"));
-        private readonly Dictionary<string, string> menu = new Dictionary<string, string>();
+        private string mainView;
 
         public MiscTests(StandInServer server)
+            : base(server, "mc-e2e-misc-")
         {
-            this.server = server;
             // The URL documents name the server's default port; this server runs on another one.
-            server.Host.Backend.Database.Execute("UPDATE misc_documents SET ssettings = replace(ssettings, '127.0.0.1:8099', @host) WHERE ssettings LIKE 'url=%'",
+            server.Execute("UPDATE misc_documents SET ssettings = replace(ssettings, '127.0.0.1:8099', @host) WHERE ssettings LIKE 'url=%'",
                 new Dictionary<string, object> { { "host", "127.0.0.1:" + server.Host.Port } });
         }
 
-        public void Dispose()
-        {
-            try { Directory.Delete(data, true); } catch (IOException) { }
-        }
-
         /// <summary>
-        /// Registers with the server URL as key and reads the main menu's numbers.
+        /// Registers with the server URL as key and keeps the main menu.
         /// </summary>
         private ClientProcess Start()
         {
-            var client = new ClientProcess(data, server.Url);
-            client.Expect("commands: save");
-            client.Send("1 " + server.Url);
-            client.Send("2 demo");
-            client.Send("3 " + Password);
-            client.Expect("3 " + CoreResources.password + ": " + new string('*', Password.Length));
-            client.Send("save");
+            var client = StartAndRegister(server.Url);
             client.Expect("== Main ==");
-            foreach (Match match in Regex.Matches(client.Expect("commands: showsupersearch"), @"^\s*(\d+) (.+?)\r?$", RegexOptions.Multiline))
-                menu[match.Groups[2].Value] = match.Groups[1].Value;
+            mainView = client.Expect("commands: showsupersearch");
             return client;
         }
 
         private void Open(ClientProcess client, string entry)
         {
-            client.Send(menu[entry]);
-            client.Expect("== " + entry + " ==");
+            Open(client, mainView, entry, entry);
         }
 
         /// <summary>
@@ -65,11 +48,6 @@ namespace MobileClient.Tests
         {
             client.Send("back");
             client.Expect("== " + caption);
-        }
-
-        private string Log()
-        {
-            return string.Concat(Directory.GetFiles(Path.Combine(data, "db", "Logs")).Select(File.ReadAllText));
         }
 
         [Fact]
@@ -335,9 +313,7 @@ namespace MobileClient.Tests
                 client.Expect("== Log ==");
                 client.Send("sendbugreport The list froze " + data);
                 client.Send("sendfeedback Nice app " + data);
-                var end = DateTime.UtcNow.AddSeconds(30);
-                while (folders().Except(before).Count(item => File.ReadAllText(Path.Combine(item, "message.txt")).Contains(data)) < 2 && DateTime.UtcNow < end)
-                    Thread.Sleep(200);
+                WaitFor(() => folders().Except(before).Count(item => File.ReadAllText(Path.Combine(item, "message.txt")).Contains(data)) >= 2, 30, "the bug report and the feedback did not arrive");
                 client.Quit();
             }
             var mine = Directory.GetDirectories(reports).Except(before).Where(item => File.ReadAllText(Path.Combine(item, "message.txt")).Contains(data)).ToList();

@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using MobileClient.Core.Resources;
-using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace MobileClient.Tests
@@ -13,57 +9,14 @@ namespace MobileClient.Tests
     /// End-to-end: the record jobs (detail, edit, create, delete, rights, field actions) from the
     /// start against the stand-in server, on the deals of seed.d/40-records.sql.
     /// </summary>
-    public class RecordsTests : IClassFixture<StandInServer>, IDisposable
+    public class RecordsTests : EndToEndTest, IClassFixture<StandInServer>
     {
-        private const string Password = "<demo-password>";
-        private readonly StandInServer server;
-        private readonly string data = Path.Combine(Path.GetTempPath(), "mc-e2e-client-" + Guid.NewGuid().ToString("N"));
-
         public RecordsTests(StandInServer server)
+            : base(server)
         {
-            this.server = server;
-        }
-
-        public void Dispose()
-        {
-            try { Directory.Delete(data, true); } catch (IOException) { }
         }
 
         #region Helpers
-
-        private string AppDatabase
-        {
-            get { return Path.Combine(data, "db", "Database", "db.sqlite"); }
-        }
-
-        private ClientProcess RegisterAndStart(StandInServer on, out string mainView)
-        {
-            var client = new ClientProcess(data, on.Url);
-            client.Expect("commands: save");
-            client.Send("1 " + on.Url);
-            client.Send("2 demo");
-            client.Send("3 " + Password);
-            client.Expect("3 " + CoreResources.password + ": " + new string('*', Password.Length));
-            client.Send("save");
-            client.Expect("== Main ==");
-            mainView = client.Expect("commands:");
-            return client;
-        }
-
-        /// <summary>
-        /// Sends the number of the entry that starts with the text in the screen text.
-        /// </summary>
-        private static void Choose(ClientProcess client, string screen, string entry)
-        {
-            client.Send(Number(screen, entry));
-        }
-
-        private static string Number(string screen, string entry)
-        {
-            var matches = Regex.Matches(screen, @"^\s*(\d+) (?:\(.\) )?" + Regex.Escape(entry), RegexOptions.Multiline);
-            Assert.True(matches.Count > 0, "no entry " + entry + " in:\n" + screen);
-            return matches[matches.Count - 1].Groups[1].Value;
-        }
 
         /// <summary>
         /// Waits for the screen with the caption and the text, and returns it up to its commands.
@@ -101,28 +54,14 @@ namespace MobileClient.Tests
             return seen + client.Expect("commands:");
         }
 
-        private static List<Dictionary<string, object>> Rows(string database, string sql)
+        /// <summary>
+        /// From the main view: opens the deal log and waits for the screen with the text.
+        /// </summary>
+        private static string DealLog(ClientProcess client, string text)
         {
-            var rows = new List<Dictionary<string, object>>();
-            using (var connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = database, Pooling = false, DefaultTimeout = 30 }.ToString()))
-            {
-                connection.Open();
-                using (var command = connection.CreateCommand())
-                {
-                    command.CommandText = sql;
-                    using (var reader = command.ExecuteReader())
-                    {
-                        while (reader.Read())
-                        {
-                            var row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-                            for (int i = 0; i < reader.FieldCount; i++)
-                                row[reader.GetName(i)] = reader.IsDBNull(i) ? null : reader.GetValue(i);
-                            rows.Add(row);
-                        }
-                    }
-                }
-            }
-            return rows;
+            var main = Screen(client, "Main", "Deal log");
+            Choose(client, main, "Deal log");
+            return Screen(client, "Deal log", text);
         }
 
         #endregion
@@ -131,7 +70,7 @@ namespace MobileClient.Tests
         public void DetailFormAndTilesShowTheRecordWithHeaderGroupsAndItsCaption()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 var detail = OpenDeal(client, main, "Laptops");
                 Assert.Contains("header: Laptops", detail);
@@ -157,7 +96,7 @@ namespace MobileClient.Tests
         public void EditWithEveryEditorSavesTheTableAndItsShadowTable()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 OpenDeal(client, main, "Laptops");
                 client.Send("edit");
@@ -203,7 +142,7 @@ namespace MobileClient.Tests
         public void DiscardRestoresTheValuesAndLeavingWithChangesAsks()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 OpenDeal(client, main, "Laptops");
                 client.Send("edit");
@@ -240,7 +179,7 @@ namespace MobileClient.Tests
         public void ValidateStatementAndAnEmptyRequiredFieldStopTheSave()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 OpenDeal(client, main, "Laptops");
                 client.Send("edit");
@@ -269,7 +208,7 @@ namespace MobileClient.Tests
         public void CreateButtonMakesARecordWithItsDefaultsAndATemporaryKey()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 var detail = OpenDeal(client, main, "Laptops");
                 Choose(client, detail, "New deal:");
@@ -297,7 +236,7 @@ namespace MobileClient.Tests
         public void DeleteAsksRunsItsStatementsAndTheRecordIsGoneFromTheList()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 OpenDeal(client, main, "Office chairs");
                 client.Send("delete");
@@ -312,9 +251,7 @@ namespace MobileClient.Tests
                 Screen(client, "Deals", "Printer service");
 
                 client.Send("back");
-                main = Screen(client, "Main", "Deal log");
-                Choose(client, main, "Deal log");
-                var log = Screen(client, "Deal log", "afterdelete 0");
+                var log = DealLog(client, "afterdelete 0");
                 Assert.Contains("beforedelete Office chairs", log);
                 client.Send("back");
                 main = Screen(client, "Main", "Deal log");
@@ -330,7 +267,7 @@ namespace MobileClient.Tests
         public void WithoutPrivilegesOrWithDynamicRightsAgainstThemTheCommandsAreRefused()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 var detail = OpenDeal(client, main, "Laptops", "Deal archive", "Laptops");
                 Assert.Contains("commands: back", detail);
@@ -358,7 +295,7 @@ namespace MobileClient.Tests
         public void StatementButtonAndPhoneMailAndLinkFieldsReachTheDeviceWithTheRowsValues()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 var detail = OpenDeal(client, main, "Laptops");
                 Choose(client, detail, "Phone:");
@@ -377,14 +314,12 @@ namespace MobileClient.Tests
                 Choose(client, won, "All deals as a table:");
                 var table = Screen(client, "Deal table", "Printer service");
                 Assert.Contains("Laptops | " + CoreResources.no, table);
-                client.Send("switch " + Number(table, "Laptops"));
+                client.Send("switch " + Entry(table, "Laptops"));
                 Screen(client, "Deal table", "Laptops | " + CoreResources.yes);
                 client.Send("back");
                 client.Send("back");
                 client.Send("back");
-                main = Screen(client, "Main", "Deal log");
-                Choose(client, main, "Deal log");
-                Screen(client, "Deal log", "priority Laptops 1");
+                DealLog(client, "priority Laptops 1");
                 client.Quit();
             }
             Assert.Equal("UPDATE", Rows(AppDatabase, "SELECT __changetype FROM deal_sync_shadowchanges WHERE iddealid = 2").Single()["__changetype"]);
@@ -395,7 +330,7 @@ namespace MobileClient.Tests
         public void MultiStepViewShowsTheStagesAndSelectsOne()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 var detail = OpenDeal(client, main, "Laptops");
                 Choose(client, detail, "Stages:");
@@ -411,7 +346,7 @@ namespace MobileClient.Tests
         public void ProceduresViewShowsItsDivisionsAndSavesTheCounts()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 var detail = OpenDeal(client, main, "Laptops");
                 Choose(client, detail, "Procedures:");
@@ -437,9 +372,7 @@ namespace MobileClient.Tests
                 detail = Screen(client, "Deal: Laptops", "Subject: Laptops");
                 client.Send("back");
                 client.Send("back");
-                main = Screen(client, "Main", "Deal log");
-                Choose(client, main, "Deal log");
-                Screen(client, "Deal log", "procedures 8");
+                DealLog(client, "procedures 8");
                 client.Quit();
             }
             Assert.Equal(4L, Rows(AppDatabase, "SELECT rproc1 FROM procedure_sync WHERE idprocedureid = 2").Single()["rproc1"]);
@@ -449,7 +382,7 @@ namespace MobileClient.Tests
         public void CreateCustomerSavesTheEnabledPartsOnlyAfterItsValidation()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 var detail = OpenDeal(client, main, "Laptops");
                 Choose(client, detail, "New customer:");
@@ -492,7 +425,7 @@ namespace MobileClient.Tests
             using (var own = new StandInServer())
             {
                 string main;
-                using (var client = RegisterAndStart(own, out main))
+                using (var client = StartAtMain(own.Url, out main))
                 {
                     OpenDeal(client, main, "Laptops");
                     client.Send("edit");
@@ -509,19 +442,15 @@ namespace MobileClient.Tests
                     client.Send("back");
 
                     main = Screen(client, "Main", "Synchronization");
-                    Choose(client, main, "Synchronization");
-                    client.Expect("== Synchronization ==");
-                    client.Expect("commands: sync");
-                    client.Send("sync");
-                    client.Expect("100% " + CoreResources.finishsync);
+                    OpenSync(client, main);
+                    Sync(client);
                     client.Quit();
                 }
 
-                var serverDb = own.Host.Backend.Database.FilePath;
-                var laptops = Rows(serverDb, "SELECT * FROM deal_sync WHERE iddealid = 2").Single();
+                var laptops = own.Rows("SELECT * FROM deal_sync WHERE iddealid = 2").Single();
                 Assert.Equal(8L, laptops["rquantity"]);
                 Assert.Equal(7200.0, Convert.ToDouble(laptops["rtotal"]));
-                var monitors = Rows(serverDb, "SELECT iddealid FROM deal_sync WHERE ssubject = 'Monitors'").Single();
+                var monitors = own.Rows("SELECT iddealid FROM deal_sync WHERE ssubject = 'Monitors'").Single();
                 Assert.True((long)monitors["iddealid"] > 3, "the server gave the new deal a real key");
                 Assert.Equal(monitors["iddealid"], Rows(AppDatabase, "SELECT iddealid FROM deal_sync WHERE ssubject = 'Monitors'").Single()["iddealid"]);
             }
@@ -531,7 +460,7 @@ namespace MobileClient.Tests
         public void SaveWithADueDateSyncsTheCalendarAndRunsItsCreatedStatement()
         {
             string main;
-            using (var client = RegisterAndStart(server, out main))
+            using (var client = StartAtMain(server.Url, out main))
             {
                 OpenDeal(client, main, "Laptops");
                 client.Send("edit");
@@ -542,9 +471,7 @@ namespace MobileClient.Tests
                 Screen(client, "Deal: Laptops", "Due: 2026-04-02");
                 client.Send("back");
                 client.Send("back");
-                main = Screen(client, "Main", "Deal log");
-                Choose(client, main, "Deal log");
-                Screen(client, "Deal log", "calendar -");
+                DealLog(client, "calendar -");
                 client.Quit();
             }
         }

@@ -1,7 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Threading;
 using CrmServer;
@@ -26,6 +26,22 @@ namespace MobileClient.Tests
         public string Url
         {
             get { return Host.Url; }
+        }
+
+        /// <summary>
+        /// Runs statements that change the server's data.
+        /// </summary>
+        public int Execute(string sql, IDictionary<string, object> parameters = null)
+        {
+            return Host.Backend.Database.Execute(sql, parameters);
+        }
+
+        /// <summary>
+        /// The rows of a query on the server's database, as column name → value.
+        /// </summary>
+        public List<Dictionary<string, object>> Rows(string sql)
+        {
+            return Host.Backend.Database.Rows(sql, null);
         }
 
         public void Dispose()
@@ -119,32 +135,11 @@ namespace MobileClient.Tests
     /// <summary>
     /// End-to-end: the first jobs from the start against the stand-in server.
     /// </summary>
-    public class StartTests : IClassFixture<StandInServer>, IDisposable
+    public class StartTests : EndToEndTest, IClassFixture<StandInServer>
     {
-        private const string Password = "<demo-password>";
-        private readonly StandInServer server;
-        private readonly string data = Path.Combine(Path.GetTempPath(), "mc-e2e-client-" + Guid.NewGuid().ToString("N"));
-
         public StartTests(StandInServer server)
+            : base(server)
         {
-            this.server = server;
-        }
-
-        public void Dispose()
-        {
-            try { Directory.Delete(data, true); } catch (IOException) { }
-        }
-
-        /// <summary>
-        /// Fills in the new-app screen and saves it.
-        /// </summary>
-        private static void Register(ClientProcess client, string key, string user, string password)
-        {
-            client.Send("1 " + key);
-            client.Send("2 " + user);
-            client.Send("3 " + password);
-            client.Expect("3 " + CoreResources.password + ": " + new string('*', password.Length));
-            client.Send("save");
         }
 
         /// <summary>
@@ -152,9 +147,7 @@ namespace MobileClient.Tests
         /// </summary>
         private ClientProcess RegisterAndStart()
         {
-            var client = new ClientProcess(data, server.Url);
-            client.Expect("commands: save");
-            Register(client, server.Url, "demo", Password);
+            var client = StartAndRegister(server.Url);
             client.Expect("== Synchronization");
             client.Expect("100%");
             client.Expect("== Main ==");
@@ -208,7 +201,7 @@ namespace MobileClient.Tests
             }
 
             // Both starts asked the server for messages; the first processed its welcome message.
-            var log = string.Concat(Directory.GetFiles(Path.Combine(data, "db", "Logs")).Select(File.ReadAllText));
+            var log = Log();
             Assert.Contains("Processing message: Welcome to the demo server.", log);
             Assert.Equal(2, log.Split("Downloading messages...").Length - 1);
         }
@@ -229,19 +222,6 @@ namespace MobileClient.Tests
 
                 client.Send("back");
                 client.Expect("== Contacts ==");
-                client.Quit();
-            }
-        }
-
-        [Fact]
-        public void WrongPasswordShowsTheLoginError()
-        {
-            using (var client = new ClientProcess(data, server.Url))
-            {
-                client.Expect("commands: save");
-                Register(client, server.Url, "demo", "wrong");
-                client.Expect(CoreResources.LoginError);
-                client.Expect("commands: save");
                 client.Quit();
             }
         }
