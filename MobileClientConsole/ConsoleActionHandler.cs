@@ -314,8 +314,8 @@ namespace MobileClientConsole
 		}
 
 		/// <summary>
-		/// Shows the controller and binds its screen. A data controller loads its data when its
-		/// history is set (InitMvvm); one shown without a history is loaded here.
+		/// Shows the controller and binds its screen. A data controller starts its first load
+		/// itself when it is shown (OnShow).
 		/// </summary>
 		private void Activate(Controller controller)
 		{
@@ -327,8 +327,6 @@ namespace MobileClientConsole
 			{
 				loadingController = dataController;
 				dataController.DataLoadedEvent += DataLoaded;
-				if (dataController.HistoryMvvm == null && !dataController.IsDataLoaded)
-					LoadData(dataController);
 			}
 
 			lastPaint = null;
@@ -338,18 +336,6 @@ namespace MobileClientConsole
 			foreach (var path in screen.Watch.Concat(new[] { "CaptionRow1", "CaptionRow2", Controller.ButtonsProperty }).Distinct())
 				bindings.AddPropertyChangedBinding(path, RequestRepaint);
 			RequestRepaint();
-		}
-
-		private async void LoadData(DataController controller)
-		{
-			try
-			{
-				await controller.MvvmLoadDataAsync();
-			}
-			catch (Exception ex)
-			{
-				controller.AppManager.ErrorService.ShowException(ex);
-			}
 		}
 
 		private void Deactivate()
