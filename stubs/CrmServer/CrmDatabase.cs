@@ -57,9 +57,10 @@ namespace CrmServer
 		}
 
 		/// <summary>
-		/// Deletes the database file in the data folder and builds it again from the seed script.
+		/// Deletes the database file in the data folder and builds it again from the seed script;
+		/// the seed reads the server's own address (http://host:port) as @server.
 		/// </summary>
-		public static CrmDatabase Create(string dataFolder, string seedFile)
+		public static CrmDatabase Create(string dataFolder, string seedFile, string server)
 		{
 			Directory.CreateDirectory(dataFolder);
 			string path = Path.Combine(dataFolder, "crmserver.sqlite");
@@ -89,6 +90,7 @@ namespace CrmServer
 				command.CommandText = "PRAGMA journal_mode = WAL";
 				command.ExecuteNonQuery();
 				command.CommandText = script;
+				command.Parameters.AddWithValue("@server", server);
 				command.ExecuteNonQuery();
 			}
 			return database;

@@ -98,7 +98,7 @@ namespace CrmServer
 				throw new InvalidOperationException("The server is already running.");
 			}
 
-			var database = CrmDatabase.Create(dataFolder, seedFile);
+			var database = CrmDatabase.Create(dataFolder, seedFile, string.Format("http://127.0.0.1:{0}", port));
 			Backend = new CrmBackend(database, dataFolder);
 			dispatcher = new RequestDispatcher(Backend);
 

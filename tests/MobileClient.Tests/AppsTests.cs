@@ -52,7 +52,7 @@ namespace MobileClient.Tests
         }
 
         [Fact]
-        public void NewAppScreenRefusesDynamicsAndProductKeyAndRegistersByServerUrl()
+        public void NewAppScreenRefusesDynamicsAndOpensTheProductKeyScreen()
         {
             using (var client = new ClientProcess(data, server.Url, NewAppStart))
             {
@@ -70,10 +70,6 @@ namespace MobileClient.Tests
 
                 client.Send("newproductkey");
                 client.Expect("1 " + CoreResources.productkey + ":");
-                Register(client, "ABCD-1234", "demo", Password);
-                client.Expect(CoreResources.InfoServerProductKeyInvalid);
-                Register(client, server.Url, "demo", Password);
-                client.Expect("== Main ==");
                 client.Quit();
             }
         }

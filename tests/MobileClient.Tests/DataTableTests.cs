@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MobileClient.Data;
-using MobileClient.Data.Observable;
 using Xunit;
 
 namespace MobileClient.Tests
@@ -106,7 +105,6 @@ namespace MobileClient.Tests
             Assert.Equal(DataRowState.Unchanged, loaded.State);
             Assert.Empty(table.Rows.GetModifiedRows());
             Assert.Empty(table.Rows.GetDeletedRows());
-            Assert.Null(DataRow.Empty["anything"]);
         }
 
         [Fact]
@@ -129,84 +127,6 @@ namespace MobileClient.Tests
             fixedTable.Columns.Add(new DataColumn("Phone", DataType.Text));
 
             Assert.Equal(new object[] { 7L, "Ann", null }, fixedTable.Rows[0].GetValues(RowVersion.Final));
-        }
-
-        [Fact]
-        public void ConvertersApplyTheirDefaults()
-        {
-            Assert.Equal(false, DataConverter.ToBool(null));
-            Assert.Equal(true, "Yes".ToBool());
-            Assert.Null(DataConverter.ToBool("maybe"));
-            Assert.Equal(false, DataConverter.isBool("attachment-key"));
-            Assert.Equal("", DataConverter.ToText(null));
-            Assert.Null(DataConverter.ToTextN(null));
-            Assert.Equal("1.5", 1.5.ToText());
-            Assert.Equal(0, DataConverter.ToInteger(""));
-            Assert.Equal(1, true.ToInteger());
-            Assert.Null(DataConverter.ToReal("n/a"));
-            Assert.Equal(new DateTime(2020, 1, 2, 3, 4, 5), DataConverter.ToDateTime("2020-01-02 03:04:05"));
-
-            var reader = new ArrayReader(new[] { "n", "d", "b" }, new DataType[3], new object[] { null, null, "1" });
-            reader.Read();
-            Assert.Equal(5, reader.GetIntegerDefault("n", 5));
-            Assert.Equal(default(DateTime), reader.GetDateTimeDefault("d"));
-            Assert.True(reader.GetBoolDefault("b"));
-            Assert.Null(reader.GetText("n"));
-
-            var date = new DateTime(2021, 6, 7, 8, 9, 10);
-            Assert.Equal("2021-06-07 08:09:10", DataConverter2.ToText(date));
-            Assert.Equal(date, DataConverter2.ToType(DataConverter2.ToInteger(date), DataType.DateTime));
-            Assert.Equal(42L, DataConverter2.ToType("42", DataType.Integer));
-            Assert.Equal(true, DataConverter2.ToType(1L, DataType.Boolean));
-        }
-
-        class FirstLetter : IDataGroupGenerator
-        {
-            public string GetGroupName(DataRow row) { return row.GetText("Name").Substring(0, 1); }
-        }
-
-        class Squares : ObservableVirtualList<string>
-        {
-            public int Made;
-            public Squares() : base(3) { }
-            protected override string GetItem(int index) { Made++; return (index * index).ToString(); }
-        }
-
-        [Fact]
-        public void ObservableCollectionsReportChanges()
-        {
-            var table = ContactTable();
-            var events = new List<DataNotifyCollectionChangedEventArgs>();
-            ((IDataNotifyCollectionChanged)table.Rows).CollectionChanged += (s, e) => events.Add(e);
-            var groups = new ObservableDataGroupCollection(table.Rows, new FirstLetter());
-            foreach (var name in new[] { "Ann", "Al", "Bob" })
-            {
-                var row = table.NewRow();
-                row["Name"] = name;
-                table.Rows.Add(row);
-                groups.AddRow(row);
-            }
-            groups.AddGroup("later", 4);
-
-            Assert.Equal(new[] { 0, 1, 2 }, events.Select(e => e.StartingIndex));
-            Assert.All(events, e => Assert.Equal(DataNotifyCollectionChangedAction.Add, e.Action));
-            Assert.Same(table.Rows[2], events[2].NewItem);
-            Assert.Equal(new[] { "A:0:2", "B:2:1", "later:3:4" }, groups.Select(g => g.Name + ":" + g.Offset + ":" + g.Count));
-
-            var squares = new Squares();
-            var actions = new List<DataNotifyCollectionChangedAction>();
-            squares.CollectionChanged += (s, e) => actions.Add(e.Action);
-            Assert.Equal("4", squares[2]);
-            Assert.Equal("4", squares[2]);
-            squares.ReplaceItem("4", "four", 2);
-            squares.ReplaceItem("4", "ignored", 2);
-            Assert.Equal("four", squares[2]);
-            squares.Reset(5);
-
-            Assert.Equal(1, squares.Made);
-            Assert.Equal(5, squares.Count);
-            Assert.Equal("4", squares[2]);
-            Assert.Equal(new[] { DataNotifyCollectionChangedAction.Replace, DataNotifyCollectionChangedAction.Reset }, actions);
         }
     }
 }

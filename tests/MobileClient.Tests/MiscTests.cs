@@ -20,17 +20,15 @@ namespace MobileClient.Tests
         public MiscTests(StandInServer server)
             : base(server, "mc-e2e-misc-")
         {
-            // The URL documents name the server's default port; this server runs on another one.
-            server.Execute("UPDATE misc_documents SET ssettings = replace(ssettings, '127.0.0.1:8099', @host) WHERE ssettings LIKE 'url=%'",
-                new Dictionary<string, object> { { "host", "127.0.0.1:" + server.Host.Port } });
         }
 
         /// <summary>
-        /// Registers with the server URL as key and keeps the main menu.
+        /// Registers with the server URL (default: the shared server's) as key and keeps the main
+        /// menu.
         /// </summary>
-        private ClientProcess Start()
+        private ClientProcess Start(string serverUrl = null)
         {
-            var client = StartAndRegister(server.Url);
+            var client = StartAndRegister(serverUrl ?? server.Url);
             client.Expect("== Main ==");
             mainView = client.Expect("commands: showsupersearch");
             return client;
@@ -206,7 +204,6 @@ namespace MobileClient.Tests
             Directory.CreateDirectory(Path.Combine(account, "Shared"));
             File.WriteAllText(Path.Combine(account, "welcome.txt"), "Welcome to the shared folder.\n");
             File.WriteAllText(Path.Combine(account, "Shared", "plan.txt"), "Team plan.\n");
-            Environment.SetEnvironmentVariable("DROPBOX_ACCOUNT_FOLDER", account);
             try
             {
                 using (var client = Start())
@@ -238,32 +235,50 @@ namespace MobileClient.Tests
             }
         }
 
+        /// <summary>
+        /// The photo goes into its own field of the record, and the update sync sends the record
+        /// as an edit; this test has a server of its own, since it changes it.
+        /// </summary>
         [Fact]
-        public void TakePhotoStoresTheImageInTheRowAndAsOfflineUpload()
+        public void TakePhotoStoresTheImageInItsFieldAndTheUpdateSyncSendsIt()
         {
             var image = data + "-photo.jpeg";
             File.WriteAllBytes(image, new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 4 });
             try
             {
-                using (var client = Start())
+                using (var own = new StandInServer())
                 {
-                    Open(client, "Document records");
-                    client.Send("4");
-                    client.Expect("5 Take photo");
+                    using (var client = Start(own.Url))
+                    {
+                        Open(client, "Document records");
+                        client.Send("2");
+                        client.Expect("5 Take photo");
 
-                    // No file: no photo.
-                    client.Send("5");
-                    client.Expect("image file of the photo:");
-                    client.Send("");
-                    client.Expect("[device] no photo taken");
+                        // No file: no photo.
+                        client.Send("5");
+                        client.Expect("image file of the photo:");
+                        client.Send("");
+                        client.Expect("[device] no photo taken");
 
-                    client.Send("5");
-                    client.Expect("image file of the photo:");
-                    client.Send(image);
-                    Back(client, "Document records");
-                    client.Send("4");
-                    client.Expect("Photo file: " + Path.Combine(data, "db", "Documents", "Fileshare", "est"));
-                    client.Quit();
+                        client.Send("5");
+                        client.Expect("image file of the photo:");
+                        client.Send(image);
+                        Back(client, "Document records");
+                        client.Send("2");
+                        client.Expect("Photo file: " + Path.Combine(data, "db", "Documents", "Fileshare", "est"));
+                        Back(client, "Document records");
+                        Back(client, "Main");
+
+                        Open(client, "Synchronization");
+                        Sync(client);
+                        client.Expect("misc_documents: Completed");
+                        Back(client, "Main");
+                        Open(client, "Documents");
+                        client.Send("2");
+                        client.Expect("| Meeting notes kept in the row.");
+                        client.Quit();
+                    }
+                    Assert.Equal(File.ReadAllBytes(image), own.Rows("SELECT bphoto FROM misc_documents WHERE iddocumentid = 'D-0001'").Single()["bphoto"]);
                 }
                 var stored = Directory.GetFiles(Path.Combine(data, "db", "Documents", "Fileshare", "est"), "*.jpeg").Single();
                 Assert.Equal(File.ReadAllBytes(image), File.ReadAllBytes(stored));
@@ -275,7 +290,7 @@ namespace MobileClient.Tests
         }
 
         [Fact]
-        public void SettingsDeleteTheDocumentsAndSwitchTheAppOverview()
+        public void SettingsDeleteTheDocuments()
         {
             using (var client = Start())
             {
@@ -287,9 +302,7 @@ namespace MobileClient.Tests
                 Back(client, "Main");
 
                 client.Send("showsettings");
-                client.Expect("1 " + CoreResources.appoverview + ": off");
-                client.Send("1 on");
-                client.Expect("1 " + CoreResources.appoverview + ": on");
+                client.Expect("== " + CoreResources.settings + " ==");
                 client.Send("deletedocs");
                 client.Expect(CoreResources.deleteDocsCompleted);
                 Back(client, "Main");

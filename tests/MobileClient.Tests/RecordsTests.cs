@@ -221,9 +221,9 @@ namespace MobileClient.Tests
                 client.Send("savechanges");
                 Screen(client, "Deal: Laptops", "Subject: Laptops");
 
+                // The list under the detail reloads when it is shown again.
                 client.Send("back");
-                var deals = Screen(client, "Deals", "Printer service");
-                Assert.Contains("Desks | New", deals);
+                Screen(client, "Deals", "Desks | New");
                 client.Quit();
             }
             var row = Rows(AppDatabase, "SELECT * FROM deal_sync WHERE ssubject = 'Desks'").Single();
@@ -453,6 +453,51 @@ namespace MobileClient.Tests
                 var monitors = own.Rows("SELECT iddealid FROM deal_sync WHERE ssubject = 'Monitors'").Single();
                 Assert.True((long)monitors["iddealid"] > 3, "the server gave the new deal a real key");
                 Assert.Equal(monitors["iddealid"], Rows(AppDatabase, "SELECT iddealid FROM deal_sync WHERE ssubject = 'Monitors'").Single()["iddealid"]);
+            }
+        }
+
+        /// <summary>
+        /// A deal edited and then deleted from a second detail over the first: the hidden detail
+        /// does not reload its deleted row, the table and list below show the deletion when they
+        /// are shown again, and the deletion reaches the server with the update sync.
+        /// </summary>
+        [Fact]
+        public void AnEditedThenDeletedDealIsDeletedOnTheServerWithTheUpdateSync()
+        {
+            using (var own = new StandInServer())
+            {
+                string main;
+                using (var client = StartAtMain(own.Url, out main))
+                {
+                    var detail = OpenDeal(client, main, "Laptops");
+                    Choose(client, detail, "All deals as a table:");
+                    var table = Screen(client, "Deal table", "Printer service");
+                    Choose(client, table, "Laptops");
+                    Screen(client, "Deal: Laptops", "Subject: Laptops");
+                    client.Send("edit");
+                    var edit = Screen(client, "Deal: Laptops", "(edit mode)");
+                    SetField(client, edit, "Quantity", "8");
+                    client.Send("savechanges");
+                    Screen(client, "Deal: Laptops", "Total: 7200");
+                    client.Send("delete");
+                    client.Expect(CoreResources.DeleteRecordConfirmation);
+                    client.Send("1");
+                    client.Expect("== Deal table ==");
+                    client.Expect("columns:");
+                    client.Expect("  1 Office chairs");
+                    client.Send("back");
+                    client.Send("back");
+                    client.Expect("== Deals ==");
+                    client.Expect("  1 Office chairs");
+                    client.Send("back");
+                    main = Screen(client, "Main", "Synchronization");
+                    OpenSync(client, main);
+                    Sync(client);
+                    client.Quit();
+                    Assert.DoesNotContain("Exception", client.Errors);
+                }
+
+                Assert.Empty(own.Rows("SELECT * FROM deal_sync WHERE iddealid = 2"));
             }
         }
 

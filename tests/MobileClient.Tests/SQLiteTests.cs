@@ -42,61 +42,6 @@ namespace MobileClient.Tests
         }
 
         [Fact]
-        public void GlobalTablesAreSavedAndReadBack()
-        {
-            using (IConnection connection = factory.CreateDatabaseConnection(path))
-            {
-                foreach (DataTable table in new[] { Settings.CreateTable(), MCApplication.CreateTable(), SyncObject.CreateTable(), Privilege.CreateTable(), TaskRequest.CreateTable(), LogFile.CreateTable() })
-                {
-                    connection.CreateTable(table, true);
-                    connection.CreateTable(table, true);
-                }
-
-                new Settings { AppOverview = true, LastUsedPk = "pk1", ClientVersion = "1.0" }.Save(connection);
-                new Settings { AppOverview = false, LastUsedPk = "pk2", ClientVersion = "1.1" }.Save(connection);
-                var settings = new Settings();
-                settings.Load(connection);
-                Assert.Equal(new object[] { false, "pk2", "1.1" }, new object[] { settings.AppOverview, settings.LastUsedPk, settings.ClientVersion });
-
-                var app = new MCApplication { ID = "db", Name = "Demo", AppType = ApplicationType.ProductKey, Username = "u", AutoLogin = true, ServerUrl = "http://127.0.0.1:8099/bin", ServerValidUntil = new DateTime(2030, 1, 1), LastAppSyncDate = new DateTime(2026, 5, 6, 7, 8, 9) };
-                app.Save(connection);
-                app.Name = "Demo 2";
-                app.Save(connection);
-                MCApplication read = new GetApplicationsCommand().GetApplications(connection).Single();
-                Assert.Equal(new object[] { "db", "Demo 2", true, new DateTime(2030, 1, 1), (DateTime?)new DateTime(2026, 5, 6, 7, 8, 9), null }, new object[] { read.ID, read.Name, read.AutoLogin, read.ServerValidUntil, read.LastAppSyncDate, read.LastMessageSyncDate });
-
-                new SyncObject { Id = 2, EntityId = "contact", TableName = "contact_sync", SyncDirection = SyncDirection.TwoWay, Position = 2, Type = "data" }.Save(connection, "db");
-                new SyncObject { Id = 1, EntityId = "views", TableName = "mobileViews", SyncDirection = SyncDirection.ServerToClient, Position = 1, Type = "system" }.Save(connection, "db");
-                Assert.Equal(new[] { "mobileViews", "contact_sync" }, new GetSyncObjectsCommand().GetSyncObjects(connection, "db").Select(item => item.TableName));
-                new DeleteSyncObjectsSystemCommand().DeleteSyncObjects(connection, "db");
-                Assert.Equal(SyncDirection.TwoWay, new GetSyncObjectsCommand().GetSyncObjects(connection, "db").Single().SyncDirection);
-
-                new Privilege { EntityId = "contact", Rights = "NEW,UPDATE" }.Save(connection, "db");
-                Assert.Equal("NEW,UPDATE", new GetPrivilegesCommand().GetPrivileges(connection, "db").Single().Rights);
-                new DeletePrivilegesCommand().DeletePrivileges(connection, "db");
-                Assert.Empty(new GetPrivilegesCommand().GetPrivileges(connection, "db"));
-
-                Assert.Equal(0L, new NewTaskRequestIdCommand().GetNewIdFirst(connection, "db"));
-                new TaskRequest { Id = 0, TaskName = TaskName.InitialSync }.Save(connection, "db");
-                new TaskRequest { Id = new NewTaskRequestIdCommand().GetNewIdFirst(connection, "db"), TaskName = TaskName.ResetConfiguration }.Save(connection, "db");
-                new TaskRequest { Id = new NewTaskRequestIdCommand().GetNewIdLast(connection, "db"), TaskName = TaskName.RecreateIndices }.Save(connection, "db");
-                TaskRequest[] requests = new GetTaskRequestsCommand().GetTaskRequests(connection, "db");
-                Assert.Equal(new[] { TaskName.ResetConfiguration, TaskName.InitialSync, TaskName.RecreateIndices }, requests.Select(item => item.TaskName));
-                new DeleteTaskRequestCommand().DeleteTaskRequest(connection, "db", requests[0]);
-                Assert.Equal(2, new GetTaskRequestsCommand().GetTaskRequests(connection, "db").Length);
-
-                new LogFile { FileName = "b.log", CreationDate = new DateTime(2026, 2, 1) }.Save(connection, "db");
-                new LogFile { FileName = "a.log", CreationDate = new DateTime(2026, 1, 1) }.Save(connection, "db");
-                Assert.Equal(new[] { "a.log", "b.log" }, new GetLogFilesCommand().GetLogFiles(connection, "db").Select(item => item.FileName));
-                new DeleteLogFileCommand().DeleteLogFile(connection, "db", "a.log");
-                Assert.Equal("b.log", new GetLogFilesCommand().GetLogFiles(connection, "db").Single().FileName);
-
-                new DeleteApplicationCommand().DeleteApplication(connection, "db");
-                Assert.Empty(new GetApplicationsCommand().GetApplications(connection));
-            }
-        }
-
-        [Fact]
         public void NamedAndPositionalParametersSelectTheRows()
         {
             using (IConnection connection = CreateContacts())

@@ -59,6 +59,7 @@ namespace MobileClient.Tests
     {
         private readonly Process process;
         private readonly StringBuilder output = new StringBuilder();
+        private readonly StringBuilder errors = new StringBuilder();
         private int position;
 
         public ClientProcess(string dataFolder, string serverUrl, params string[] options)
@@ -70,6 +71,8 @@ namespace MobileClient.Tests
                 RedirectStandardError = true,
                 UseShellExecute = false,
             };
+            // The Dropbox stand-in's account folder: one per client, beside its data folder.
+            start.Environment["DROPBOX_ACCOUNT_FOLDER"] = dataFolder + "-dropbox";
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "MobileClientConsole.dll"));
             start.ArgumentList.Add("--data");
             start.ArgumentList.Add(dataFolder);
@@ -79,9 +82,17 @@ namespace MobileClient.Tests
                 start.ArgumentList.Add(option);
             process = Process.Start(start);
             process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
-            process.ErrorDataReceived += (s, e) => { };
+            process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (errors) errors.AppendLine(e.Data); };
             process.BeginOutputReadLine();
             process.BeginErrorReadLine();
+        }
+
+        /// <summary>
+        /// What the program has written to its error output so far (the log of handled errors).
+        /// </summary>
+        public string Errors
+        {
+            get { lock (errors) return errors.ToString(); }
         }
 
         public void Send(string line)

@@ -35,7 +35,8 @@ namespace MobileClient.Tests
         private void PostMessage(int id, string message)
         {
             Thread.Sleep(1100);
-            server.Execute("INSERT INTO srv_messages (idMessageID, dtChanged, sType, sMessage) VALUES (" + id + ", '" + CrmDatabase.FormatDate(DateTime.UtcNow) + "', 'system', '" + message + "')");
+            server.Execute("INSERT INTO srv_messages (idMessageID, dtChanged, sType, sMessage) VALUES (@id, @changed, 'system', @message)",
+                new Dictionary<string, object> { { "id", id }, { "changed", CrmDatabase.FormatDate(DateTime.UtcNow) }, { "message", message } });
             Thread.Sleep(1100);
         }
 
@@ -233,7 +234,7 @@ namespace MobileClient.Tests
 
             string folder = Guid.NewGuid().ToString("N");
             string local = Path.Combine(data, "db", "Documents", "Fileshare", folder, "note.txt");
-            string uploaded = Path.Combine(Dropbox.Api.DropboxClient.AccountFolder, folder, "note.txt");
+            string uploaded = Path.Combine(data + "-dropbox", folder, "note.txt");
             Directory.CreateDirectory(Path.GetDirectoryName(local));
             File.WriteAllText(local, "taken offline");
             try
@@ -259,7 +260,7 @@ namespace MobileClient.Tests
             }
             finally
             {
-                try { Directory.Delete(Path.GetDirectoryName(uploaded), true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+                try { Directory.Delete(data + "-dropbox", true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
             }
         }
     }

@@ -658,12 +658,15 @@ namespace MobileClient.Core.Controllers
         public override void EntityChanged(bool deleted)
         {
             // A deleted entity cannot be shown any more, so the shown screen leaves instead of
-            // reloading; every live controller of the entity hears it, and only the shown one may
-            // go back (others are hidden, or were never shown and have no action handler).
+            // reloading, and a hidden one does not reload, not even when shown again; every live
+            // controller of the entity hears it, and only the shown one may go back (others are
+            // hidden, or were never shown and have no action handler).
             if (deleted && IsShowing)
                 ActionHandler.GoBack();
-            else
+            else if (!deleted)
                 base.EntityChanged(deleted);
+            else
+                reloadOnShow = false;
         }
 
         /// <summary>

@@ -106,9 +106,10 @@ namespace MobileClient.Core.Database
                 // Case 1 must run before case 2 is checked: deleting a row that was inserted or
                 // updated since the last sync removes its pending entry, and case 2 then sees no
                 // entry and records DELETE with the old values. For a row inserted since the last
-                // sync, this still leaves a DELETE entry.
-                connection.Execute(deleteTriggerCase1);
+                // sync, this still leaves a DELETE entry. SQLite fires the triggers of one event
+                // newest first, so case 2 is created before case 1.
                 connection.Execute(deleteTriggerCase2);
+                connection.Execute(deleteTriggerCase1);
             }
         }
 

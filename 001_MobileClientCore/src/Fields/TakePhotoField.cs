@@ -82,7 +82,7 @@ namespace MobileClient.Core.Fields
                 using (IConnection connection = this.Controller.CreateConfigConnection())
                 {
                     // The table is saved before AfterPhoto, so the handler sees the stored row.
-                    connection.SaveTable(row.ParentTable);
+                    connection.SaveTable(row.ParentTable, false);
                 }
                 this.Controller.EventHandler.AfterPhoto(row);
             },imageType,maxImageSize,photoInputSource);

@@ -112,7 +112,7 @@ namespace MobileClient.Core.ViewModels
             // then marked as changed.
             using (IConnection connection = ((ViewController)this.Field.Controller).CreateConfigConnection())
             {
-                connection.SaveTable(this.Row.ParentTable);
+                connection.SaveTable(this.Row.ParentTable, false);
             }
 
             this.Field.Controller.AppManager.EntityManager.EntityChanged(((ViewController)this.Field.Controller).View.EntityTypeId);

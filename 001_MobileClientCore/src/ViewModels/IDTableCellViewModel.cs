@@ -48,7 +48,7 @@ namespace MobileClient.Core.ViewModels
                 // row.
                 using (IConnection connection = Field.Controller.CreateConfigConnection())
                 {
-                    connection.SaveTable(Row.ParentTable);
+                    connection.SaveTable(Row.ParentTable, false);
                     Field.Controller.EventHandler.AfterUpdate(Row);
                 }
 

@@ -4,7 +4,7 @@
 
 ------------------------------------------------------------------------------------------------
 -- Data table: documents (file name, screen name, size, where the content comes from, the content
--- itself for documents kept in the row, a photo path and the key of a lazily loaded text)
+-- itself for documents kept in the row, a photo with its path and the key of a lazily loaded text)
 ------------------------------------------------------------------------------------------------
 
 CREATE TABLE misc_documents (
@@ -15,6 +15,7 @@ CREATE TABLE misc_documents (
 	ssettings TEXT,
 	bdata BLOB,
 	sphotopath TEXT,
+	bphoto BLOB,
 	snotekey TEXT,
 	dtchanged DATETIME
 );
@@ -26,14 +27,14 @@ INSERT INTO srv_privileges (idUserID, sEntity, sRights) VALUES
 	('EMP-0001', 'document', 'NEW,UPDATE,DELETE');
 
 -- A document kept in the row (blob), one read from a URL of the stand-in server (GET /files/…;
--- the port is the server's default), one downloaded from the server in pieces, and one whose URL
--- the server does not serve.
+-- @server is the server's own address), one downloaded from the server in pieces, and one whose
+-- URL the server does not serve.
 INSERT INTO misc_documents (iddocumentid, sname, stitle, isize, ssettings, bdata, sphotopath, snotekey, dtchanged) VALUES
 	('D-0001', 'notes.txt', 'Meeting notes', 31, NULL, CAST('Meeting notes kept in the row.' || char(10) AS BLOB), NULL, 'readme.txt', '2026-01-05 08:00:00.000'),
-	('D-0002', 'price-list.txt', 'Price list', 35, 'url=http://127.0.0.1:8099/files/price-list.txt', NULL, NULL, 'readme.txt', '2026-01-05 08:00:00.000'),
+	('D-0002', 'price-list.txt', 'Price list', 35, 'url=' || @server || '/files/price-list.txt', NULL, NULL, 'readme.txt', '2026-01-05 08:00:00.000'),
 	('D-0003', 'handbook.txt', 'Contact handbook', 42000, 'service=handbook.txt', NULL, NULL, 'missing.txt', '2026-01-05 08:00:00.000'),
 	-- The server no longer has this file (GET answers 404).
-	('D-0004', 'catalogue-2019.txt', 'Old catalogue', 120, 'url=http://127.0.0.1:8099/files/catalogue-2019.txt', NULL, NULL, NULL, '2026-01-05 08:00:00.000');
+	('D-0004', 'catalogue-2019.txt', 'Old catalogue', 120, 'url=' || @server || '/files/catalogue-2019.txt', NULL, NULL, NULL, '2026-01-05 08:00:00.000');
 
 INSERT INTO srv_files (sFileName, bData) VALUES
 	('price-list.txt', CAST('Price list: 1 widget costs 10 EUR.' || char(10) AS BLOB));
@@ -73,7 +74,7 @@ INSERT INTO mobileFieldMappings (idFieldMappingID, sFieldName, idViewID, sCaptio
 	('misc_note_text', 'snotekey', 'misc_note', 'Text', NULL, NULL, 1, 3, 0, 0, NULL, NULL, 1, 'KEY=snotekey', 'LAZYTEXT'),
 	('misc_note_photopath', 'sphotopath', 'misc_note', 'Photo file', NULL, NULL, 1, 4, 0, 0, NULL, NULL, 1, '', 'TEXT'),
 	('misc_note_favorite', 'favorite', 'misc_note', 'Add to favourites', NULL, NULL, 2, 5, 0, 0, NULL, NULL, 1, '', 'BUTTONADDFAVORITE'),
-	('misc_note_photo', 'photo', 'misc_note', 'Take photo', NULL, NULL, 2, 6, 0, 0, NULL, NULL, 1, 'PHOTOFIELD=bdata;FILEPATH=sphotopath;IMAGETYPE=jpeg', 'TakePhoto'),
+	('misc_note_photo', 'photo', 'misc_note', 'Take photo', NULL, NULL, 2, 6, 0, 0, NULL, NULL, 1, 'PHOTOFIELD=bphoto;FILEPATH=sphotopath;IMAGETYPE=jpeg', 'TakePhoto'),
 	('misc_note_rename', 'rename', 'misc_note', 'Mark as read (SQL)', NULL, NULL, 2, 7, 0, 0, NULL, NULL, 1, 'EVENT=onmarkread', 'BUTTONSTATEMENT'),
 	('misc_note_check', 'check', 'misc_note', 'Check (script)', NULL, NULL, 2, 8, 0, 0, NULL, NULL, 1, 'EVENT=oncheck', 'BUTTONSTATEMENT'),
 	('misc_note_broken', 'broken', 'misc_note', 'Broken script', NULL, NULL, 2, 9, 0, 0, NULL, NULL, 1, 'EVENT=onbroken', 'BUTTONSTATEMENT'),

@@ -32,6 +32,10 @@ namespace MobileClient.Core.Controllers.Abstract
         private DataRow row;
         private DataTable table;
         private bool dataLoaded;
+        /// <summary>
+        /// Set when the entities changed while the controller was hidden; it reloads when shown.
+        /// </summary>
+        protected bool reloadOnShow;
         private SearchMode searchMode;
         private string searchQuery;
         private List<FieldFilter> filterFields;
@@ -385,14 +389,18 @@ namespace MobileClient.Core.Controllers.Abstract
         }
 
         /// <summary>
-        /// Showing the controller loads its data, unless a load was requested before.
+        /// Showing the controller loads its data, unless a load was requested before and its
+        /// entities have not changed while it was hidden.
         /// </summary>
         protected override void OnShowOverride()
         {
             base.OnShowOverride();
 
-            if (!LoadRequested)
+            if (!LoadRequested || reloadOnShow)
+            {
+                reloadOnShow = false;
                 RequestNewVersion();
+            }
         }
 
         /// <summary>
@@ -622,13 +630,18 @@ namespace MobileClient.Core.Controllers.Abstract
 
         #region Entities
         /// <summary>
-        /// A change of the view's entities reloads the data.
+        /// A change of the view's entities reloads the data; a hidden controller reloads when it
+        /// is shown again.
         /// </summary>
         public virtual void EntityChanged(bool deleted)
         {
             // A controller that never loaded has nothing to reload.
-            if (LoadRequested)
+            if (!LoadRequested)
+                return;
+            if (IsShowing)
                 RequestNewVersion();
+            else
+                reloadOnShow = true;
         }
         #endregion
 
