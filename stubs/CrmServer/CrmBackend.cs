@@ -23,9 +23,7 @@ namespace CrmServer
 		public string ClientId { get; set; }
 		public string SessionId { get; set; }
 		public string UserId { get; set; }
-		public string Login { get; set; }
 		public string[] Privileges { get; set; }
-		public DateTime Created { get; set; }
 	}
 
 	/// <summary>
@@ -248,9 +246,7 @@ namespace CrmServer
 				ClientId = clientId ?? Guid.NewGuid().ToString(),
 				SessionId = Guid.NewGuid().ToString("B").ToUpperInvariant(),
 				UserId = userId,
-				Login = login,
-				Privileges = privileges,
-				Created = DateTime.UtcNow
+				Privileges = privileges
 			};
 			sessions[session.ClientId] = session;
 			return session;

@@ -61,11 +61,6 @@ namespace CrmServer
 			get { return string.Format("http://127.0.0.1:{0}/bin", Port); }
 		}
 
-		public bool IsRunning
-		{
-			get { return listener != null && listener.IsListening; }
-		}
-
 		/// <summary>
 		/// The server logic behind the endpoint (available after Start).
 		/// </summary>

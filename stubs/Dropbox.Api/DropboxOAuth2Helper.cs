@@ -8,12 +8,11 @@ using System.Text;
 namespace Dropbox.Api
 {
 	/// <summary>
-	/// What the authorize endpoint returns: a token in the fragment or a code in the query.
+	/// What the authorize endpoint returns: a token in the fragment.
 	/// </summary>
 	public enum OAuthResponseType
 	{
 		Token,
-		Code,
 	}
 
 	/// <summary>
@@ -21,18 +20,12 @@ namespace Dropbox.Api
 	/// </summary>
 	public class OAuth2Response
 	{
-		internal OAuth2Response(string accessToken, string uid, string state, string tokenType)
+		internal OAuth2Response(string accessToken)
 		{
 			AccessToken = accessToken;
-			Uid = uid;
-			State = state;
-			TokenType = tokenType;
 		}
 
 		public string AccessToken { get; private set; }
-		public string Uid { get; private set; }
-		public string State { get; private set; }
-		public string TokenType { get; private set; }
 	}
 
 	/// <summary>
@@ -43,7 +36,7 @@ namespace Dropbox.Api
 		/// <summary>
 		/// The authorize page of the account service.
 		/// </summary>
-		public static string AuthorizeEndpoint = "https://www.dropbox.com/oauth2/authorize";
+		public const string AuthorizeEndpoint = "https://www.dropbox.com/oauth2/authorize";
 
 		/// <summary>
 		/// The page to open for sign-in; it redirects to redirectUri with the result.
@@ -56,7 +49,7 @@ namespace Dropbox.Api
 				throw new ArgumentNullException("redirectUri");
 
 			var query = new StringBuilder();
-			query.Append("response_type=").Append(oauthResponseType == OAuthResponseType.Token ? "token" : "code");
+			query.Append("response_type=token");
 			query.Append("&client_id=").Append(Uri.EscapeDataString(clientId));
 			query.Append("&redirect_uri=").Append(Uri.EscapeDataString(redirectUri.ToString()));
 			if (!string.IsNullOrEmpty(state))
@@ -66,7 +59,7 @@ namespace Dropbox.Api
 		}
 
 		/// <summary>
-		/// Reads access_token, uid, state and token_type from the redirect's fragment; throws
+		/// Reads access_token from the redirect's fragment; throws
 		/// ArgumentException when the fragment carries no access token.
 		/// </summary>
 		public static OAuth2Response ParseTokenFragment(Uri redirectedUri)
@@ -92,11 +85,7 @@ namespace Dropbox.Api
 			if (!values.TryGetValue("access_token", out accessToken) || accessToken.Length == 0)
 				throw new ArgumentException("The supplied uri doesn't contain an access_token", "redirectedUri");
 
-			string uid, state, tokenType;
-			values.TryGetValue("uid", out uid);
-			values.TryGetValue("state", out state);
-			values.TryGetValue("token_type", out tokenType);
-			return new OAuth2Response(accessToken, uid, state, tokenType);
+			return new OAuth2Response(accessToken);
 		}
 	}
 }

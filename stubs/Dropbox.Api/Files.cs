@@ -26,7 +26,7 @@ namespace Dropbox.Api.Files
 		}
 
 		/// <summary>
-		/// The entries of the folder at path (sub folders too when recursive).
+		/// The entries directly in the folder at path, not those of its sub folders.
 		/// </summary>
 		public Task<ListFolderResult> ListFolderAsync(string path, bool recursive = false, bool includeMediaInfo = false, bool includeDeleted = false, bool includeHasExplicitSharedMembers = false)
 		{
@@ -36,11 +36,10 @@ namespace Dropbox.Api.Files
 				if (!Directory.Exists(folder))
 					throw new ApiException("path/not_found/");
 
-				var option = recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
 				var entries = new List<Metadata>();
-				foreach (var directory in Directory.GetDirectories(folder, "*", option).OrderBy(item => item, StringComparer.OrdinalIgnoreCase))
+				foreach (var directory in Directory.GetDirectories(folder).OrderBy(item => item, StringComparer.OrdinalIgnoreCase))
 					entries.Add(new FolderMetadata(ToDropboxPath(directory)));
-				foreach (var file in Directory.GetFiles(folder, "*", option).OrderBy(item => item, StringComparer.OrdinalIgnoreCase))
+				foreach (var file in Directory.GetFiles(folder).OrderBy(item => item, StringComparer.OrdinalIgnoreCase))
 					entries.Add(new FileMetadata(ToDropboxPath(file), file));
 
 				return new ListFolderResult(entries);
@@ -72,7 +71,7 @@ namespace Dropbox.Api.Files
 			return Task.Run(() =>
 			{
 				var file = GetFile(path);
-				return new GetTemporaryLinkResult(file, new Uri(file.LocalPath).AbsoluteUri);
+				return new GetTemporaryLinkResult(new Uri(file.LocalPath).AbsoluteUri);
 			});
 		}
 
@@ -211,13 +210,11 @@ namespace Dropbox.Api.Files
 	/// </summary>
 	public class GetTemporaryLinkResult
 	{
-		internal GetTemporaryLinkResult(FileMetadata metadata, string link)
+		internal GetTemporaryLinkResult(string link)
 		{
-			Metadata = metadata;
 			Link = link;
 		}
 
-		public FileMetadata Metadata { get; private set; }
 		public string Link { get; private set; }
 	}
 

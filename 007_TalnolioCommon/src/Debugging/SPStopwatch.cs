@@ -13,15 +13,6 @@ namespace Talnolio.Common.Debugging
 
 
 		/// <summary>
-		/// The measured time without the paused spans.
-		/// </summary>
-		public TimeSpan Elapsed
-		{
-			get { return stopwatch.Elapsed; }
-		}
-
-
-		/// <summary>
 		/// Starts measuring from zero.
 		/// </summary>
 		public void Start()
@@ -30,7 +21,7 @@ namespace Talnolio.Common.Debugging
 		}
 
 		/// <summary>
-		/// Stops measuring; Elapsed keeps the measured time.
+		/// Stops measuring.
 		/// </summary>
 		public void Stop()
 		{
