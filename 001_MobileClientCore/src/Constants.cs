@@ -182,8 +182,7 @@ namespace MobileClient.Core
 		public readonly static Uri ReportServerUrl = LocalServerUrl ?? new Uri("http://www.infoserver.example/InfoServer.ashx/bin");
 
 		/// <summary>
-		/// Geocoding service of AddressField (search?q=ADDRESS&amp;format=json); the local server
-		/// answers it at /search.
+		/// URL of the geocoding service AddressField queries (search?q=ADDRESS&amp;format=json).
 		/// </summary>
 		public readonly static Uri GeocodingUrl = LocalServerUrl != null ? new Uri(LocalServerUrl, "/search") : new Uri("https://nominatim.openstreetmap.org/search");
 	}

@@ -37,7 +37,7 @@ namespace MobileClient.Core
 			if (transaction) new Commands.BeginTransactionCommand().Execute(connection);
 			try
 			{
-			connection.Dialect.SaveTable(connection, dataTable, overwriteRows);
+				connection.Dialect.SaveTable(connection, dataTable, overwriteRows);
 			}
 			catch
 			{

@@ -5,9 +5,6 @@ namespace NChart3D_Android {
 	public partial class NChart : global::Java.Lang.Object {
 
 		/// <summary>
-		/// One cached method ID per Java method, shared across all NChart instances.
-		/// </summary>
-		/// <summary>
 		/// The property is unsafe because the setter uses stackalloc for the JNI argument array.
 		/// </summary>
 		public virtual unsafe bool ShouldLimitRotationX {

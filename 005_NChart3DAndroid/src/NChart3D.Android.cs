@@ -593,9 +593,6 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Stays null until the connector below first runs.
-		/// </summary>
 #pragma warning disable 0169
 		/// <summary>
 		/// Same create-once caching as the other connectors, which keeps the delegate reachable

@@ -2,8 +2,7 @@ namespace RemObjectsServices {
   using RemObjects.DataAbstract.Server;
 
   /// <summary>
-  /// Contract of "InfoServerDataService" (missing from the tree; written from its two proxies).
-  /// It declares no calls of its own, so it carries only the Data Abstract service calls.
+  /// Contract of "InfoServerDataService": no calls of its own beyond those of IDataAbstractService.
   /// </summary>
   public interface IInfoServerDataService : IDataAbstractService {
   }

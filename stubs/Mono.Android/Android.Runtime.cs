@@ -1,4 +1,4 @@
-// Stand-in for the Android.Runtime members of Mono.Android (the Xamarin.Android runtime: JNIEnv,
+// Stand-in for the Android.Runtime members of Mono.Android (JNIEnv,
 // JValue, JniHandleOwnership, RegisterAttribute, IJavaObject, JNINativeWrapper) that the NChart3D
 // binding (005) calls. Compile-level only: there is no Java VM here, so every call that would cross
 // into Java throws PlatformNotSupportedException; nothing returns a made-up result.

@@ -1,4 +1,4 @@
-// Stand-in for Java.Util.Date of Mono.Android (the Xamarin.Android runtime), which the NChart3D
+// Stand-in for Java.Util.Date of Mono.Android, which the NChart3D
 // binding (005) names as a parameter and result type only.
 
 using System;

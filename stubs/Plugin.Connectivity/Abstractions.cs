@@ -1,4 +1,4 @@
-// Stand-in for Xam.Plugin.Connectivity (Plugin.Connectivity.Abstractions): the interface of
+// Stand-in for Plugin.Connectivity (Plugin.Connectivity.Abstractions): the interface of
 // CrossConnectivity.Current and the event arguments of ConnectivityChanged.
 using System;
 using System.Threading.Tasks;

@@ -1,4 +1,4 @@
-// Stand-in for Xam.Plugin.Connectivity: the implementation behind CrossConnectivity.Current,
+// Stand-in for Plugin.Connectivity: the implementation behind CrossConnectivity.Current,
 // using the network interfaces, ping and sockets of this machine.
 using System;
 using System.Linq;

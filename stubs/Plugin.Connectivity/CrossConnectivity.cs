@@ -1,4 +1,4 @@
-// Stand-in for Xam.Plugin.Connectivity (Plugin.Connectivity.CrossConnectivity), which is not
+// Stand-in for Plugin.Connectivity (Plugin.Connectivity.CrossConnectivity), which is not
 // obtainable here. Only the members the client calls; the checks are real: network interfaces
 // that are up, a ping for IsReachable and a TCP connect within the timeout for IsRemoteReachable.
 using System;
