@@ -46,7 +46,7 @@ namespace MobileClientConsole
 			Detail(controller, screen);
 			screen.Watch = new[] { DetailController.DetailRowProperty, FormController.FormRowProperty };
 			if (controller.FormRow != null)
-				screen.Lines.Insert(0, "form: " + string.Join(" | ", controller.FormRow.Fields.Select(item => item.Field.Caption + " = " + item.Field.GetDisplayText(controller.Row, 0))));
+				screen.Lines.Insert(0, "form: " + string.Join(" | ", controller.FormRow.Fields.Select(item => item.Field.GetCaption(controller.Row) + " = " + item.Field.GetDisplayText(controller.Row, 0))));
 		}
 
 		/// <summary>
@@ -61,7 +61,7 @@ namespace MobileClientConsole
 			if (controller.TilesDatasource == null || controller.Row == null)
 				return;
 			foreach (var field in controller.GetTileFields())
-				screen.Items.Add(new ScreenItem { Text = string.Format("[{0},{1}] {2}: {3}", field.Row, field.Column, field.Caption, field.GetDisplayText(controller.Row, 0)), Value = field });
+				screen.Items.Add(new ScreenItem { Text = string.Format("[{0},{1}] {2}: {3}", field.Row, field.Column, field.GetCaption(controller.Row), field.GetDisplayText(controller.Row, 0)), Value = field });
 		}
 
 		#endregion

@@ -170,7 +170,7 @@ INSERT INTO mobileStatements (idStatementID, idEntityTypeID, idViewID, iPosno, s
 	(4009, NULL, 'deal', 1, 'mailsubject', NULL, 'semail', 'SELECT ''Offer: '' || @ssubject', NULL, NULL, 'Query'),
 	(4010, NULL, 'deal', 1, 'mailbody', NULL, 'semail', 'SELECT ''Quantity '' || @rquantity || '', total '' || @rtotal', NULL, NULL, 'Query'),
 	-- calendar: the due date as a one-hour event; its creation is logged
-	(4011, NULL, 'deal', 1, 'calendar_sync', NULL, NULL, 'SELECT dtdue AS start, dtdue AS "end", ssubject AS subject, snotes AS notes, iddealid AS ID, NULL AS outlookID FROM deal_sync WHERE iddealid = @iddealid AND dtdue IS NOT NULL', NULL, NULL, 'Query'),
+	(4011, NULL, 'deal', 1, 'calendar_sync', NULL, NULL, 'SELECT dtdue AS start, datetime(dtdue, ''+1 hour'') AS "end", ssubject AS subject, snotes AS notes, iddealid AS ID, NULL AS outlookID FROM deal_sync WHERE iddealid = @iddealid AND dtdue IS NOT NULL', NULL, NULL, 'Query'),
 	-- procedures: the divisions shown in the deal, and the log of a procedures save
 	(4020, NULL, 'deal', 1, 'proceduredivisions', NULL, 'procedures', 'SELECT sdivision FROM procedure_sync WHERE iddealid = @iddealid ORDER BY sdivision', NULL, NULL, 'Query'),
 	(4021, NULL, 'deal_procedures', 1, 'afterupdate', NULL, NULL, 'INSERT INTO deal_log_sync (idlogid, iddealid, sevent) SELECT MIN(IFNULL(MIN(idlogid), 0), 0) - 1, @iddealid, ''procedures '' || (SELECT SUM(IFNULL(rproc1, 0) + IFNULL(rproc2, 0)) FROM procedure_sync WHERE iddealid = @iddealid) FROM deal_log_sync', NULL, NULL, 'Query'),
