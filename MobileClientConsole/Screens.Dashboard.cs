@@ -77,10 +77,10 @@ namespace MobileClientConsole
 
 			foreach (var field in controller.GetDashboardContainerFields2())
 			{
-				var child = handler != null ? handler.GetContainerController(controller, field.FieldName) : null;
+				var child = handler != null ? handler.GetContainerController(controller, field.FieldMapping.FieldName) : null;
 				screen.Items.Add(new ScreenItem
 				{
-					Text = string.Format("{0} [row {1}, column {2}, {3}x{4}]: {5}", field.FieldName, field.Row, field.Column, field.DashWidth, field.DashHeight, child == null ? "(empty)" : Summary(child, screen)),
+					Text = string.Format("{0} [row {1}, column {2}, {3}x{4}]: {5}", field.FieldMapping.FieldName, field.Row, field.Column, field.DashWidth, field.DashHeight, child == null ? "(empty)" : Summary(child, screen)),
 					Value = child,
 				});
 			}

@@ -11,7 +11,7 @@ namespace Dropbox.Api
 	/// <summary>
 	/// Client for one signed-in account.
 	/// </summary>
-	public class DropboxClient : IDisposable
+	public class DropboxClient
 	{
 		/// <summary>
 		/// The local folder that stands in for the account.

@@ -63,14 +63,14 @@ namespace MobileClient.Tests
                 client.Send("back");
                 client.Expect("== Dashboard ==");
 
-                // Multi view: its views, loaded; the gauge with two number fields keeps 0.
+                // Multi view: its views, loaded; the gauge without ranges.
                 client.Send("back");
                 client.Expect("== Main ==");
                 Choose(client, mainView, "Multi view", TextEnd);
                 client.Expect("== Multi view ==");
                 client.Expect("1 view Revenue (bar): type Bar");
                 client.Expect("East -> 27000; North -> 75000; South -> 45000; West -> 15000");
-                client.Expect("2 view Deals gauge: value 0 (min 0, max 0)");
+                client.Expect("2 view Deals gauge: value 62 (min 0, max 100)");
                 client.Quit();
             }
         }

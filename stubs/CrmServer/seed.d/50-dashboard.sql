@@ -110,9 +110,9 @@ INSERT INTO mobileViews (idViewID, idParentViewID, idEntityTypeID, idConnectionI
 	('dash_chart_unknown', 'dash_tiles', 'dashsale', 'local', NULL, 'SELECT sregion, SUM(namount) AS namount FROM dash_sale_sync GROUP BY sregion ORDER BY sregion', 'dash_sale_sync', 'Revenue (unknown type)', NULL, NULL, 'type=Sunburst;x=sregion;y=namount', NULL, 'CHART', 519),
 	('dash_region', 'dash_chart_bar', 'dashsale', 'local', 'sregion', 'SELECT sregion, SUM(namount) AS namount, SUM(ndeals) AS ndeals FROM dash_sale_sync WHERE sregion = @sregion GROUP BY sregion', 'dash_sale_sync', 'Region', NULL, NULL, 'captionfield=sregion', NULL, 'DETAIL', 520),
 	-- Gauges: revenue against 200000 in three coloured ranges (the negative range is skipped), and
-	-- one without ranges and with two number fields only.
+	-- deals against 100 without ranges.
 	('dash_gauge', 'dash_tiles', 'dashsale', 'local', NULL, 'SELECT SUM(namount) AS nvalue, 0 AS nmin, 200000 AS nmax FROM dash_sale_sync', 'dash_sale_sync', 'Revenue gauge', NULL, NULL, 'RANGES=0-100000,100000-150000,150000-200000,-10-0;RANGESCOLOR=#DC3912,#FF9900,#109618,#000000', NULL, 'Gauge', 521),
-	('dash_gauge_plain', 'dash_multi', 'dashsale', 'local', NULL, 'SELECT SUM(ndeals) AS nvalue, 0 AS nmin FROM dash_sale_sync', 'dash_sale_sync', 'Deals gauge', NULL, NULL, '', NULL, 'Gauge', 522),
+	('dash_gauge_plain', 'dash_multi', 'dashsale', 'local', NULL, 'SELECT SUM(ndeals) AS nvalue, 0 AS nmin, 100 AS nmax FROM dash_sale_sync', 'dash_sale_sync', 'Deals gauge', NULL, NULL, '', NULL, 'Gauge', 522),
 	-- Web views: the URL of the definition, and one that the first row replaces.
 	('dash_web', 'dash_tiles', 'dashsale', 'local', NULL, NULL, NULL, 'Help page', NULL, NULL, 'url=https://www.example.com/crm/help', NULL, 'Web', 523),
 	('dash_webrow', 'dash_tiles', 'dashsale', 'local', NULL, 'SELECT ''https://www.example.com/crm/regions/'' || sregion AS url FROM dash_sale_sync GROUP BY sregion ORDER BY SUM(namount) DESC', 'dash_sale_sync', 'Best region page', NULL, NULL, 'url=https://www.example.com/crm/help', NULL, 'Web', 524),
@@ -172,6 +172,7 @@ INSERT INTO mobileFieldMappings (idFieldMappingID, sFieldName, idViewID, sCaptio
 	('dash_gauge_max', 'nmax', 'dash_gauge', 'Maximum', NULL, NULL, 0, 3, 0, 0, NULL, NULL, 1, '', 'Number'),
 	('dash_gauge_plain_value', 'nvalue', 'dash_gauge_plain', 'Deals', NULL, NULL, 0, 1, 0, 0, NULL, NULL, 1, '', 'Number'),
 	('dash_gauge_plain_min', 'nmin', 'dash_gauge_plain', 'Minimum', NULL, NULL, 0, 2, 0, 0, NULL, NULL, 1, '', 'Number'),
+	('dash_gauge_plain_max', 'nmax', 'dash_gauge_plain', 'Maximum', NULL, NULL, 0, 3, 0, 0, NULL, NULL, 1, '', 'Number'),
 	-- Scheduler: the title is the first text field
 	('dash_scheduler_subject', 'ssubject', 'dash_scheduler', 'Subject', NULL, NULL, 0, 1, 0, 0, NULL, NULL, 1, '', 'TEXT'),
 	('dash_appointment_subject', 'ssubject', 'dash_appointment', 'Subject', NULL, NULL, 1, 1, 0, 0, NULL, NULL, 0, '', 'TEXT'),
