@@ -32,6 +32,7 @@ namespace MobileClientConsole
 
 		private static readonly ConditionalWeakTable<DataController, ListState> listStates = new ConditionalWeakTable<DataController, ListState>();
 		private static readonly ConditionalWeakTable<MainController, IList<SubviewField>> globalMenus = new ConditionalWeakTable<MainController, IList<SubviewField>>();
+		private static readonly ConditionalWeakTable<TableController, System.Threading.Tasks.Task<DataTable>> mapLists = new ConditionalWeakTable<TableController, System.Threading.Tasks.Task<DataTable>>();
 
 		#region Main view
 
@@ -204,6 +205,8 @@ namespace MobileClientConsole
 		{
 			screen.Watch = new[] { DataController.TableProperty, TableController.SortFieldProperty, TableController.SortDirectionProperty };
 			screen.DefaultCommand = controller.RowSelectedCommand;
+			if (MapList(controller, screen))
+				return;
 			var columns = controller.GetTableFields().ToArray();
 			screen.Lines.Add("columns: " + string.Join(", ", columns.Select((item, index) => string.Format("{0} {1}", index + 1, item.GetCaption(null)))));
 			if (controller.SortField != null)
@@ -236,6 +239,53 @@ namespace MobileClientConsole
 				GetListState(controller).Start = 0;
 				controller.SortCommand.Execute(column);
 			}), typeof(string));
+		}
+
+		private static bool IsMapList(TableController controller)
+		{
+			System.Threading.Tasks.Task<DataTable> rows;
+			return mapLists.TryGetValue(controller, out rows);
+		}
+
+		/// <summary>
+		/// A table with an address field gets "map", which shows its map list instead of its rows
+		/// ("map" again shows the rows): the rows of its map statement (else its own), each with
+		/// its header and content fields and its address; a number opens the address.
+		/// </summary>
+		private static bool MapList(TableController controller, Screen screen)
+		{
+			var addressField = controller.GetMapAddressField();
+			if (addressField == null)
+				return false;
+			System.Threading.Tasks.Task<DataTable> rows;
+			bool shown = mapLists.TryGetValue(controller, out rows);
+			AddCommand(screen, "map", new CoreUICommand(controller, c =>
+			{
+				if (shown)
+					mapLists.Remove(controller);
+				else
+					mapLists.Add(controller, controller.GetMapRows());
+				RequestRepaint();
+			}));
+			if (!shown)
+				return false;
+
+			screen.DefaultCommand = new CoreUICommand<DataRow>(controller, (c, row) => addressField.Action(row));
+			screen.Lines.Add("map list:");
+			if (!rows.IsCompleted)
+			{
+				screen.Lines.Add("(reading rows)");
+				screen.Pending.Add(rows);
+			}
+			else if (rows.Result != null)
+			{
+				foreach (var row in rows.Result.Rows)
+				{
+					var texts = controller.GetMapListHeaderFields().Concat(controller.GetMapListContentFields()).Select(item => item.GetDisplayText(row, 0));
+					screen.Items.Add(new ScreenItem { Text = string.Join(" | ", texts.Concat(new[] { addressField.GetAddress(row) })), Value = row });
+				}
+			}
+			return true;
 		}
 
 		/// <summary>

@@ -204,26 +204,97 @@ namespace MobileClientConsole
 
 		#endregion
 
-		#region Table switch
+		#region Table switch, ID cell and quick look
 
 		/// <summary>
-		/// A table with a yes/no column gets "switch N": the row's first yes/no cell takes the other
-		/// value, which its cell view model saves at once.
+		/// A table with a yes/no column gets "switch N" (the row's first yes/no cell takes the other
+		/// value, which its cell view model saves at once), one with an ID column "idcell N" (the
+		/// row's first ID cell runs its action: the selection list, whose choice the cell saves at
+		/// once, or the linked record).
 		/// </summary>
-		private static void TableSwitch(TableController controller, Screen screen)
+		private static void TableCells(TableController controller, Screen screen)
 		{
-			if (!controller.GetTableFields().OfType<YesNoField>().Any())
+			TableCellCommand<YesNoTableCellViewModel>(controller, screen, "switch", (cell, row) => cell.SetValue(!(cell.Value ?? false)));
+			TableCellCommand<IDTableCellViewModel>(controller, screen, "idcell", (cell, row) => cell.Action(row));
+		}
+
+		private static void TableCellCommand<TCell>(TableController controller, Screen screen, string word, Action<TCell, MobileClient.Data.DataRow> action)
+			where TCell : TableCellViewModel
+		{
+			if (!new TableRowViewModel(controller).Cells.OfType<TCell>().Any())
 				return;
 			screen.Commands.Add(new ScreenCommand
 			{
-				Word = "switch",
+				Word = word,
 				ParameterType = typeof(MobileClient.Data.DataRow),
 				Command = new CoreUICommand<MobileClient.Data.DataRow>(controller, (c, row) =>
 				{
 					var cells = new TableRowViewModel(controller);
 					cells.SetRow(row);
-					var cell = cells.Cells.OfType<YesNoTableCellViewModel>().First();
-					cell.SetValue(!(cell.Value ?? false));
+					action(cells.Cells.OfType<TCell>().First(), row);
+				}),
+			});
+		}
+
+		/// <summary>
+		/// A table with a column that names a quick look view gets "quicklook N C": the quick look
+		/// of row N in column C.
+		/// </summary>
+		private static void TableQuickLook(TableController controller, Screen screen)
+		{
+			var columns = controller.GetTableFields().ToArray();
+			if (!columns.Any(item => !string.IsNullOrEmpty(item.QuickLookView)))
+				return;
+			AddCommand(screen, "quicklook", new CoreUICommand<string>(controller, (c, p) =>
+			{
+				var numbers = (p ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				int row = 0, column = 0;
+				if (numbers.Length != 2 || !int.TryParse(numbers[0], out row) || !int.TryParse(numbers[1], out column)
+					|| row < 1 || row > screen.Items.Count || column < 1 || column > columns.Length || !(screen.Items[row - 1].Value is MobileClient.Data.DataRow))
+				{
+					ConsoleUI.Current.WriteLine("(quicklook needs a row and a column number)");
+					return;
+				}
+				var cells = new TableRowViewModel(controller);
+				cells.SetRow((MobileClient.Data.DataRow)screen.Items[row - 1].Value);
+				dynamic cell = cells.Cells[column - 1];
+				if (!cell.HasQuicklookView())
+				{
+					ConsoleUI.Current.WriteLine(string.Format("(column {0} has no quick look)", column));
+					return;
+				}
+				var quicklook = (MobileClient.Core.Controllers.Abstract.ViewController)cell.CreateQuicklookController();
+				if (quicklook == null)
+				{
+					ConsoleUI.Current.WriteLine(string.Format("(no quick look view {0})", columns[column - 1].QuickLookView));
+					return;
+				}
+				controller.ActionHandler.ShowController(quicklook);
+			}), typeof(string));
+		}
+
+		#endregion
+
+		#region Detail switch
+
+		/// <summary>
+		/// A detail outside edit mode with a yes/no entry gets "switch N": the field's yes/no editor
+		/// gives the row the other value, which the field's view model saves at once.
+		/// </summary>
+		private static void DetailSwitch(DetailController controller, Screen screen)
+		{
+			if (controller.IsEditMode || controller.DetailRow == null || !screen.Items.Any(item => item.Value is YesNoField))
+				return;
+			screen.Commands.Add(new ScreenCommand
+			{
+				Word = "switch",
+				ParameterType = typeof(YesNoField),
+				Command = new CoreUICommand<YesNoField>(controller, (c, field) =>
+				{
+					var model = controller.DetailRow.Fields.First(item => item.Field == field);
+					var editor = field.GetEditorsMvvm().OfType<IYesNoEditor>().First();
+					editor.SetValueMvvm(model.Row, !(editor.GetValueMvvm(model.Row) ?? false));
+					model.SaveSwitchValueInNonEditMode();
 				}),
 			});
 		}

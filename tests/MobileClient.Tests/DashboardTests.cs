@@ -256,6 +256,29 @@ namespace MobileClient.Tests
             }
         }
 
+        /// <summary>
+        /// A table's map list holds the rows of its map statement with their header, content and
+        /// address; a row opens its address on the map view.
+        /// </summary>
+        [Fact]
+        public void TableMapListShowsTheStatementsRowsAndOpensTheirAddress()
+        {
+            using (var client = StartAtMain(server.Url, out mainView))
+            {
+                Choose(client, mainView, "Location table", TextEnd);
+                client.Expect("3 Lost site");
+                client.Send("map");
+                client.Expect("map list:");
+                var list = client.Expect("2 Head office | L-01 | Unter den Linden 1, Berlin") + client.Expect("commands:");
+                Assert.Contains("1 Harbour depot | L-02 | Grosse Elbstrasse 10, Hamburg", list);
+                Assert.DoesNotContain("Lost site", list);
+                client.Send("2");
+                client.Expect("== Map view ==");
+                client.Expect("coordinates: 52.517, 13.3889");
+                client.Quit();
+            }
+        }
+
         [Fact]
         public void WebViewTakesItsUrlFromTheDefinitionOrTheRow()
         {

@@ -188,6 +188,41 @@ namespace MobileClient.Tests
             }
         }
 
+        /// <summary>
+        /// The ID column of a table: a linked contact opens; an empty cell opens the selection list,
+        /// whose choice the table shows at once and the update sync sends.
+        /// </summary>
+        [Fact]
+        public void TableIDCellOpensTheContactOrChoosesOneThatTheSyncSends()
+        {
+            using (var own = new StandInServer())
+            {
+                using (var client = RegisterAndStart(own, "Main"))
+                {
+                    var main = client.Expect("commands: showsupersearch");
+                    Open(client, main, "Task table", "Task table");
+                    var table = client.Expect("[S] Quarterly review") + client.Expect("commands:");
+                    client.Send("idcell " + Entry(table, "[S] Quarterly review"));
+                    client.Expect("== Adler ==");
+                    client.Send("back");
+                    client.Expect("== Task table ==");
+                    client.Send("idcell " + Entry(table, "[O] Answer letters"));
+                    client.Expect("== Choose the contact ==");
+                    client.Expect("5 ( ) Engel | Eva");
+                    client.Send("5");
+                    client.Expect("[O] Answer letters | Office | waiting | Engel");
+                    client.Send("back");
+                    main = client.Expect("commands: showsupersearch");
+                    Open(client, main, "Synchronization", "Synchronization");
+                    Sync(client);
+                    client.Expect("ltask_sync: Completed; Sent: 0 inserts, 1 updates, 0 deletes");
+                    client.Quit();
+                }
+
+                Assert.Equal("C-0005", own.Rows("SELECT idcontactid FROM ltask_sync WHERE idtaskid = 'T-06'").Single()["idcontactid"]);
+            }
+        }
+
         [Fact]
         public void TableGroupedTableCardsHierarchyAndTileList()
         {
@@ -195,8 +230,8 @@ namespace MobileClient.Tests
             using (var client = StartAtMain(out main))
             {
                 Open(client, main, "Task table", "Task table");
-                client.Expect("columns: 1 Title, 2 Category, 3 Status");
-                client.Expect("4 [S] Quarterly review | Sales | open (colour #FF0000)");
+                client.Expect("columns: 1 Title, 2 Category, 3 Status, 4 Contact");
+                client.Expect("4 [S] Quarterly review | Sales | open | Adler (colour #FF0000)");
                 client.Send("sort 3");
                 client.Expect("sorted by Status, ascending");
                 client.Expect("  1 [D] Book a room | Sales | done");

@@ -326,6 +326,58 @@ namespace MobileClient.Tests
             Assert.Equal(1L, Rows(AppDatabase, "SELECT bpriority FROM deal_sync WHERE iddealid = 2").Single()["bpriority"]);
         }
 
+        /// <summary>
+        /// A yes/no field switched in a detail outside edit mode is saved at once and reaches the
+        /// server with the update sync; an entry that is no yes/no field is not switched.
+        /// </summary>
+        [Fact]
+        public void ASwitchInADetailOutsideEditModeIsSavedAndSentWithTheUpdateSync()
+        {
+            using (var own = new StandInServer())
+            {
+                string main;
+                using (var client = StartAtMain(own.Url, out main))
+                {
+                    var detail = OpenDeal(client, main, "Laptops");
+                    Assert.Contains("Priority: " + CoreResources.no, detail);
+                    client.Send("switch " + Entry(detail, "Subject:"));
+                    client.Expect("(switch needs an entry number)");
+                    client.Send("switch " + Entry(detail, "Priority:"));
+                    Screen(client, "Deal: Laptops", "Priority: " + CoreResources.yes);
+                    client.Send("back");
+                    client.Send("back");
+                    main = Screen(client, "Main", "Synchronization");
+                    OpenSync(client, main);
+                    Sync(client);
+                    client.Expect("deal_sync: Completed; Sent: 0 inserts, 1 updates, 0 deletes");
+                    client.Quit();
+                }
+
+                Assert.Equal(1L, Convert.ToInt64(own.Rows("SELECT bpriority FROM deal_sync WHERE iddealid = 2").Single()["bpriority"]));
+            }
+        }
+
+        /// <summary>
+        /// The quick look of a table cell shows the row in the view its column names; a view that
+        /// does not exist gives a short message.
+        /// </summary>
+        [Fact]
+        public void TableQuickLookShowsTheRowInTheViewOfItsColumn()
+        {
+            string main;
+            using (var client = StartAtMain(server.Url, out main))
+            {
+                var detail = OpenDeal(client, main, "Laptops");
+                Choose(client, detail, "All deals as a table:");
+                var table = Screen(client, "Deal table", "Printer service");
+                client.Send("quicklook " + Entry(table, "Laptops") + " 2");
+                client.Expect("(no quick look view deal_summary)");
+                client.Send("quicklook " + Entry(table, "Laptops") + " 1");
+                client.Expect("form: Subject = Laptops | Total = 4500");
+                client.Quit();
+            }
+        }
+
         [Fact]
         public void MultiStepViewShowsTheStagesAndSelectsOne()
         {

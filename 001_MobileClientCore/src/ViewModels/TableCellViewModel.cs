@@ -109,7 +109,15 @@ namespace MobileClient.Core.ViewModels
                 MobileView view;
                 using (IConnection c = TableController.CreateConfigConnection())
                 {
-                    view = new Commands.GetViewCommand().GetView(c, viewName);
+                    // GetView throws for a view that is not found; here that gives null.
+                    try
+                    {
+                        view = new Commands.GetViewCommand().GetView(c, viewName);
+                    }
+                    catch (Exceptions.ConfigurationException)
+                    {
+                        view = null;
+                    }
                 }
                 if (view != null)
                 {

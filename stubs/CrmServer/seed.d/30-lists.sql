@@ -113,6 +113,8 @@ INSERT INTO mobileFieldMappings (idFieldMappingID, sFieldName, idViewID, sCaptio
 	('l_tasktable_title', 'stitle', 'l_tasktable', 'Title', NULL, NULL, 0, 1, 0, 0, NULL, NULL, 1, 'width=2', 'TEXT'),
 	('l_tasktable_category', 'scategory', 'l_tasktable', 'Category', NULL, NULL, 0, 2, 0, 0, NULL, NULL, 1, '', 'TEXT'),
 	('l_tasktable_status', 'sstatus', 'l_tasktable', 'Status', NULL, NULL, 0, 3, 0, 0, NULL, NULL, 1, '', 'TEXT'),
+	-- the contact as an ID column: a linked contact opens, an empty cell opens the selection list
+	('l_tasktable_contact', 'idcontactid', 'l_tasktable', 'Contact', NULL, NULL, 0, 4, 0, 0, NULL, NULL, 0, 'table=contact_sync;keyfields=idcontactid;fields=slastname,sfirstname;detailview=contact;editview=l_task_contactpick', 'ID'),
 	('l_taskgroups_title', 'stitle', 'l_taskgroups', 'Title', NULL, NULL, 0, 1, 0, 0, NULL, NULL, 1, '', 'TEXT'),
 	('l_taskgroups_status', 'sstatus', 'l_taskgroups', 'Status', NULL, NULL, 0, 2, 0, 0, NULL, NULL, 1, '', 'TEXT'),
 	-- cards: title, line 1, line 2
@@ -144,4 +146,7 @@ INSERT INTO mobileStatements (idStatementID, idEntityTypeID, idViewID, iPosno, s
 	-- the global menu: task list and task calendar
 	(3002, NULL, NULL, 1, 'onglobalmenuentries', NULL, NULL, 'SELECT * FROM mobileViews WHERE idViewID IN (''l_tasks'', ''l_taskcal'') ORDER BY iPosno', NULL, NULL, 'Query'),
 	-- the values of the task list's status filter
-	(3003, NULL, 'l_tasks', 1, 'getfiltervalues', NULL, 'sstatus', 'SELECT DISTINCT sstatus AS value, sstatus AS caption FROM ltask_sync WHERE sstatus IS NOT NULL ORDER BY sstatus', NULL, NULL, 'Query');
+	(3003, NULL, 'l_tasks', 1, 'getfiltervalues', NULL, 'sstatus', 'SELECT DISTINCT sstatus AS value, sstatus AS caption FROM ltask_sync WHERE sstatus IS NOT NULL ORDER BY sstatus', NULL, NULL, 'Query'),
+	-- the contact chosen in the task table: a table view's rows are virtual and keep no changes
+	-- for SaveTable, so its afterupdate statement stores the row's contact
+	(3004, NULL, 'l_tasktable', 1, 'afterupdate', NULL, NULL, 'UPDATE ltask_sync SET idcontactid = @idcontactid WHERE idtaskid = @idtaskid', NULL, NULL, 'Query');

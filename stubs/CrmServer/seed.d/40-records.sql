@@ -96,8 +96,9 @@ INSERT INTO mobileFieldMappings (idFieldMappingID, sFieldName, idViewID, sCaptio
 	('main_deals', 'deals', 'main', 'Deals', NULL, NULL, 0, 400, 0, 0, NULL, NULL, 1, 'detailview=deals', 'SubView'),
 	('main_deals_archive', 'deals_archive', 'main', 'Deal archive', NULL, NULL, 0, 401, 0, 0, NULL, NULL, 1, 'detailview=deals_archive', 'SubView'),
 	('main_deal_log', 'deal_log', 'main', 'Deal log', NULL, NULL, 0, 402, 0, 0, NULL, NULL, 1, 'detailview=deal_log', 'SubView'),
-	('deals_table_subject', 'ssubject', 'deals_table', 'Subject', NULL, NULL, 0, 1, 0, 0, NULL, NULL, 1, '', 'TEXT'),
-	('deals_table_priority', 'bpriority', 'deals_table', 'Priority', NULL, NULL, 0, 2, 0, 0, NULL, NULL, 0, '', 'YESNO'),
+	-- quick looks: the subject shows the deal's form, the priority names a view that does not exist
+	('deals_table_subject', 'ssubject', 'deals_table', 'Subject', NULL, NULL, 0, 1, 0, 0, NULL, NULL, 1, 'quicklookview=deal_form', 'TEXT'),
+	('deals_table_priority', 'bpriority', 'deals_table', 'Priority', NULL, NULL, 0, 2, 0, 0, NULL, NULL, 0, 'quicklookview=deal_summary', 'YESNO'),
 	-- deal list: title and subtitle
 	('deals_subject', 'ssubject', 'deals', 'Subject', NULL, NULL, 0, 1, 0, 0, NULL, NULL, 1, '', 'TEXT'),
 	('deals_stage', 'sstage', 'deals', 'Stage', NULL, NULL, 0, 2, 0, 0, NULL, NULL, 1, 'lookupid=dealstage', 'LOOKUP'),

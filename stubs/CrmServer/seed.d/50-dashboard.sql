@@ -81,7 +81,9 @@ INSERT INTO srv_geocodes (sAddress, sLat, sLon) VALUES
 
 -- Text of the sales tile: the number of regions.
 INSERT INTO mobileStatements (idStatementID, idEntityTypeID, idViewID, iPosno, sEvent, sTableName, sKeyField, mStatement, mFieldValues, mDefinitions, sStatementType) VALUES
-	(500, 'dashsale', NULL, 1, 'tiletext', NULL, NULL, 'SELECT COUNT(DISTINCT sregion) || '' regions'' FROM dash_sale_sync', NULL, '', 'SQL');
+	(500, 'dashsale', NULL, 1, 'tiletext', NULL, NULL, 'SELECT COUNT(DISTINCT sregion) || '' regions'' FROM dash_sale_sync', NULL, '', 'SQL'),
+	-- the location table's map list: the sites a map can show, by name
+	(501, NULL, 'dash_location_table', 1, 'mapliststatement', NULL, NULL, 'SELECT * FROM dash_location_sync WHERE idlocationid <> ''L-03'' ORDER BY sname', NULL, '', 'SQL');
 
 ------------------------------------------------------------------------------------------------
 -- Views
@@ -122,6 +124,8 @@ INSERT INTO mobileViews (idViewID, idParentViewID, idEntityTypeID, idConnectionI
 	-- Locations: a list whose detail has the address field (map).
 	('dash_locations', 'main', 'location', 'local', 'idlocationid', 'SELECT * FROM dash_location_sync ORDER BY idlocationid', 'dash_location_sync', 'Locations', 'Sites on the map', NULL, 'detailview=dash_location', NULL, 'LIST', 506),
 	('dash_location', 'dash_locations', 'location', 'local', 'idlocationid', 'SELECT * FROM dash_location_sync WHERE idlocationid = @idlocationid', 'dash_location_sync', 'Location', NULL, NULL, 'captionfield=sname', NULL, 'DETAIL', 540),
+	-- the locations as a table whose address field gives its map list
+	('dash_location_table', 'main', 'location', 'local', 'idlocationid', 'SELECT * FROM dash_location_sync ORDER BY idlocationid', 'dash_location_sync', 'Location table', 'Sites in columns and on the map', NULL, 'detailview=dash_location', NULL, 'Table', 508),
 	-- Switcher: two buttons and a switcher list; the chosen detail goes into "detail".
 	('dash_switcher', 'main', 'dashsale', 'local', NULL, NULL, NULL, 'Switcher', 'Buttons with details', NULL, 'targetcontainer=detail;addtableheader=true', NULL, 'Switcher', 507),
 	('dash_sw_contacts', 'dash_switcher', 'contact', 'local', NULL, 'SELECT COUNT(*) AS ncount FROM contact_sync', 'contact_sync', 'Contacts', NULL, NULL, 'detailview=contacts', NULL, 'SwitcherButton', 550),
@@ -137,6 +141,7 @@ INSERT INTO mobileFieldMappings (idFieldMappingID, sFieldName, idViewID, sCaptio
 	('main_dash_scheduler', 'dash_scheduler', 'main', 'Scheduler', NULL, NULL, 0, 504, 0, 0, NULL, NULL, 1, 'detailview=dash_scheduler', 'SubView'),
 	('main_dash_locations', 'dash_locations', 'main', 'Locations', NULL, NULL, 0, 505, 0, 0, NULL, NULL, 1, 'detailview=dash_locations', 'SubView'),
 	('main_dash_switcher', 'dash_switcher', 'main', 'Switcher', NULL, NULL, 0, 506, 0, 0, NULL, NULL, 1, 'detailview=dash_switcher', 'SubView'),
+	('main_dash_location_table', 'dash_location_table', 'main', 'Location table', NULL, NULL, 0, 507, 0, 0, NULL, NULL, 1, 'detailview=dash_location_table', 'SubView'),
 	-- Dashboard: containers "left" and "right" in row 1, the gauge over both columns of row 2.
 	('dash_board_left', 'left', 'dash_board', 'Contacts', NULL, NULL, 0, 1, 1, 1, NULL, NULL, 1, '', 'DashboardContainer'),
 	('dash_board_right', 'right', 'dash_board', 'Detail', NULL, NULL, 0, 2, 1, 2, NULL, NULL, 1, '', 'DashboardContainer'),
@@ -183,6 +188,11 @@ INSERT INTO mobileFieldMappings (idFieldMappingID, sFieldName, idViewID, sCaptio
 	('dash_locations_address', 'saddress', 'dash_locations', 'Address', NULL, NULL, 0, 2, 0, 0, NULL, NULL, 1, '', 'TEXT'),
 	('dash_location_name', 'sname', 'dash_location', 'Name', NULL, NULL, 1, 1, 0, 0, NULL, NULL, 0, '', 'TEXT'),
 	('dash_location_address', 'saddress', 'dash_location', 'Address', NULL, NULL, 1, 2, 0, 0, NULL, NULL, 0, 'latfield=nlat;longfield=nlon', 'ADDRESS'),
+	-- location table: the site as column; name (header) and key (content) in the map list
+	('dash_location_table_site', 'sname', 'dash_location_table', 'Site', NULL, NULL, 0, 1, 0, 0, NULL, NULL, 1, '', 'TEXT'),
+	('dash_location_table_name', 'sname', 'dash_location_table', 'Name', NULL, NULL, 1, 2, 0, 0, NULL, NULL, 1, 'islistitem=true', 'TEXT'),
+	('dash_location_table_key', 'idlocationid', 'dash_location_table', 'Key', NULL, NULL, 2, 3, 0, 0, NULL, NULL, 1, 'islistitem=true', 'TEXT'),
+	('dash_location_table_address', 'saddress', 'dash_location_table', 'Address', NULL, NULL, 0, 4, 0, 0, NULL, NULL, 1, 'latfield=nlat;longfield=nlon', 'ADDRESS'),
 	-- Switcher: the target container, the two buttons and the list in a cell of its own
 	('dash_switcher_detail', 'detail', 'dash_switcher', 'Detail', NULL, NULL, 0, 1, 1, 2, NULL, NULL, 1, '', 'DashboardContainer'),
 	('dash_switcher_list', 'swlist', 'dash_switcher', 'Switcher list', NULL, NULL, 0, 2, 1, 1, NULL, NULL, 1, 'detailview=dash_swlist', 'SubView'),
