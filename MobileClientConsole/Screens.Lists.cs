@@ -239,12 +239,8 @@ namespace MobileClientConsole
 				GetListState(controller).Start = 0;
 				controller.SortCommand.Execute(column);
 			}), typeof(string));
-		}
-
-		private static bool IsMapList(TableController controller)
-		{
-			System.Threading.Tasks.Task<DataTable> rows;
-			return mapLists.TryGetValue(controller, out rows);
+			TableCells(controller, screen);
+			TableQuickLook(controller, screen);
 		}
 
 		/// <summary>
@@ -279,10 +275,11 @@ namespace MobileClientConsole
 			}
 			else if (rows.Result != null)
 			{
+				var fields = controller.GetMapListHeaderFields().Concat(controller.GetMapListContentFields()).ToArray();
 				foreach (var row in rows.Result.Rows)
 				{
-					var texts = controller.GetMapListHeaderFields().Concat(controller.GetMapListContentFields()).Select(item => item.GetDisplayText(row, 0));
-					screen.Items.Add(new ScreenItem { Text = string.Join(" | ", texts.Concat(new[] { addressField.GetAddress(row) })), Value = row });
+					var texts = fields.Select(item => item.GetDisplayText(row, 0)).Concat(new[] { addressField.GetAddress(row) });
+					screen.Items.Add(new ScreenItem { Text = string.Join(" | ", texts), Value = row });
 				}
 			}
 			return true;

@@ -179,11 +179,6 @@ namespace MobileClientConsole
 			if (controller is SettingsController)
 				SettingsPages((SettingsController)controller, screen);
 
-			if (controller is TableController && !IsMapList((TableController)controller))
-			{
-				TableCells((TableController)controller, screen);
-				TableQuickLook((TableController)controller, screen);
-			}
 			if (controller is DetailController)
 				DetailSwitch((DetailController)controller, screen);
 
