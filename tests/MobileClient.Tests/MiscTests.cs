@@ -82,6 +82,7 @@ namespace MobileClient.Tests
                 Open(client, "Document records");
                 foreach (var row in new[] { "1", "2", "1" })
                 {
+                    client.Expect("4 Price list |");
                     client.Send(row);
                     client.Expect("1 Title: ");
                     // Recents are ordered by their time, kept to the second.
@@ -183,6 +184,7 @@ namespace MobileClient.Tests
 
                 // Lazy text: the key names a server file, downloaded when the field is opened.
                 Open(client, "Document records");
+                client.Expect("2 Meeting notes |");
                 client.Send("2");
                 client.Expect("3 Text: readme.txt");
                 client.Send("3");
@@ -251,6 +253,7 @@ namespace MobileClient.Tests
                     using (var client = Start(own.Url))
                     {
                         Open(client, "Document records");
+                        client.Expect("2 Meeting notes |");
                         client.Send("2");
                         client.Expect("5 Take photo");
 
@@ -274,6 +277,7 @@ namespace MobileClient.Tests
                         client.Expect("misc_documents: Completed");
                         Back(client, "Main");
                         Open(client, "Documents");
+                        client.Expect("2 Meeting notes |");
                         client.Send("2");
                         client.Expect("| Meeting notes kept in the row.");
                         client.Quit();
@@ -295,6 +299,7 @@ namespace MobileClient.Tests
             using (var client = Start())
             {
                 Open(client, "Documents");
+                client.Expect("2 Meeting notes |");
                 client.Send("2");
                 client.Expect("| Meeting notes kept in the row.");
                 Back(client, "Documents");
@@ -354,6 +359,7 @@ namespace MobileClient.Tests
 
                 // Statement buttons: JavaScript (row, findField, executeQuery, alert, reload) and SQL.
                 Open(client, "Document records");
+                client.Expect("2 Meeting notes |");
                 client.Send("2");
                 client.Expect("7 Check (script)");
                 client.Send("7");
