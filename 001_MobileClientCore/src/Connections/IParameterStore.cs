@@ -19,7 +19,6 @@ namespace MobileClient.Core.Connections
         UseFallback,
         SingleParameter,
         MultiParameter,
-        None = UseFallback,
         Unnamed = MultiParameter,
     }
 }

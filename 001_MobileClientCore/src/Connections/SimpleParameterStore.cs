@@ -104,10 +104,10 @@ namespace MobileClient.Core.Connections
 		/// <returns>The next unnamed parameter.</returns>
 		public object GetNextParameter ()
 		{
-			// Mode None, or every local value already handed out, defers to the fallback store,
+			// Mode UseFallback, or every local value already handed out, defers to the fallback store,
 			// which keeps its own index: with two local values, the third request takes the
 			// fallback's next value.
-			if (this.UnnamedParameterMode == ParameterMode.None || this.UnnamedParameters.Count <= nextUnnamedIndex)
+			if (this.UnnamedParameterMode == ParameterMode.UseFallback || this.UnnamedParameters.Count <= nextUnnamedIndex)
 			{
 				if (this.FallbackStore != null)
 				{
