@@ -283,6 +283,7 @@ namespace MobileClient.Tests
                 var calendar = client.Expect("commands: rowlongselected");
                 Assert.Contains("  1 [" + CoreResources.DateGroupLater + "] ", calendar);
                 Assert.Contains("[" + CoreResources.DateGroupNextWeek + "] Quarterly review | Sales", calendar);
+                Assert.Contains("[" + CoreResources.today + "] Answer letters | Office", calendar);
                 Assert.Contains("  6 [" + CoreResources.DateGroupLastMonth + "] ", calendar);
                 client.Send("back");
                 main = client.Expect("commands: showsupersearch");

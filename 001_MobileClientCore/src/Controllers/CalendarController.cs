@@ -46,9 +46,9 @@ namespace MobileClient.Core.Controllers
             }
 
             /// <summary>
-            /// Boundaries are inclusive at both ends, so a date exactly on a boundary falls into
-            /// the earlier group. For example, midnight starting yesterday, at offset -1, lands in
-            /// "two days ago". A null date fails both comparisons and falls into the first group.
+            /// Starts are inclusive and ends exclusive, so a date exactly on a boundary falls into
+            /// the later group. For example, midnight starting yesterday, at offset -1, lands in
+            /// "yesterday". A null date fails both comparisons and falls into the first group.
             /// </summary>
             public RelativeGroup GetGroup(DateTime? date)
             {
@@ -57,7 +57,7 @@ namespace MobileClient.Core.Controllers
                 {
                     if (group.Start != null && date < today + group.Start.Value)
                         continue;
-                    if (group.End != null && date > today + group.End.Value)
+                    if (group.End != null && date >= today + group.End.Value)
                         continue;
 
                     return group;
@@ -103,10 +103,9 @@ namespace MobileClient.Core.Controllers
                 this.controller = controller;
                 this.dateField = dateField;
                 this.orderDescending = orderDescending;
-                // Counting uses the time this generator was built, including the time of day,
-                // while GetGroupName uses today's midnight. Counts and names can therefore put a
-                // row in different groups.
-                dateTime = DateTime.Now;
+                // Counting uses midnight of the day this generator was built, as GetGroupName
+                // uses today's midnight.
+                dateTime = DateTime.Now.Date;
                 relativeGroups = new RelativeGroups();
             }
 
@@ -134,7 +133,7 @@ namespace MobileClient.Core.Controllers
                         foreach (var group in groups)
                         {
                             // Counts for a group are offsets from dateTime. For example, "today"
-                            // at 15:00 counts from today 15:00 up to tomorrow 15:00.
+                            // counts from today 00:00 up to tomorrow 00:00.
                             int groupCount = GetGroupCount(
                                 group.Start == null ? (DateTime?)null : dateTime + group.Start.Value,
                                 group.End == null ? (DateTime?)null : dateTime + group.End.Value, command, connection);

@@ -35,14 +35,14 @@ INSERT INTO srv_syncobjects (idSyncObjectID, idEntityTypeID, sTableName, sType, 
 	(31, 'litem', 'litem_sync', 'data', 'servertoclient', 31, '', 'dtchanged', NULL, '2026-01-05 08:00:00.000');
 
 -- Due dates relative to the server's start, so that the calendar's relative groups hold rows:
--- 20 days ago (last month), in 5 days (next week), in 30 days (later).
+-- 20 days ago (last month), today at midnight (today), in 5 days (next week), in 30 days (later).
 INSERT INTO ltask_sync (idtaskid, stitle, scategory, sstatus, dtdue, idcontactid, idparentid, scolor, dtchanged) VALUES
 	('T-01', 'Quarterly review', 'Sales', 'open', strftime('%Y-%m-%d 12:00:00.000', 'now', '+5 days'), 'C-0001', NULL, '#FF0000', '2026-01-05 08:00:00.000'),
 	('T-02', 'Prepare slides', 'Sales', 'open', strftime('%Y-%m-%d 12:00:00.000', 'now', '+30 days'), 'C-0001', 'T-01', NULL, '2026-01-05 08:00:00.000'),
 	('T-03', 'Book a room', 'Sales', 'done', strftime('%Y-%m-%d 12:00:00.000', 'now', '-20 days'), 'C-0002', 'T-01', NULL, '2026-01-05 08:00:00.000'),
 	('T-04', 'Fix the printer', 'Tech', 'done', strftime('%Y-%m-%d 12:00:00.000', 'now', '-20 days'), 'C-0003', NULL, '#00AA00', '2026-01-05 08:00:00.000'),
 	('T-05', 'Order toner', 'Tech', 'open', strftime('%Y-%m-%d 12:00:00.000', 'now', '+5 days'), 'C-0004', 'T-04', NULL, '2026-01-05 08:00:00.000'),
-	('T-06', 'Answer letters', 'Office', 'waiting', strftime('%Y-%m-%d 12:00:00.000', 'now', '+30 days'), NULL, NULL, NULL, '2026-01-05 08:00:00.000');
+	('T-06', 'Answer letters', 'Office', 'waiting', strftime('%Y-%m-%d 00:00:00.000', 'now', 'localtime'), NULL, NULL, NULL, '2026-01-05 08:00:00.000');
 
 -- 250 items: more than one page (100 rows) of a virtual list.
 INSERT INTO litem_sync (iditemid, sname, sgroup, dtchanged)
