@@ -88,14 +88,14 @@ namespace MobileClient.Core.Controllers
         /// Downloads the content of the file at path
         public async Task<byte[]> FileData(string path)
         {
-            FileMetadata fileDownload = await Client.Files.DownloadAsync(path);
+            var fileDownload = await Client.Files.DownloadAsync(path);
             return await fileDownload.GetContentAsByteArrayAsync();
         }
 
         //// Get a thumbnail of a given file or folder
         public async Task<byte[]> GetThumbnailAsync(string path)
         {
-            FileMetadata fileDownload = await Client.Files.GetThumbnailAsync(path);
+            var fileDownload = await Client.Files.GetThumbnailAsync(path);
             return await fileDownload.GetContentAsByteArrayAsync();
         }
 
@@ -126,7 +126,7 @@ namespace MobileClient.Core.Controllers
         {
             // The finalizer disposes the client, so it is released only when the strategy is
             // collected.
-            Client.Dispose();
+            Client?.Dispose();
         }
         #endregion
 
