@@ -92,7 +92,10 @@ namespace MobileClient.Core.Controllers
                     // data loads again.
                     if (DropboxTransferStrategy.Token(ApplicationManager.Current.Application) == "" && !AllowBack)
                     {
-                        Authenticate(row[appKeyField] as string);
+                        if (row != null)
+                        {
+                            Authenticate(row[appKeyField] as string);
+                        }
                     }
                     else
                     {
