@@ -8,6 +8,5 @@ namespace MobileClient.Core.Controllers.Layout
         Auto,
         Star,
         Pixel,
-        Automatic = Auto,
     }
 }

@@ -82,7 +82,7 @@ namespace MobileClient.Core.Controllers.Layout
             for (int i = 0; i < columns.Length; i++)
             {
                 LayoutLength length = columns[i];
-                if (length.Unit == LayoutLengthUnit.Automatic)
+                if (length.Unit == LayoutLengthUnit.Auto)
                 {
                     double columnSize = 0;
                     // Only fields spanning a single column size an automatic column, and they are
@@ -130,7 +130,7 @@ namespace MobileClient.Core.Controllers.Layout
             for (int i = 0; i < rows.Length; i++)
             {
                 LayoutLength length = rows[i];
-                if (length.Unit == LayoutLengthUnit.Automatic)
+                if (length.Unit == LayoutLengthUnit.Auto)
                 {
                     double rowSize = 0;
                     // Rows are sized after columns so a tile's width is known when measuring its
