@@ -275,7 +275,11 @@ namespace MobileClient.Core.Controllers
 		protected override object GetExtendedInfo(DataRow row, ExtendedInfoId extId)
 		{
 			if (extId.Prefix == ExtendedInfoIdPrefixes.DisplayTextTitle) return GetTitleField().GetDisplayText(row, 0);
-			if (extId.Prefix == ExtendedInfoIdPrefixes.DisplayTextSubtitle) return GetSubtitleField().GetDisplayText(row, 0);
+			if (extId.Prefix == ExtendedInfoIdPrefixes.DisplayTextSubtitle)
+			{
+				var subtitleField = GetSubtitleField();
+				return subtitleField != null ? subtitleField.GetDisplayText(row, 0) : null;
+			}
 
 			return base.GetExtendedInfo(row, extId);
 		}
