@@ -131,6 +131,7 @@ namespace MobileClient.Core.Controllers
 		}
 		public const string SearchResult3Property = "SearchResult3";
 		private IList<SuperSearchGroup> searchResult3;
+		private int searchVersion = 0;
 		public IList<SuperSearchGroup> SearchResult3{
 			get{ return this.searchResult3;}
 			private set {
@@ -145,6 +146,7 @@ namespace MobileClient.Core.Controllers
 		/// </summary>
 		public async void StartSearchMvvm()
         {
+			int version = ++this.searchVersion;
 			try{
 				this.IsDataLoading = true;
 				var result = new List <SuperSearchGroup> ();
@@ -159,6 +161,7 @@ namespace MobileClient.Core.Controllers
 							// Lists are queried one after another, not in parallel, since each
 							// load is awaited before the next.
 							await controller.MvvmLoadDataAsync ();
+							if (version != this.searchVersion) { return; }
 							if (controller.Table != null) {
 								List <SuperSearchItem> items = new List<SuperSearchItem>();
 								// A failing row conversion drops that list's remaining rows but
@@ -182,7 +185,7 @@ namespace MobileClient.Core.Controllers
 				this.SearchResult3 = result;
 			}
 			catch(Exception ex){
-				this.IsDataLoading = false;
+				if (version == this.searchVersion) { this.IsDataLoading = false; }
 				this.AppManager.ErrorService.HandleException (ex, true);
 			}
 		}
