@@ -93,8 +93,13 @@ namespace MobileClient.Core.Controllers
                 {
                     try
                     {
+                        uploadedInPass = false;
                         await ProcessUploadAsync(MaxNumberOfSimultaneousUploads - CurrentNumberOfUploads);
                         FilesToUpload();
+                        if (!uploadedInPass)
+                        {
+                            break;
+                        }
 
                     }
                     catch
@@ -129,6 +134,7 @@ namespace MobileClient.Core.Controllers
                 {
                     // The local file is deleted only after a successful upload.
                     ApplicationManager.OSManager.DeleteFile(file.AbsolutePath);
+                    uploadedInPass = true;
 
                     // We wait a bit till the file really has been saved
                     await System.Threading.Tasks.Task.Delay(5000);
@@ -160,7 +166,15 @@ namespace MobileClient.Core.Controllers
             // sees 5, 4, 3, 2, 1, 0.
             CurrentNumberOfUploads++;
 
-            await ProcessUploadAsync(MaxNumberOfSimultaneousUploads - CurrentNumberOfUploads);
+            try
+            {
+                await ProcessUploadAsync(MaxNumberOfSimultaneousUploads - CurrentNumberOfUploads);
+            }
+            catch
+            {
+                CurrentNumberOfUploads--;
+                throw;
+            }
 
             String docs = ApplicationManager.OSManager.GetAppPath(ApplicationManager.Current.Application, ApplicationPath.Fileshare);
 
@@ -216,6 +230,8 @@ namespace MobileClient.Core.Controllers
         #region Observe network transmissions
 
         private bool IsUploading;
+
+        private bool uploadedInPass;
 
         private DropboxTransferStrategy Strategy;
 
