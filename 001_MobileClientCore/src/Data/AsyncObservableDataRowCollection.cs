@@ -62,8 +62,10 @@ namespace MobileClient.Core.Data
 					}
 					stopWatch.Stop();
 				}
-				catch (Exception)
-				{ }
+				catch (Exception ex)
+				{
+					controller.AppManager.ErrorService.HandleException(ex, true);
+				}
 			}, false);
 		}
 	}
