@@ -91,7 +91,8 @@ namespace MobileClient.Core.Database
                 string deleteTriggerCase1 = string.Format(@"CREATE TRIGGER IF NOT EXISTS Delete_{0}_Trigger_1
                                         BEFORE DELETE ON {0} FOR EACH ROW WHEN EXISTS (select 1 from {1} where __rowid = OLD.rowid and (__changetype = 'INSERT' or __changetype = 'UPDATE'))
                                         BEGIN 
-                                            DELETE FROM {1} WHERE __rowid = OLD.rowid AND (__changetype = 'INSERT' OR __changetype = 'UPDATE');
+                                            UPDATE {1} SET __changetype = 'DELETE' WHERE __rowid = OLD.rowid AND __changetype = 'UPDATE';
+                                            DELETE FROM {1} WHERE __rowid = OLD.rowid AND __changetype = 'INSERT';
                                         END", syncObject.TableName, shadowTableName);
 
                 //Trigger Delete
@@ -103,9 +104,10 @@ namespace MobileClient.Core.Database
 
                 connection.Execute(insertTrigger);
                 connection.Execute(updateTrigger);
-                // Case 1 must run before case 2 is checked: deleting a row that was inserted or
-                // updated since the last sync removes its pending entry, and case 2 then sees no
-                // entry and records DELETE with the old values. For a row inserted since the last
+                // Case 1 must run before case 2 is checked: deleting a row that was inserted since
+                // the last sync removes its pending entry, and case 2 then sees no entry and records
+                // DELETE with the old values; a pending UPDATE entry becomes DELETE and keeps the
+                // values from before the first change. For a row inserted since the last
                 // sync, this still leaves a DELETE entry. SQLite fires the triggers of one event
                 // newest first, so case 2 is created before case 1.
                 connection.Execute(deleteTriggerCase2);
