@@ -99,9 +99,10 @@ CREATE TABLE srv_files (
 );
 
 -- Places the geocoding stand-in answers (GET .../search?q=ADDRESS&format=json, the address the
--- client's AddressField asks); coordinates as text with a '.' decimal point.
+-- client's AddressField asks), several for an address as a real service may; coordinates as text
+-- with a '.' decimal point.
 CREATE TABLE srv_geocodes (
-	sAddress TEXT PRIMARY KEY COLLATE NOCASE,
+	sAddress TEXT COLLATE NOCASE,
 	sLat TEXT NOT NULL,
 	sLon TEXT NOT NULL
 );

@@ -59,14 +59,14 @@ namespace MobileClient.Core.Fields {
                     string responseData = await result.Content.ReadAsStringAsync();
                     // The service returns a JSON array. Removing the outer brackets leaves the
                     // first object; an empty array "[]" becomes empty, which returns null. When
-                    // there are several results, the remaining text is not a single object and
-                    // JObject.Parse throws.
+                    // there are several results, the remaining text is read back as a list and
+                    // only the first object is used.
                     responseData = responseData.Substring(1);
                     responseData = responseData.Substring(0, responseData.Length - 1);
                     if (string.IsNullOrWhiteSpace(responseData))
                         return null;
 
-                    JObject joResponse = JObject.Parse(responseData);
+                    JObject joResponse = JArray.Parse("[" + responseData + "]")[0] as JObject;
                     if (joResponse == null)
                         return null;
 

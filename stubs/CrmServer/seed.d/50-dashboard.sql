@@ -77,6 +77,7 @@ INSERT INTO dash_location_sync (idlocationid, sname, saddress, nlat, nlon, dtcha
 -- Places the geocoding stand-in knows (it answers GET .../search?q=ADDRESS&format=json).
 INSERT INTO srv_geocodes (sAddress, sLat, sLon) VALUES
 	('Grosse Elbstrasse 10, Hamburg', '53.5446', '9.939'),
+	('Grosse Elbstrasse 10, Hamburg', '53.5447', '9.9392'),
 	('Unter den Linden 1, Berlin', '52.517', '13.3889');
 
 -- Text of the sales tile: the number of regions.
