@@ -2,6 +2,7 @@ using MobileClient.Core.Messages;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace MobileClient.Core
 {
@@ -21,6 +22,8 @@ namespace MobileClient.Core
 
         private Dictionary<Type, List<Tuple<MethodInfo, WeakReference<Object>>>> registry = new Dictionary<Type, List<Tuple<MethodInfo, WeakReference<Object>>>>();
 
+        private readonly ConditionalWeakTable<object, List<object>> callbackTargets = new ConditionalWeakTable<object, List<object>>();
+
         private Messaging() { }
 
         public void Register<TMessage>(object subscriber, Action<TMessage> callback)
@@ -31,9 +34,12 @@ namespace MobileClient.Core
             if (callback == null)
                 throw new ArgumentNullException("callback");
 
-            // Only a weak reference to the callback's target is kept, so registering does not keep
-            // the subscriber alive.
-            var invocation = new Tuple<MethodInfo, WeakReference<Object>>(callback.GetMethodInfo(), new WeakReference<Object>(callback.Target));
+            // Only weak references are kept, so registering does not keep the subscriber alive.
+            // A callback target other than the subscriber lives as long as the subscriber.
+            var target = callback.Target ?? subscriber;
+            if (!ReferenceEquals(target, subscriber))
+                callbackTargets.GetOrCreateValue(subscriber).Add(target);
+            var invocation = new Tuple<MethodInfo, WeakReference<Object>>(callback.GetMethodInfo(), new WeakReference<Object>(target));
 
 
             List<Tuple<MethodInfo, WeakReference<Object>>> messageInvocations;
