@@ -18,6 +18,7 @@ namespace MobileClient.Core
 	internal class MobileEventHandler : IEventHandler
 	{
 		private readonly ViewController viewController;
+		private readonly Dictionary<DataController, List<DataTable>> pendingMerges = new Dictionary<DataController, List<DataTable>>();
 
 		internal MobileEventHandler(ViewController dataController)
 		{
@@ -392,17 +393,32 @@ namespace MobileClient.Core
 			// The merge is deferred until the controller has loaded its data, because the target
 			// row does not exist yet when the statement runs. Only the first result row is used,
 			// and any failure is reported instead of thrown.
+			List<DataTable> pending;
+			bool subscribed = pendingMerges.TryGetValue(dataController, out pending);
+			if (!subscribed)
+			{
+				pending = new List<DataTable>();
+				pendingMerges[dataController] = pending;
+			}
+			pending.Add(table);
+			if (subscribed)
+				return;
 			dataController.DataLoadedEvent += (s, e) =>
 			{
-				try
+				var tables = pending.ToArray();
+				pending.Clear();
+				foreach (var pendingTable in tables)
 				{
-					var src = table.Rows[0];
-					if (src != null)
-						this.MergeRows(src, dataController.Row);
-				}
-				catch (Exception ex)
-				{
-					viewController.AppManager.ErrorService.HandleException(ex, true);
+					try
+					{
+						var src = pendingTable.Rows[0];
+						if (src != null)
+							this.MergeRows(src, dataController.Row);
+					}
+					catch (Exception ex)
+					{
+						viewController.AppManager.ErrorService.HandleException(ex, true);
+					}
 				}
 			};
 		}
