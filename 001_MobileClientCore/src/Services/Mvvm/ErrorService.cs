@@ -155,7 +155,7 @@ namespace MobileClient.Core.Services.Mvvm
 
 				if (showNotification)
 				{
-					ServiceLocator.ErrorNotificationService.ShowNotification(title, detail);
+					ServiceLocator.ErrorNotificationService.ShowNotification(title, detail, () => ShowException(exception));
 				}
 			}
 			catch (Exception)
