@@ -46,7 +46,7 @@ namespace MobileClient.Core.Services.Mvvm
 
 				if (showNotification)
 				{
-					ServiceLocator.ErrorNotificationService.ShowNotification(title, detail);
+					ServiceLocator.ErrorNotificationService.ShowNotification(title, detail, () => ShowException(exception));
 				}
 			}
 			catch (Exception)

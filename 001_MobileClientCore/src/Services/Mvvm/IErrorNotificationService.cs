@@ -7,6 +7,6 @@ namespace MobileClient.Core.Services.Mvvm
         /// <summary>
         /// Shows an error notice; clicked runs when the user taps it.
         /// </summary>
-        void ShowNotification(String title, String message, Action clicked = null);
+        void ShowNotification(String title, String message, Action clicked);
     }
 }
