@@ -10,14 +10,17 @@ namespace MobileClient.Core.Tasks
     {
         protected abstract Task<T> InternalExecuteResultAsync();
 
+        private T result;
+
         internal override async Task<object> ExecuteAsync()
         {
-            return await this.InternalExecuteResultAsync();
+            await base.ExecuteAsync();
+            return this.result;
         }
 
-        protected override Task InternalExecuteAsync()
+        protected override async Task InternalExecuteAsync()
         {
-            return this.InternalExecuteResultAsync();
+            this.result = await this.InternalExecuteResultAsync();
         }
     }
 
