@@ -171,6 +171,7 @@ namespace NChart3D_Android
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod  (Handle, id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_, __args);
+					global::System.GC.KeepAlive (value);
 					return;
 				}
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V"), __args);
