@@ -42,12 +42,17 @@ namespace RemObjectsServices
 				throw new ArgumentNullException("binary");
 			}
 
-			// The reader is returned after the streamer is disposed, so it must not depend on the
-			// streamer staying open.
-			using (Bin2DataStreamer dataStreamer = new Bin2DataStreamer(binary, StreamerInitialization.Read))
+			// The returned reader reads from the streamer, so the streamer is left open for it.
+			Bin2DataStreamer dataStreamer = new Bin2DataStreamer(binary, StreamerInitialization.Read);
+			try
 			{
 				var tableName = GetTableName(dataStreamer);
 				return new DataReaderAdapter(dataStreamer.GetDataReader(tableName));
+			}
+			catch
+			{
+				dataStreamer.Dispose();
+				throw;
 			}
 		}
 
