@@ -94,6 +94,9 @@ namespace NChart3D_Android {
 			__args [4] = new JValue (phase);
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod (Handle, id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_, __args);
+				GC.KeepAlive (location);
+				GC.KeepAlive (direction);
+				GC.KeepAlive (phase);
 				return;
 			}
 			// This ID belongs to ThresholdClass, not class_ref, so the static cache does not apply
@@ -147,6 +150,10 @@ namespace NChart3D_Android {
 			__args [4] = new JValue (phase);
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod (Handle, id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_, __args);
+				GC.KeepAlive (location);
+				GC.KeepAlive (translation);
+				GC.KeepAlive (velocity);
+				GC.KeepAlive (phase);
 				return;
 			}
 			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performScroll", "(Landroid/graphics/PointF;Landroid/graphics/PointF;Landroid/graphics/PointF;ILcom/fenlemex/NChart/NChartEventPhase;)V"), __args);
@@ -381,6 +388,7 @@ namespace NChart3D_Android {
 			__args [0] = new JValue (scaleLegend);
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod (Handle, id_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_, __args);
+				GC.KeepAlive (scaleLegend);
 				return;
 			}
 			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeScaleLegend", "(Lcom/fenlemex/NChart/NChartScaleLegend;)V"), __args);
@@ -417,6 +425,7 @@ namespace NChart3D_Android {
 			__args [0] = new JValue (series);
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod (Handle, id_removeSeries_Lcom_fenlemex_NChart_NChartSeries_, __args);
+				GC.KeepAlive (series);
 				return;
 			}
 			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V"), __args);
@@ -454,6 +463,7 @@ namespace NChart3D_Android {
 			__args [0] = new JValue (settingsClass);
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod (Handle, id_removeSeriesSettings_Ljava_lang_Class_, __args);
+				GC.KeepAlive (settingsClass);
 				return;
 			}
 			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeSeriesSettings", "(Ljava/lang/Class;)V"), __args);

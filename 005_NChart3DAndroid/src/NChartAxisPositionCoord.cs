@@ -229,6 +229,7 @@ namespace NChart3D_Android
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod  (Handle, id_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_, __args);
+					global::System.GC.KeepAlive (value);
 					return;
 				}
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValueType", "(Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;)V"), __args);

@@ -197,6 +197,7 @@ namespace NChart3D_Android {
 
 				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod (Handle, id_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_, __args);
+					GC.KeepAlive (value);
 					return;
 				}
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultArrowOrientation", "(Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;)V"), __args);
@@ -253,6 +254,7 @@ namespace NChart3D_Android {
 
 				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod (Handle, id_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_, __args);
+					GC.KeepAlive (value);
 					return;
 				}
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVerticalAlignment", "(Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;)V"), __args);
