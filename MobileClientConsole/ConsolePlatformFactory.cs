@@ -11,7 +11,7 @@ namespace MobileClientConsole
 {
 	/// <summary>
 	/// The platform's classes for the core: this console's OS manager and device stand-ins, the
-	/// SQLite database of 003 and the server proxies of 006.
+	/// SQLite database of MobileClient.SQLite.PortableRaw and the server proxies of RemObjectsServices.
 	/// </summary>
 	public class ConsolePlatformFactory : PlatformFactory
 	{
@@ -74,7 +74,7 @@ namespace MobileClientConsole
 	}
 
 	/// <summary>
-	/// The RemObjects proxies of 006 are the only service kind.
+	/// The RemObjects proxies of RemObjectsServices are the only service kind.
 	/// </summary>
 	public class ConsoleServiceFactory : ServiceFactory
 	{

@@ -1,4 +1,4 @@
-// Example of the NChart3D binding (005_NChart3DAndroid): an NChartView showing one line series whose
+// Example of the NChart3D binding: an NChartView showing one line series whose
 // points come from a data source. It is built, not run: it cannot run here, because there is no
 // Android runtime and no NChart3D Java library on this machine (stubs/Mono.Android only lets it
 // compile; its Java calls throw PlatformNotSupportedException). No licence key is set here.

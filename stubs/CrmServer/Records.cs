@@ -1,7 +1,7 @@
 // Stands in for the server side of the remotable records of the CRM server's and the info
 // server's interface libraries (TSyncObjectRec, TValueRec, TMessageRec, TrecServerInfo, TrecFile):
 // the same field names and kinds, streamed in the same orders as the client's records in
-// 006_RemObjectsServices (declaration order when the serializer is strict, else sorted by name).
+// RemObjectsServices (declaration order when the serializer is strict, else sorted by name).
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,7 @@
 // Stands in for the service dispatch of the CRM application server (loginService, syncService,
 // mainService, with the Data Abstract base calls Login and UpdateData), the info server
 // (infoService) and the report server (reportService): reads each request's parameters in the
-// order the client proxies of 006_RemObjectsServices write them and writes the results in the
+// order the client proxies of RemObjectsServices write them and writes the results in the
 // order those proxies read them.
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // Stand-in for the Android.Runtime members of Mono.Android (JNIEnv,
 // JValue, JniHandleOwnership, RegisterAttribute, IJavaObject, JNINativeWrapper) that the NChart3D
-// binding (005) calls. Compile-level only: there is no Java VM here, so every call that would cross
+// binding calls. Compile-level only: there is no Java VM here, so every call that would cross
 // into Java throws PlatformNotSupportedException; nothing returns a made-up result.
 
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for the Android framework types of Mono.Android that the
-// NChart3D binding (005) names: Android.Content.Context, Android.Util.IAttributeSet,
+// NChart3D binding names: Android.Content.Context, Android.Util.IAttributeSet,
 // Android.Graphics.Bitmap/PointF/RectF, Android.Views.View/TextureView/MotionEvent, Android.Opengl.GLSurfaceView.
 // No Android runtime is here: calls into Java throw PlatformNotSupportedException.
 

@@ -1,5 +1,5 @@
 // Stand-in for Java.Interop.TypeManager of Mono.Android: the two members
-// the NChart3D binding's (005) type registrations call. The runtime reads the registered lookups when
+// the NChart3D binding's type registrations call. The runtime reads the registered lookups when
 // Java hands it an object; there is no Java VM here, so nothing reads them.
 
 using System;

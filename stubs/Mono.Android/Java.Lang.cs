@@ -1,5 +1,5 @@
 // Stand-in for the Java.Lang types of Mono.Android (Object, Enum, Number,
-// Class) that the NChart3D binding (005) uses. A wrapper here never gets a Java peer: there is no
+// Class) that the NChart3D binding uses. A wrapper here never gets a Java peer: there is no
 // Java VM, so creating or taking over a Java object throws PlatformNotSupportedException.
 
 using System;

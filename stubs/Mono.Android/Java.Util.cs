@@ -1,5 +1,5 @@
 // Stand-in for Java.Util.Date of Mono.Android, which the NChart3D
-// binding (005) names as a parameter and result type only.
+// binding names as a parameter and result type only.
 
 using System;
 using Android.Runtime;
