@@ -201,8 +201,8 @@ namespace MobileClient.Core.Controllers
         }
         private RelativeGroups relativeGroups = new RelativeGroups();
         [Obsolete]
-        internal CalendarController(MobileView view, bool p, ApplicationManager appManager, Controller parentController, Fields.Field parentField)
-            : base(view, p, appManager, parentController, parentField)
+        internal CalendarController(MobileView view, bool isVirtual, ApplicationManager appManager, Controller parentController, Fields.Field parentField)
+            : base(view, isVirtual, appManager, parentController, parentField)
         {
             dateField = Definitions["datefield"];
             dateFormat = Definitions["dateformat"];

@@ -686,13 +686,13 @@ namespace MobileClient.Core.Controllers
                     using (var connection = CreateDataConnection())
                     {
                         string caption = GetBookmarkCaption();
-                        string selectionStr = HistoryMvvm.Serialize(View.KeyColumn, true);
-                        string keyStr = HistoryMvvm.Serialize(View.KeyColumn, false);
+                        string keyOnlyTarget = HistoryMvvm.Serialize(View.KeyColumn, true);
+                        string fullTarget = HistoryMvvm.Serialize(View.KeyColumn, false);
 
                         // The old entry for the same record is deleted first so that each record
                         // appears only once in recents, with a fresh caption.
-                        new DeleteRecentCommand().DeleteRecent(connection, View.EntityTypeId, RecentsView ?? View.Id, selectionStr);
-                        new InsertRecentCommand().InsertRecent(connection, View.EntityTypeId, RecentsView ?? View.Id, keyStr, caption);
+                        new DeleteRecentCommand().DeleteRecent(connection, View.EntityTypeId, RecentsView ?? View.Id, keyOnlyTarget);
+                        new InsertRecentCommand().InsertRecent(connection, View.EntityTypeId, RecentsView ?? View.Id, fullTarget, caption);
                     }
                 }
             }

@@ -28,7 +28,7 @@ namespace MobileClient.Core.Controllers
 		#region Attributes
 		
 	    private bool isLoading;
-        private DataRow DataRow;
+        private DataRow dataRow;
 
         /// <summary>Loads document</summary>
         /// <param name="forceReload">Reload online document</param>
@@ -114,7 +114,7 @@ namespace MobileClient.Core.Controllers
                     if (!AppManager.DocumentManager.DocumentExists(Document))
                         throw new UserException(CoreResources.DocumentNotLoadedError);
 
-                    var m = new SendMailHelper();
+                    var mailHelper = new SendMailHelper();
                     // The whole file is copied into memory so the attachment carries its bytes.
                     var fileStream = ApplicationManager.OSManager.OpenFile(Document.FilePath, FileMode.Open, FileAccess.Read);
                     byte[] content;
@@ -123,17 +123,17 @@ namespace MobileClient.Core.Controllers
                         fileStream.CopyTo(memoryStream);
                         content = memoryStream.ToArray();
                     }
-                    var ff = new[]
+                    var attachments = new[]
                     {
                         new AttachmentData(Path.GetFileName(Document.FilePath), content)
                     };
-                    // DataRow is assigned after this lambda is built; it is read when the command
+                    // dataRow is assigned after this lambda is built; it is read when the command
                     // runs, so it sees the row passed to the constructor.
-                    m.Send(null, parentController as ViewController, null, DataRow, ff);
+                    mailHelper.Send(null, parentController as ViewController, null, dataRow, attachments);
 
                 }
             );
-            DataRow = row;
+            dataRow = row;
 		}
 
 		#endregion
@@ -167,10 +167,10 @@ namespace MobileClient.Core.Controllers
         /// </summary>
         public bool CanExportByMail()
         {
-            var DataController = this.ParentController as ViewController;
-            if(DataController != null)
+            var viewController = this.ParentController as ViewController;
+            if(viewController != null)
             {
-                string[] docTypes = DataController.Definitions.GetArray("exportabledoctypes");
+                string[] docTypes = viewController.Definitions.GetArray("exportabledoctypes");
                 if(docTypes?.Contains(this.Document.FileName.Substring(this.Document.FileName.LastIndexOf('.') + 1)) == true)
                     return true;
             }

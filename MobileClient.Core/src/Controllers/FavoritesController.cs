@@ -62,7 +62,7 @@ namespace MobileClient.Core.Controllers
         private async void LoadItems()
         {
             // The config connection is opened and disposed entirely on the background thread.
-            Favorite[] items = await ApplicationManager.OSManager.Run
+            Favorite[] favorites = await ApplicationManager.OSManager.Run
                 (
                     () =>
                     {
@@ -75,7 +75,7 @@ namespace MobileClient.Core.Controllers
                 );
 
             // Items is set after the await; the setter raises ItemsProperty.
-            this.Items = new ViewModelCollection<Favorite, FavoritesItemViewModel>(items, item => new FavoritesItemViewModel(item));
+            this.Items = new ViewModelCollection<Favorite, FavoritesItemViewModel>(favorites, item => new FavoritesItemViewModel(item));
         }
 
         protected virtual void ItemSelected(FavoritesItemViewModel item)

@@ -19,7 +19,7 @@ namespace MobileClient.Core.Controllers
     {
         public FieldFilterViewModel FieldFilter { get; private set; }
         private DataController parentController;
-        private FieldFilterController fc;
+        private FieldFilterController fieldFilterController;
 
         public override bool HasGroups
         {
@@ -39,20 +39,20 @@ namespace MobileClient.Core.Controllers
 
         public CoreUICommand<FieldFilterItemViewModel> ItemSelectedCommand { get; private set; }
 
-        internal FieldFilterItemsController(FieldFilterViewModel fieldFilter, DataController parentController2, FieldFilterController fc, MobileView view, ApplicationManager appManager, Controller parentController, Field parentField) : base(view, false, appManager, parentController, parentField)
+        internal FieldFilterItemsController(FieldFilterViewModel fieldFilter, DataController dataController, FieldFilterController fieldFilterController, MobileView view, ApplicationManager appManager, Controller parentController, Field parentField) : base(view, false, appManager, parentController, parentField)
         {
             if (fieldFilter == null)
                 throw new System.ArgumentNullException("fieldFilter");
 
-            if (parentController2 == null)
-                throw new System.ArgumentNullException("parentController2");
+            if (dataController == null)
+                throw new System.ArgumentNullException("dataController");
 
-            if (fc == null)
-                throw new System.ArgumentNullException("fc");
+            if (fieldFilterController == null)
+                throw new System.ArgumentNullException("fieldFilterController");
 
             this.FieldFilter = fieldFilter;
-            this.parentController = parentController2;
-            this.fc = fc;
+            this.parentController = dataController;
+            this.fieldFilterController = fieldFilterController;
 
             this.ItemSelectedCommand = new CoreUICommand<FieldFilterItemViewModel>(this, delegate (CoreUICommand<FieldFilterItemViewModel> c, FieldFilterItemViewModel p)
             {
@@ -69,7 +69,7 @@ namespace MobileClient.Core.Controllers
                 // value list.
                 p.UpdateIsSelected();
                 FieldFilter.UpdateIsEnabled();
-                fc.UpdateIsEnabled();
+                fieldFilterController.UpdateIsEnabled();
 
                 // The data list is told to reload with the changed filter.
                 this.parentController.RequestNewVersion();

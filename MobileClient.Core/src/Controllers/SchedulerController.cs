@@ -302,17 +302,17 @@ namespace MobileClient.Core.Controllers
 
 		public Dictionary<DateTime, List<CalendarEvent>> getDictionaryWithTimeSlice(DateTime start, DateTime end)
 		{
-			var arrayWithDate = new Dictionary<DateTime, List<CalendarEvent>>();
+			var eventsByDay = new Dictionary<DateTime, List<CalendarEvent>>();
 
 
 			for (DateTime dt = start; DateTime.Compare(dt, end) < 0; dt = dt.AddDays(1))
 			{
-				var DateParam = GetDay(dt);
-				var array = GetDatesWithTimeSliceSql(DateParam.StartDate, DateParam.EndDate);
-				arrayWithDate.Add(DateParam.StartDate, array);
+				var daySpan = GetDay(dt);
+				var events = GetDatesWithTimeSliceSql(daySpan.StartDate, daySpan.EndDate);
+				eventsByDay.Add(daySpan.StartDate, events);
 			}
 
-			return arrayWithDate;
+			return eventsByDay;
 
 		}
 
@@ -336,7 +336,7 @@ namespace MobileClient.Core.Controllers
 			try
 			{
 
-				DataTable Table;
+				DataTable eventsTable;
 				// The $$TIMESLICE placeholder in the view SQL is replaced with an always-true
 				// condition.
 				String sql = View.DataSQL.Replace("$$TIMESLICE", "1==1");
@@ -358,15 +358,15 @@ namespace MobileClient.Core.Controllers
 					parameters.Add(end);
 					using (IDataReader reader = command.Query(connection, parameters))
 					{
-						Table = new DataTable(View.Table, reader);
+						eventsTable = new DataTable(View.Table, reader);
 						// Primary key information is loaded onto the table so rows can later be
 						// saved back, as MoveEvent does.
-						new GetPKInfoCommand(View.Table).FillInfo(connection, Table);
+						new GetPKInfoCommand(View.Table).FillInfo(connection, eventsTable);
 					}
-					Table.ExtendedInfoStore = this;
+					eventsTable.ExtendedInfoStore = this;
 				}
-				var array = new List<CalendarEvent>();
-				foreach (DataRow row in Table.Rows)
+				var events = new List<CalendarEvent>();
+				foreach (DataRow row in eventsTable.Rows)
 				{
 					String title = DataConverter.GetText(row, TitleField);
 					DateTime? startDate = DataConverter.GetDateTime(row, StartField);
@@ -375,10 +375,10 @@ namespace MobileClient.Core.Controllers
 
 					// Rows missing either date are skipped, not shown with a default date.
 					if (startDate != null && endDate != null)
-						array.Add(new CalendarEvent(title, startDate ?? DateTime.MinValue, endDate ?? DateTime.MinValue, done, row));
+						events.Add(new CalendarEvent(title, startDate ?? DateTime.MinValue, endDate ?? DateTime.MinValue, done, row));
 				}
 
-				return array;
+				return events;
 			}
 
 			catch (Exception e)
@@ -499,10 +499,10 @@ namespace MobileClient.Core.Controllers
 			this.ValidateActionHandler();
 
 			// Only the first display sub-view is opened; with none, selecting a row does nothing.
-			var DetailView = this.SubViews.GetDisplayViews().FirstOrDefault();
-			if (DetailView != null)
+			var detailView = this.SubViews.GetDisplayViews().FirstOrDefault();
+			if (detailView != null)
 			{
-				ViewController viewController = this.AppManager.MappingFactory.CreateController(DetailView, this);
+				ViewController viewController = this.AppManager.MappingFactory.CreateController(detailView, this);
 				viewController.InitMvvm(GetChildHistory(row));
 				this.ActionHandler.ShowController(viewController);
 			}
@@ -512,15 +512,15 @@ namespace MobileClient.Core.Controllers
 		public ViewController CreateDetailController(DataRow row)
 		{
 
-			var DetailView = this.SubViews.GetDisplayViews().FirstOrDefault();
-			if (DetailView != null)
+			var detailView = this.SubViews.GetDisplayViews().FirstOrDefault();
+			if (detailView != null)
 			{
 
-				ViewController Controller = AppManager.MappingFactory.CreateController(DetailView, this);
+				ViewController controller = AppManager.MappingFactory.CreateController(detailView, this);
 
-				DataHistoryMvvm MVVM = new DataHistoryMvvm(row);
-				Controller.InitMvvm(MVVM);
-				return Controller;
+				DataHistoryMvvm history = new DataHistoryMvvm(row);
+				controller.InitMvvm(history);
+				return controller;
 
 			}
 			return null;

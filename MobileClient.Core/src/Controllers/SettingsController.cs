@@ -71,7 +71,7 @@ namespace MobileClient.Core.Controllers
             // This command does the same as the first button but awaits the message. It resolves
             // the path through AppManager.Application instead of
             // ApplicationManager.Current.Application.
-            DeleteDocsCommand = new AsyncCoreUICommand(this, async ca1 =>
+            DeleteDocsCommand = new AsyncCoreUICommand(this, async c =>
                 {
                     ApplicationManager.OSManager.ClearDirectory(ApplicationManager.OSManager.GetAppPath
                         (AppManager.Application, ApplicationPath.Documents));

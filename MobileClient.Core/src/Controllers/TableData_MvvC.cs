@@ -45,7 +45,7 @@ namespace MobileClient.Core.Controllers
 				else {
 					GroupedTableRowViewModel[] result = await ApplicationManager.OSManager.Run (() => {
 						Dictionary<object, GroupedTableRowViewModel> cache = new Dictionary<object, GroupedTableRowViewModel>();
-						List<GroupedTableRowViewModel> l = new List<GroupedTableRowViewModel>();
+						List<GroupedTableRowViewModel> rowViewModels = new List<GroupedTableRowViewModel>();
 						foreach (DataRow item in this.Table.Rows) {
 							GroupedTableRowViewModel parentVM = null;
 							var id = item[groupIdField];
@@ -61,9 +61,9 @@ namespace MobileClient.Core.Controllers
 							// A duplicate id overwrites the cache, so later children attach to the
 							// last row with that id.
 							cache [id] = vm;
-							l.Add (vm);
+							rowViewModels.Add (vm);
 						}
-						return l.ToArray ();
+						return rowViewModels.ToArray ();
 					}, ThreadType.BackgroundThread);
 					this.GroupedTableDataSource = result;
 				}

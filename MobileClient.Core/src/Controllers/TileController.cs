@@ -19,8 +19,8 @@ namespace MobileClient.Core.Controllers
     /// </summary>
     public class TileController : DetailController
     {
-        public delegate void MyEventHandler(object source, EventArgs e);
-        public event MyEventHandler OnLoaded;
+        public delegate void LoadedEventHandler(object source, EventArgs e);
+        public event LoadedEventHandler OnLoaded;
 
         public object BackColor { get; private set; }
         public object BackImage { get; private set; }
@@ -69,8 +69,8 @@ namespace MobileClient.Core.Controllers
                         return;
                     }
                 }
-                var refviewname = this.Definitions["detailview"];
-                if (refviewname != null)
+                var detailViewName = this.Definitions["detailview"];
+                if (detailViewName != null)
                 {
                     ValidateActionHandler();
                     MobileView newView;
@@ -78,15 +78,15 @@ namespace MobileClient.Core.Controllers
                     // stays open only while the view is read.
                     using (var conn = this.CreateConfigConnection())
                     {
-                        newView = new GetViewCommand().GetView(conn, refviewname);
+                        newView = new GetViewCommand().GetView(conn, detailViewName);
                     }
                     if (newView != null)
                     {
-                        var cont = ApplicationManager.Current.MappingFactory.CreateController(newView, this);
+                        var controller = ApplicationManager.Current.MappingFactory.CreateController(newView, this);
                         // The child history is keyed by this row, so the detail view opens in the
                         // context of the tapped tile.
-                        cont.InitMvvm(this.GetChildHistory(this.Row));
-                        this.ActionHandler.ShowController(cont);
+                        controller.InitMvvm(this.GetChildHistory(this.Row));
+                        this.ActionHandler.ShowController(controller);
                     }
                 }
             });

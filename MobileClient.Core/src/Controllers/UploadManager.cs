@@ -176,14 +176,14 @@ namespace MobileClient.Core.Controllers
                 throw;
             }
 
-            String docs = ApplicationManager.OSManager.GetAppPath(ApplicationManager.Current.Application, ApplicationPath.Fileshare);
+            String fileshareRoot = ApplicationManager.OSManager.GetAppPath(ApplicationManager.Current.Application, ApplicationPath.Fileshare);
 
             try
             {
                 // The remote path is the absolute path with the fileshare root prefix removed.
-                bool changes = await strategy.UploadFileToFolder(file.AbsolutePath.Remove(0, docs.Length), file);
+                bool uploaded = await strategy.UploadFileToFolder(file.AbsolutePath.Remove(0, fileshareRoot.Length), file);
                 CurrentNumberOfUploads--;
-                return changes;
+                return uploaded;
             }
             catch (WebException e)
             {

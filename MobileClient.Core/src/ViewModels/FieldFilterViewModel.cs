@@ -36,7 +36,7 @@ namespace MobileClient.Core.ViewModels
 
 		#region Fields.
 
-		readonly FieldFilterController fc;
+		readonly FieldFilterController fieldFilterController;
 
 		#endregion
 
@@ -46,21 +46,21 @@ namespace MobileClient.Core.ViewModels
 		/// All three arguments are required. The same controller is passed in several roles to the
 		/// items controller.
 		/// </summary>
-		public FieldFilterViewModel(FieldFilter filter, DataController controller, FieldFilterController fc)
+		public FieldFilterViewModel(FieldFilter filter, DataController controller, FieldFilterController fieldFilterController)
 		{
 			if (filter == null)
 				throw new ArgumentNullException("filter");
 			if (controller == null)
 				throw new ArgumentNullException("controller");
-			if (fc == null)
-				throw new ArgumentNullException("fc");
+			if (fieldFilterController == null)
+				throw new ArgumentNullException("fieldFilterController");
 
-			this.fc = fc;
+			this.fieldFilterController = fieldFilterController;
 
 			Filter = filter;
 
 			Controller = controller;
-			ItemsController = new FieldFilterItemsController(this, Controller, fc, Controller.View, Controller.AppManager, Controller, null);
+			ItemsController = new FieldFilterItemsController(this, Controller, fieldFilterController, Controller.View, Controller.AppManager, Controller, null);
 
 			// The items controller is set up before Caption and IsEnabled are assigned.
 			ItemsController.InitMvvm(Controller.HistoryMvvm);

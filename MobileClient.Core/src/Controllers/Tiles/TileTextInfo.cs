@@ -39,12 +39,12 @@ namespace MobileClient.Core.Controllers.Tiles
 			this.Text = definitions[string.Format("tile_text{0}", textNumber)];
 			this.Color = definitions[string.Format("tile_text{0}_color", textNumber)];
 
-			var statement = definitions.GetInteger(string.Format("tile_text{0}_statement", textNumber));
-			if (statement != null)
+			var statementId = definitions.GetInteger(string.Format("tile_text{0}_statement", textNumber));
+			if (statementId != null)
 			{
 				// The statement is resolved once here by its configured id; its SQL is run again
 				// on every GetText call.
-				this.Statement = new GetStatementCommand().GetStatement(connection, statement.Value);
+				this.Statement = new GetStatementCommand().GetStatement(connection, statementId.Value);
 			}
 		}
 
