@@ -789,9 +789,9 @@ namespace MobileClient.Core
             using (IConnection connection = ConnectionFactory.CreateLocalConnection())
             {
                 GetStartViewCommand viewCommand = new GetStartViewCommand();
-                var controller = viewCommand.GetStartView(connection);
+                var startView = viewCommand.GetStartView(connection);
 
-                return MappingFactory.CreateController(controller);
+                return MappingFactory.CreateController(startView);
             }
         }
 

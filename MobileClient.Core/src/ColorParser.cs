@@ -24,11 +24,11 @@ namespace MobileClient.Core
             // "0.5", giving alpha 127, because the cast truncates 127.5.
             if ((from c in colorString.ToCharArray() where c == '#' select c).Count() > 1)
             {
-                string[] cc = colorString.Split("#".ToCharArray());
-                string value = cc[1];
+                string[] parts = colorString.Split("#".ToCharArray());
+                string value = parts[1];
                 // Invariant culture keeps "0.5" readable on devices whose decimal separator is a
                 // comma.
-                double opacity = Convert.ToDouble(cc[2], CultureInfo.InvariantCulture);
+                double opacity = Convert.ToDouble(parts[2], CultureInfo.InvariantCulture);
                 byte alpha = (byte) (255 * opacity);
 
                 byte red = Convert.ToByte(value.Substring(0, 2), 16);

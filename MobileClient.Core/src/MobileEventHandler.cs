@@ -20,9 +20,9 @@ namespace MobileClient.Core
 		private readonly ViewController viewController;
 		private readonly Dictionary<DataController, List<DataTable>> pendingMerges = new Dictionary<DataController, List<DataTable>>();
 
-		internal MobileEventHandler(ViewController dataController)
+		internal MobileEventHandler(ViewController viewController)
 		{
-			this.viewController = dataController;
+			this.viewController = viewController;
 		}
 
 		public void DoEvent(FieldMapping fieldMapping, string eventName, DataRow row, bool updateEntity)
@@ -860,14 +860,14 @@ namespace MobileClient.Core
 						var start = DataConverter.GetDateTime(firstRow, "start");
 						var end = DataConverter.GetDateTime(firstRow, "end");
 						var subject = DataConverter.GetText(firstRow, "subject");
-						var notas = DataConverter.GetText(firstRow, "notes");
+						var notes = DataConverter.GetText(firstRow, "notes");
 						var id = DataConverter.GetText(firstRow, "ID");
 						var outlookid = DataConverter.GetText(firstRow, "outlookID");
 
 						// Both start and end are required; if either is missing, null is returned
 						// as if nothing were configured.
 						if (start.HasValue && end.HasValue)
-							return new CalendarSync(start.Value, end.Value, subject, notas, id, outlookid);
+							return new CalendarSync(start.Value, end.Value, subject, notes, id, outlookid);
 					}
 				}
 			}
@@ -883,11 +883,11 @@ namespace MobileClient.Core
 			if (statements != null && !(statements.Count() <= 0)) {
 				var statement = statements.FirstOrDefault ();
 				if (null != statement) {
-					Dictionary<string, string> di = new Dictionary<string, string> ();
+					Dictionary<string, string> customParameters = new Dictionary<string, string> ();
 					// The calendar identifier is passed to the statement as the custom parameter
 					// "__CalendarID". Only the first statement runs.
-					di ["__CalendarID"] = CalendarID;
-					this.Execute (statement, row, di);
+					customParameters ["__CalendarID"] = CalendarID;
+					this.Execute (statement, row, customParameters);
 				}
 			}
 		}

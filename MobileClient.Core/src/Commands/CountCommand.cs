@@ -20,8 +20,8 @@ namespace MobileClient.Core.Commands {
             this.ValidateDialect(connection);
             // The ORDER BY is stripped because it does not change a count and can be invalid
             // inside the wrapping query.
-            string orderByCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
-            return this.ResolveCommandText(connection, "_count", orderByCommandText);
+            string unorderedCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
+            return this.ResolveCommandText(connection, "_count", unorderedCommandText);
         }
 
         /// <summary>

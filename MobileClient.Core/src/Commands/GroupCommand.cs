@@ -57,8 +57,8 @@ namespace MobileClient.Core.Commands {
 
             // The inner ORDER BY is removed because the "_group" template supplies its own
             // ordering by group field, collation and direction.
-            string orderByCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
-            return this.ResolveCommandText(connection, "_group", this.groupByField, orderByCommandText, this.groupByCollation, direction);
+            string unorderedCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
+            return this.ResolveCommandText(connection, "_group", this.groupByField, unorderedCommandText, this.groupByCollation, direction);
         }
 
         public Group[] GetGroups(MobileClient.Core.Connections.IConnection connection, IParameterStore parameters)

@@ -19,8 +19,8 @@ namespace MobileClient.Core.Commands {
             this.ValidateDialect(connection);
             // The ORDER BY is removed before nesting because the wrapper counts rows and does not
             // need the inner ordering.
-            string orderByCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
-            return this.ResolveCommandText(connection, "_group_following", orderByCommandText, this.groupByField, this.groupIdentifier);
+            string unorderedCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
+            return this.ResolveCommandText(connection, "_group_following", unorderedCommandText, this.groupByField, this.groupIdentifier);
         }
     }
 }

@@ -33,8 +33,8 @@ namespace MobileClient.Core.Commands {
                 throw new ArgumentNullException("connection");
 
             this.ValidateDialect(connection);
-            string orderByCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
-            return this.ResolveCommandText(connection, "_group_items", orderByCommandText, this.groupByField, this.groupIdentifier);
+            string unorderedCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
+            return this.ResolveCommandText(connection, "_group_items", unorderedCommandText, this.groupByField, this.groupIdentifier);
         }
 
         /// <summary>

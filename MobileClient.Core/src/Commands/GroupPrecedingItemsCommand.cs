@@ -17,8 +17,8 @@ namespace MobileClient.Core.Commands {
 
             this.ValidateDialect(connection);
             // The inner ORDER BY is stripped because the wrapper only counts rows.
-            string orderByCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
-            return this.ResolveCommandText(connection, "_group_preceding", orderByCommandText, this.groupByField, this.groupIdentifier);
+            string unorderedCommandText = connection.Dialect.RemoveOrderBy(this.InnerCommand.GetCommandText(connection));
+            return this.ResolveCommandText(connection, "_group_preceding", unorderedCommandText, this.groupByField, this.groupIdentifier);
         }
     }
 }

@@ -76,9 +76,9 @@ namespace MobileClient.Core.Data
 			{
 				if (e.Action == DataNotifyCollectionChangedAction.Add)
 				{
-					var localIndex = page.GetListIndex(e.StartingIndex);
-					if (localIndex < this.Count)
-						this.ReplaceItem(DataRow.Empty, (DataRow)e.NewItem, localIndex);
+					var listIndex = page.GetListIndex(e.StartingIndex);
+					if (listIndex < this.Count)
+						this.ReplaceItem(DataRow.Empty, (DataRow)e.NewItem, listIndex);
 				}
 			};
 

@@ -41,8 +41,8 @@ namespace MobileClient.Core.Fields
                 if (isLoading)
                     return;
                 isLoading = true;
-                var viewModeKey = Definitions[LAZY_KEY];
-                var lazyKey = row[viewModeKey] as string;
+                var keyColumnName = Definitions[LAZY_KEY];
+                var lazyKey = row[keyColumnName] as string;
                 var document = new ServiceDocument(Controller.AppManager.Application, lazyKey, null);
                 bool taskViewVisible = false;
                 Exception ex = null;

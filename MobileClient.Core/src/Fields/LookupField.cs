@@ -56,7 +56,7 @@ namespace MobileClient.Core.Fields
 			else
 				parts = new string[] { ids };
 
-			List<LookupValue> rows = new List<LookupValue>();
+			List<LookupValue> values = new List<LookupValue>();
 			using (var conn = Controller.CreateConfigConnection())
 			{
 				var lookupCommand = new LookupCommand();
@@ -65,11 +65,11 @@ namespace MobileClient.Core.Fields
 				{
 					var lookupValue = lookupCommand.GetLookupValue(conn, LookupId, part);
 					if (lookupValue != null)
-						rows.Add(lookupValue);
+						values.Add(lookupValue);
 				}
 			}
 
-			return rows.ToArray();
+			return values.ToArray();
 		}
 
 

@@ -65,9 +65,9 @@ namespace MobileClient.Core.Fields
                 // Write file..
                 using (System.IO.Stream fs = ApplicationManager.OSManager.OpenFile(uniqueImagePath, FileMode.Create, FileAccess.Write))
                 {
-                    using (var memStream = new System.IO.BinaryWriter(fs))
+                    using (var writer = new System.IO.BinaryWriter(fs))
                     {
-                        memStream.Write(img);
+                        writer.Write(img);
                     }
                 }
 

@@ -27,19 +27,19 @@ namespace MobileClient.Core.Model
 			}
 
 			Id = DataConverter.GetText(reader, "idConnectionID");
-			string tmp = DataConverter.GetText(reader, "sType");
+			string typeText = DataConverter.GetText(reader, "sType");
 
 			ConnectionType connectionType;
 			// The connection type is parsed case-insensitively. An unrecognized type throws a
 			// ConfigurationException, so configurators can see it, and the message includes the
 			// id.
-			if (EnumHelper.TryParse(tmp, true, out connectionType))
+			if (EnumHelper.TryParse(typeText, true, out connectionType))
 			{
 				Type = connectionType;
 			}
 			else
 			{
-				throw new ConfigurationException(string.Format("Invalid connection type: {0} (id: {1})", tmp, Id));
+				throw new ConfigurationException(string.Format("Invalid connection type: {0} (id: {1})", typeText, Id));
 			}
 		}
 

@@ -90,7 +90,7 @@ namespace MobileClient.Core.Tasks
         {
             // Case-sensitive exact match on table name; the first match wins, so each table keeps
             // one entry.
-            var syncObject = this.SyncEntries.Where((arg1) => { return arg1.TableName.Equals(tableName); }).FirstOrDefault<SyncObjectStateViewModel>();
+            var syncObject = this.SyncEntries.Where((entry) => { return entry.TableName.Equals(tableName); }).FirstOrDefault<SyncObjectStateViewModel>();
             if (syncObject == null)
             {
                 syncObject = new SyncObjectStateViewModel(tableName);
@@ -115,10 +115,10 @@ namespace MobileClient.Core.Tasks
 
         internal void SetFailed(string tableName, Exception exception)
         {
-            var eo = this.createEntryIfNecessary(tableName);
-            eo.State = SyncObjectState.Error;
+            var entry = this.createEntryIfNecessary(tableName);
+            entry.State = SyncObjectState.Error;
             // ToString keeps the type, message and stack trace; a null exception throws here.
-            eo.ExceptionStackTrace = exception.ToString();
+            entry.ExceptionStackTrace = exception.ToString();
 
             this.OnSyncEntriesChange();
             
@@ -126,10 +126,10 @@ namespace MobileClient.Core.Tasks
 
         internal void SetCompleted(string tableName)
         {
-            var eo = this.createEntryIfNecessary(tableName);
-            eo.State = SyncObjectState.Completed;
+            var entry = this.createEntryIfNecessary(tableName);
+            entry.State = SyncObjectState.Completed;
             // Stamps local time, not UTC.
-            eo.LastSyncDate = DateTime.Now;
+            entry.LastSyncDate = DateTime.Now;
 
             this.OnSyncEntriesChange();
            
@@ -140,8 +140,8 @@ namespace MobileClient.Core.Tasks
         /// </summary>
         internal void UpdateLastSyncDate(string tableName, DateTime lastSyncDate)
         {
-            var eo = this.createEntryIfNecessary(tableName);
-            eo.LastSyncDate = lastSyncDate;
+            var entry = this.createEntryIfNecessary(tableName);
+            entry.LastSyncDate = lastSyncDate;
 
             this.OnSyncEntriesChange();
         }

@@ -59,14 +59,14 @@ namespace MobileClient.Core.ViewModels
     			{
     				// Bold and colour come only from MappedField definitions. A missing definition
     				// leaves the default, and a null bold value counts as false.
-    				var textBold = mappedField.Definitions["textboldfield"];
-    				if (textBold != null)
-    					TextBold = DataConverter.GetBool(row, textBold).GetValueOrDefault();
+    				var textBoldField = mappedField.Definitions["textboldfield"];
+    				if (textBoldField != null)
+    					TextBold = DataConverter.GetBool(row, textBoldField).GetValueOrDefault();
 
-    				var textColor = mappedField.Definitions["textcolorfield"];
-    				if (textColor != null)
+    				var textColorField = mappedField.Definitions["textcolorfield"];
+    				if (textColorField != null)
     				{
-    					var colorStr = DataConverter.GetText(row, textColor);
+    					var colorStr = DataConverter.GetText(row, textColorField);
     					// A null colour text gives a null TextColor, not an OS colour.
     					TextColor = colorStr != null ? ApplicationManager.OSManager.GetColor(colorStr) : null;
     				}

@@ -24,26 +24,26 @@ namespace MobileClient.Core.ViewModels
 			Name = group.Name;
 
 			// Rows come from one of two sources. A source of neither kind leaves Rows null.
-			var rs = rowSource as DefaultDataRowSource;
-			if (rs != null)
+			var defaultRowSource = rowSource as DefaultDataRowSource;
+			if (defaultRowSource != null)
 			{
 				// The index is local to the group; adding group.Offset maps it to the row in the
 				// shared source.
 				Rows = new PlainTableDataCollection(controller, group.Count, (int index) =>
 				{
-					var tr = new TableRowViewModel(controller);
-					var row = rs.GetItem(index + group.Offset);
-					tr.SetRow(row);
-					return tr;
+					var rowViewModel = new TableRowViewModel(controller);
+					var row = defaultRowSource.GetItem(index + group.Offset);
+					rowViewModel.SetRow(row);
+					return rowViewModel;
 				});
 			}
 
-			var vrs = rowSource as VirtualDataRowSource;
-			if (vrs != null)
+			var virtualRowSource = rowSource as VirtualDataRowSource;
+			if (virtualRowSource != null)
 			{
 				Rows = new PlainTableDataCollection(controller, group.Count, (int index) =>
 				{
-					var tr = new TableRowViewModel(controller);
+					var rowViewModel = new TableRowViewModel(controller);
 
 					// The row is returned before the row data arrives and gets filled in by SetRow
 					// once the await completes. Failures go to the error service, because an async
@@ -52,8 +52,8 @@ namespace MobileClient.Core.ViewModels
 					{
 						try
 						{
-							var row = await vrs.GetItemAsync(index + group.Offset);
-							tr.SetRow(row);
+							var row = await virtualRowSource.GetItemAsync(index + group.Offset);
+							rowViewModel.SetRow(row);
 						}
 						catch (Exception ex)
 						{
@@ -62,7 +62,7 @@ namespace MobileClient.Core.ViewModels
 					}
 
 					loadRow();
-					return tr;
+					return rowViewModel;
 				});
 			}
 		}

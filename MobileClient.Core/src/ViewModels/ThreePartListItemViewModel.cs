@@ -77,17 +77,17 @@ namespace MobileClient.Core.ViewModels
 
             // The definition names the column holding the colour; a colour is only replaced when
             // that definition exists, so an earlier row's colour stays otherwise.
-            string fontColor = frontField != null ? frontField.Definitions["fontcolor"] : null;
-            if (fontColor != null)
+            string fontColorField = frontField != null ? frontField.Definitions["fontcolor"] : null;
+            if (fontColorField != null)
             {
-                string colorString = DataConverter.GetText(row, fontColor);
+                string colorString = DataConverter.GetText(row, fontColorField);
                 FrontTitleFontColor = colorString != null ? ApplicationManager.OSManager.GetColor(colorString) : null;
             }
 
-            string backgroundColor = frontField != null ? frontField.Definitions["backgroundcolor"] : null;
-            if (backgroundColor != null)
+            string backgroundColorField = frontField != null ? frontField.Definitions["backgroundcolor"] : null;
+            if (backgroundColorField != null)
             {
-                string colorString = DataConverter.GetText(row, backgroundColor);
+                string colorString = DataConverter.GetText(row, backgroundColorField);
                 FrontTitleBackgroundColor = colorString != null ? ApplicationManager.OSManager.GetColor(colorString) : null;
             }
 

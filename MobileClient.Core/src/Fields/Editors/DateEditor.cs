@@ -39,22 +39,22 @@ namespace MobileClient.Core.Fields.Editors
                 throw new ArgumentNullException("row");
             }
 
-            var dataView = this.Field.Controller as DataController;
-            if (dataView != null)
+            var dataController = this.Field.Controller as DataController;
+            if (dataController != null)
             {
                 // When assigning to the "from" field, handle assigning to the "to" field as well
-                if (dataView.DateStartField != null && dataView.DateEndField != null
-                    && string.Equals(this.ColumnName, dataView.DateStartField, StringComparison.OrdinalIgnoreCase))
+                if (dataController.DateStartField != null && dataController.DateEndField != null
+                    && string.Equals(this.ColumnName, dataController.DateStartField, StringComparison.OrdinalIgnoreCase))
                 {
-                    DateTime? oldFrom = row.GetDateTime(dataView.DateStartField);
-                    DateTime? oldTo = row.GetDateTime(dataView.DateEndField);
+                    DateTime? oldFrom = row.GetDateTime(dataController.DateStartField);
+                    DateTime? oldTo = row.GetDateTime(dataController.DateEndField);
 
                     // The end is shifted only when the new start, old start and old end are all
                     // set; clearing the start leaves the end untouched.
                     if (value.HasValue && oldFrom.HasValue && oldTo.HasValue)
                     {
                         TimeSpan diff = value.Value - oldFrom.Value;
-                        row.SetDateTime(dataView.DateEndField, oldTo + diff);
+                        row.SetDateTime(dataController.DateEndField, oldTo + diff);
                     }
                 }
             }
