@@ -320,16 +320,15 @@ namespace MobileClientConsole
 				screen.Items.Add(new ScreenItem { Text = (division == controller.SelectedDivision ? "* " : "") + division.Caption, Value = division });
 			foreach (var item in controller.ProcedureItems ?? new VelvodorProceduresItemViewModel[0])
 			{
-				var procedure = item;
-				screen.Items.Add(Input(procedure.Caption, procedure.Number.HasValue ? procedure.Number.Value.ToString(CultureInfo.InvariantCulture) : "", value =>
+				screen.Items.Add(Input(item.Caption, item.Number.HasValue ? item.Number.Value.ToString(CultureInfo.InvariantCulture) : "", value =>
 				{
 					double number;
 					if (!double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
 					{
-						ConsoleUI.Current.WriteLine(string.Format("({0}: a number)", procedure.Caption));
+						ConsoleUI.Current.WriteLine(string.Format("({0}: a number)", item.Caption));
 						return;
 					}
-					procedure.Number = number;
+					item.Number = number;
 					ConsoleUI.Current.Screens.RequestRepaint();
 				}));
 			}

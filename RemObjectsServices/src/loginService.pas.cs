@@ -39,15 +39,13 @@ namespace RemObjectsServices {
 
             await setMachineIDAsync(info.UserID, Core.ApplicationManager.OSManager.GetMachineType(), Core.ApplicationManager.OSManager.GetMachineIdentifier(), paramString);
 
-              var userInfo = new Core.Services.UserInfo { 
+              return new Core.Services.UserInfo { 
                   Attributes = info.Attributes, 
                   Privileges = info.Privileges, 
                   SessionID = info.SessionID, 
                   UserData = info.UserData != null ? info.UserData.ToArray() : null, 
                   UserID = info.UserID 
               };
-
-              return userInfo; 
         }
 
         private RemObjects.DataAbstract.Server.UserInfo EndLogin_Ex(IAsyncResult r) {

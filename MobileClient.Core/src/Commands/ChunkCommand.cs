@@ -20,9 +20,8 @@ namespace MobileClient.Core.Commands {
             // The offset is measured in rows, so page index 2 with page size 25 skips 50 rows and
             // returns at most 25. The product is not checked for overflow.
             int offset = this.PageIndex * this.PageSize;
-            int limit = this.PageSize;
             // The invariant culture keeps the numbers free of group separators in the SQL text.
-            return this.ResolveCommandText(connection, "_chunk", this.InnerCommand.GetCommandText(connection), limit.ToString((IFormatProvider)CultureInfo.InvariantCulture), offset.ToString((IFormatProvider)CultureInfo.InvariantCulture));
+            return this.ResolveCommandText(connection, "_chunk", this.InnerCommand.GetCommandText(connection), this.PageSize.ToString(CultureInfo.InvariantCulture), offset.ToString(CultureInfo.InvariantCulture));
         }
     }
 }

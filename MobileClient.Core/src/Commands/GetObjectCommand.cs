@@ -30,7 +30,7 @@ namespace MobileClient.Core.Commands {
 
             // Only the field names go into the SQL text; the values are bound later, in the same
             // order.
-            return connection.Dialect.GetObjectCommandText(this.tableName, Enumerable.ToArray<string>(Enumerable.Select<GetObjectCommand.KeyInfo, string>((IEnumerable<GetObjectCommand.KeyInfo>)this.keys, (Func<GetObjectCommand.KeyInfo, string>)(item => item.Field))));
+            return connection.Dialect.GetObjectCommandText(this.tableName, this.keys.Select(item => item.Field).ToArray());
         }
 
         public DataTable GetTable(MobileClient.Core.Connections.IConnection connection)

@@ -85,8 +85,7 @@ namespace MobileClient.Core.Connections
 				parameter = builder.ToString();
 			}
 
-			var result = mainService.QueryDataAsync(name, parameter).Result;
-			return result;
+			return mainService.QueryDataAsync(name, parameter).Result;
 		}
 
 		public void CloseConnection()

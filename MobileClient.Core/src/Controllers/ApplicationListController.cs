@@ -160,7 +160,7 @@ namespace MobileClient.Core.Controllers
                 string.Format(CoreResources.DeleteAppConfirmation, application.Name),
                 CoreResources.yes,
                 CoreResources.no,
-                null) == 0)
+                null) == MessageResult.Button1)
             {
                 ApplicationManager.UnregisterApplication(application);
                 this.OnApplicationDeleted();

@@ -143,7 +143,7 @@ namespace MobileClient.Core.Controllers
         /// </summary>
         public long GetRowCount()
         {
-            var fields = GetDashboardContainerFields2().OfType<MappedField>().ToArray();
+            var fields = GetDashboardContainerFields2().ToArray();
             if (fields.Length == 0)
                 return 0;
             else
@@ -155,7 +155,7 @@ namespace MobileClient.Core.Controllers
         /// </summary>
         public long GetColumnCount()
         {
-            var fields = GetDashboardContainerFields2().OfType<MappedField>().ToArray();
+            var fields = GetDashboardContainerFields2().ToArray();
             if (fields.Length == 0)
                 return 0;
             else

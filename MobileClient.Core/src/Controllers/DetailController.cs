@@ -647,12 +647,12 @@ namespace MobileClient.Core.Controllers
 
         public FieldCollection SubViewFields
         {
-            get { return new FieldCollection(this.Fields.OfType<SubviewField>().Cast<Field>()); }
+            get { return new FieldCollection(this.Fields.OfType<SubviewField>()); }
         }
 
         public FieldCollection ButtonFields
         {
-            get { return new FieldCollection(this.Fields.OfType<ButtonField>().Cast<Field>()); }
+            get { return new FieldCollection(this.Fields.OfType<ButtonField>()); }
         }
 
         public override void EntityChanged(bool deleted)
@@ -720,8 +720,7 @@ namespace MobileClient.Core.Controllers
                 return null;
             // Builds the history from the current row so the returned parameters carry its key,
             // including a newly created one.
-            DataHistoryMvvm history = new DataHistoryMvvm(Row, HistoryMvvm);
-            return history.GetParameterStore(View.KeyColumn);
+            return new DataHistoryMvvm(Row, HistoryMvvm).GetParameterStore(View.KeyColumn);
         }
     }
 }

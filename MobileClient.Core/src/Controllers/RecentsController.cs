@@ -72,8 +72,7 @@ namespace MobileClient.Core.Controllers
 			var recents = await ApplicationManager.OSManager.Run (() => {
 				using (var connection = CreateConfigConnection()) {
 
-					var getRecentsCommand = new GetRecentsCommand ();
-					return getRecentsCommand.GetRecents (connection);
+					return new GetRecentsCommand ().GetRecents (connection);
 				}
 			}, ThreadType.BackgroundThread);
 
@@ -99,9 +98,8 @@ namespace MobileClient.Core.Controllers
 
 			MobileView view;
 			using (var connection = CreateConfigConnection()) {
-				var getViewCommand = new GetViewCommand ();
 				// Unlike loading, this lookup runs on the calling thread.
-				view = getViewCommand.GetView (connection, item.Recent.ViewId);
+				view = new GetViewCommand ().GetView (connection, item.Recent.ViewId);
 			}
 
 			var viewController = this.AppManager.MappingFactory.CreateController (view, this);

@@ -210,14 +210,14 @@ namespace MobileClient.Core.Controllers
 		{
 			List<ListItemViewModel> items = new List<ListItemViewModel>();
 
-			var _itemsMvvm = ItemsMvvm as ListItemSource;
-			if (_itemsMvvm != null)
+			var itemSource = ItemsMvvm;
+			if (itemSource != null)
 			{
 				foreach (var selectedRow in this.selectedRows)
 				{
 					// Items are matched by row reference; a selected row with no shown item adds
 					// null to the list.
-					var item = _itemsMvvm.OfType<ListItemViewModel>().Where(entry => entry.row == selectedRow).FirstOrDefault();
+					var item = itemSource.OfType<ListItemViewModel>().Where(entry => entry.row == selectedRow).FirstOrDefault();
 					items.Add(item);
 				}
 			}

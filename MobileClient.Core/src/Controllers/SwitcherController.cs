@@ -31,9 +31,7 @@ namespace MobileClient.Core.Controllers
                         this.ValidateActionHandler();
                         // Replacing the detail controller hides the old one before showing the new
                         // one in the target container.
-                        var controller = ArchitectureHelper.CreateSwitcherDetailController(this, p.Controller);
-
-                        this.CurrentDetailController = controller;
+                        this.CurrentDetailController = ArchitectureHelper.CreateSwitcherDetailController(this, p.Controller);
                     },
                 (c, p) => p != null); 
 

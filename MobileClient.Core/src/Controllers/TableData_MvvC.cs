@@ -43,7 +43,7 @@ namespace MobileClient.Core.Controllers
 					this.GroupedTableDataSource = null;
 				}
 				else {
-					GroupedTableRowViewModel[] result = await ApplicationManager.OSManager.Run (() => {
+					this.GroupedTableDataSource = await ApplicationManager.OSManager.Run (() => {
 						Dictionary<object, GroupedTableRowViewModel> cache = new Dictionary<object, GroupedTableRowViewModel>();
 						List<GroupedTableRowViewModel> rowViewModels = new List<GroupedTableRowViewModel>();
 						foreach (DataRow item in this.Table.Rows) {
@@ -65,7 +65,6 @@ namespace MobileClient.Core.Controllers
 						}
 						return rowViewModels.ToArray ();
 					}, ThreadType.BackgroundThread);
-					this.GroupedTableDataSource = result;
 				}
 			};
 		}

@@ -113,7 +113,7 @@ namespace MobileClient.Core.Fields
 
 		public void Edit(DataRow row)
 		{
-			var selectionListController = ((ILookupEditor)new LookupEditor(GetEditorCaption(0), FieldMapping.FieldName, this)).GetValuesController(row);
+			var selectionListController = new LookupEditor(GetEditorCaption(0), FieldMapping.FieldName, this).GetValuesController(row);
 
 			Controller.ActionHandler.ShowController(selectionListController);
 		}

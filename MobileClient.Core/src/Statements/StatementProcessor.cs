@@ -90,8 +90,7 @@ namespace MobileClient.Core.Statements
 						}
 					}
 
-					var commandText = Statement.Sql;
-					var command = new UserCommand(commandText);
+					var command = new UserCommand(Statement.Sql);
 					// Default parameters are added on top of the named and fallback values before
 					// the query runs.
 					var parameters = DefaultParameterStore.AddDefaultParameters(innerStore, Controller.AppManager);

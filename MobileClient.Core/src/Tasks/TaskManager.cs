@@ -103,7 +103,7 @@ namespace MobileClient.Core.Tasks
                 throw new ArgumentNullException("mobileTask");
             }
 
-			Task<object> executeTask = ApplicationManager.OSManager.Run<object>(async delegate
+			return ApplicationManager.OSManager.Run<object>(async delegate
 			{
 				try
 				{
@@ -124,7 +124,6 @@ namespace MobileClient.Core.Tasks
 				}
 			}, 
 			ThreadType.BackgroundThread);
-			return executeTask;
         }
 
         #endregion

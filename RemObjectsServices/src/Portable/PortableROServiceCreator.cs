@@ -88,13 +88,11 @@ namespace RemObjectsServices.Portable
 
         private ClientChannel CreateChannel(Uri uri)
         {
-            var channel = new WinInetHttpClientChannel()
+            return new WinInetHttpClientChannel()
             {
                 TargetUrl = uri.ToString(),
                 Timeout = 20 * 60 //20 Minutes
             };
-
-            return channel;
         }
     }
 }

@@ -93,8 +93,7 @@ namespace MobileClient.Core.Controllers.Layout
                         if (view != null)
                         {
                             var viewSize = view.MeasureSize(size);
-                            double width = viewSize.Width;
-                            columnSize = Math.Max(columnSize, width);
+                            columnSize = Math.Max(columnSize, viewSize.Width);
                         }
                     }
 
@@ -144,8 +143,7 @@ namespace MobileClient.Core.Controllers.Layout
                             // measure at their real width.
                             double width = columnSizes.Skip((int)field.Column).Take((int)field.Width).Sum();
                             var viewSize = view.MeasureSize(new ViewSize(width, size.Height));
-                            double height = viewSize.Height;
-                            rowSize = Math.Max(rowSize, height);
+                            rowSize = Math.Max(rowSize, viewSize.Height);
                         }
                     }
 
