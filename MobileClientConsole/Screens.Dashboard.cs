@@ -15,7 +15,7 @@ using MobileClient.Data;
 namespace MobileClientConsole
 {
 	/// <summary>
-	/// Screens of the dashboard jobs: dashboard, multi view and switcher (their containers and
+	/// Screens of dashboards and other views: dashboard, multi view and switcher (their containers and
 	/// what each shows), tile view, tile list, chart, gauge, scheduler, web view, map, switcher
 	/// button and switcher list, each with the values the controller computed.
 	/// </summary>

@@ -13,7 +13,7 @@ using MobileClient.Data.Observable;
 namespace MobileClientConsole
 {
 	/// <summary>
-	/// Screens of the navigation and list jobs: the main view's quick links, tiles and global menu;
+	/// Screens of navigation and lists: the main view's quick links, tiles and global menu;
 	/// lists in pages with sections, search and field filters; super search; table, grouped table
 	/// and cards.
 	/// </summary>

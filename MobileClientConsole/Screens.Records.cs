@@ -13,7 +13,7 @@ using MobileClient.Core.ViewModels.Editors;
 namespace MobileClientConsole
 {
 	/// <summary>
-	/// Screens of the record jobs: the fields of a detail (header and groups), a form, a tile
+	/// Screens of records: the fields of a detail (header and groups), a form, a tile
 	/// detail, the editor of one field, the lookup values and the sales stages.
 	/// </summary>
 	public static partial class Screens

@@ -288,7 +288,7 @@ public class TUserInfoRec : ComplexType {
       this.bDone = aSerializer.ReadBoolean("bDone");
       this.bTimeless = aSerializer.ReadBoolean("bTimeless");
       this.iType = aSerializer.ReadInt32("iType");
-      // dtStart and dtFinish travel as DateTime values. The shown code applies no check that
+      // dtStart and dtFinish travel as DateTime values. No check is made that
       // dtFinish is after dtStart.
       this.dtStart = aSerializer.ReadDateTime("dtStart");
       this.dtFinish = aSerializer.ReadDateTime("dtFinish");
@@ -574,7 +574,7 @@ public class TUserInfoRec : ComplexType {
       this.idGroupID = aSerializer.ReadUtf8String("idGroupID");
       this.idCodeID = aSerializer.ReadUtf8String("idCodeID");
       this.sValue = aSerializer.ReadWideString("sValue");
-      // iIconIndex and iPosNo are plain Int32 values. The shown code checks no range on them.
+      // iIconIndex and iPosNo are plain Int32 values. No range is checked on them.
       this.iIconIndex = aSerializer.ReadInt32("iIconIndex");
       this.iPosNo = aSerializer.ReadInt32("iPosNo");
       this.cuParameters = aSerializer.ReadWideString("cuParameters");

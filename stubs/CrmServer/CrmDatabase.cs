@@ -73,7 +73,7 @@ namespace CrmServer
 			}
 
 			var database = new CrmDatabase(path);
-			// The seed script, then the job seeds in the folder seed.d beside it, in name order.
+			// The seed script, then the seed scripts in the folder seed.d beside it, in name order.
 			string seedFolder = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(seedFile)), "seed.d");
 			string script = File.ReadAllText(seedFile);
 			if (Directory.Exists(seedFolder))

@@ -13,7 +13,7 @@ namespace MobileClient.Tests
     {
         /// <summary>
         /// An entry's text ends at the end of its line or before a " (" or " |" (the menu numbers
-        /// depend on the other jobs' entries, so entries are found by their text).
+        /// depend on the other seed scripts' entries, so entries are found by their text).
         /// </summary>
         private const string TextEnd = @"(?: \(| \||\r?$)";
 

@@ -6,7 +6,7 @@ using Xunit;
 namespace MobileClient.Tests
 {
     /// <summary>
-    /// End-to-end: the record jobs (detail, edit, create, delete, rights, field actions) from the
+    /// End-to-end: records (detail, edit, create, delete, rights, field actions) from the
     /// start against the stand-in server, on the deals of seed.d/40-records.sql.
     /// </summary>
     public class RecordsTests : EndToEndTest, IClassFixture<StandInServer>

@@ -144,7 +144,7 @@ namespace MobileClient.Tests
     }
 
     /// <summary>
-    /// End-to-end: the first jobs from the start against the stand-in server.
+    /// End-to-end: registering, starting and the first list from the start against the stand-in server.
     /// </summary>
     public class StartTests : EndToEndTest, IClassFixture<StandInServer>
     {

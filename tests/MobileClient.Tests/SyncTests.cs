@@ -12,7 +12,7 @@ using Xunit;
 namespace MobileClient.Tests
 {
     /// <summary>
-    /// End-to-end: the synchronisation jobs from the start against the stand-in server. Every test
+    /// End-to-end: synchronisation from the start against the stand-in server. Every test
     /// has a server of its own, since the tests change the server's data.
     /// </summary>
     public class SyncTests : EndToEndTest

@@ -21,7 +21,7 @@ namespace MobileClient.Core.Controllers
         }
         #endregion
 
-        #region Rule 4
+        #region Caption
 
         /// <summary>
         /// La caption in questo Controller è previstsa a singola linea.
