@@ -51,7 +51,7 @@ namespace MobileClientConsole
 
 			this.ui = ui;
 			this.mainThread = ui.MainThread;
-			ui.Screens = this;
+			ui.ActionHandler = this;
 		}
 
 		/// <summary>

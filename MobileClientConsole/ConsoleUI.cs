@@ -38,7 +38,7 @@ namespace MobileClientConsole
 		/// <summary>
 		/// Receives the input lines that answer no question.
 		/// </summary>
-		public ConsoleActionHandler Screens { get; set; }
+		public ConsoleActionHandler ActionHandler { get; set; }
 
 		public void WriteLine(string text)
 		{
@@ -77,8 +77,8 @@ namespace MobileClientConsole
 
 			if (answer != null)
 				answer(line);
-			else if (Screens != null)
-				Screens.HandleInput(line);
+			else if (ActionHandler != null)
+				ActionHandler.HandleInput(line);
 		}
 
 		/// <summary>

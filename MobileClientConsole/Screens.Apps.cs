@@ -22,7 +22,7 @@ namespace MobileClientConsole
 				}
 				// The setting tells no one of its change: an empty input prints the screen again.
 				controller.SettingShowAppOverview = on;
-				ConsoleUI.Current.Screens.HandleInput("");
+				ConsoleUI.Current.ActionHandler.HandleInput("");
 			}));
 		}
 	}

@@ -43,8 +43,8 @@ namespace MobileClientConsole
 		private static void RequestRepaint()
 		{
 			var ui = ConsoleUI.Current;
-			if (ui != null && ui.Screens != null)
-				ui.Screens.RequestRepaint();
+			if (ui != null && ui.ActionHandler != null)
+				ui.ActionHandler.RequestRepaint();
 		}
 
 		private static ScreenCommand Word(Controller controller, string word, Action action)

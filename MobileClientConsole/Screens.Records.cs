@@ -329,7 +329,7 @@ namespace MobileClientConsole
 						return;
 					}
 					item.Number = number;
-					ConsoleUI.Current.Screens.RequestRepaint();
+					ConsoleUI.Current.ActionHandler.RequestRepaint();
 				}));
 			}
 			screen.Commands.Add(new ScreenCommand { Word = "savechanges", Command = controller.SaveChangesCommand });
@@ -348,7 +348,7 @@ namespace MobileClientConsole
 				if (part != null)
 				{
 					controller.SetControllerEnabled(part, !controller.GetControllerEnabled(part));
-					ConsoleUI.Current.Screens.RequestRepaint();
+					ConsoleUI.Current.ActionHandler.RequestRepaint();
 				}
 				var field = value as Field;
 				if (field != null)
