@@ -392,7 +392,8 @@ namespace MobileClient.Core
 		{
 			// The merge is deferred until the controller has loaded its data, because the target
 			// row does not exist yet when the statement runs. Only the first result row is used,
-			// and any failure is reported instead of thrown.
+			// each result is merged on the next load only, and any failure is reported instead of
+			// thrown.
 			List<DataTable> pending;
 			bool subscribed = pendingMerges.TryGetValue(dataController, out pending);
 			if (!subscribed)
