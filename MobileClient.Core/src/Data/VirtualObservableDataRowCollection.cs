@@ -110,8 +110,10 @@ namespace MobileClient.Core.Data
 					}
 					stopWatch.Stop();
 				}
-				catch (Exception)
-				{ }
+				catch (Exception ex)
+				{
+					controller.AppManager.ErrorService.HandleException(ex, true);
+				}
 			}, false);
 		}
 
