@@ -176,7 +176,7 @@ namespace MobileClient.Core.Controllers
                 throw;
             }
 
-            String fileshareRoot = ApplicationManager.OSManager.GetAppPath(ApplicationManager.Current.Application, ApplicationPath.Fileshare);
+            String fileshareRoot = OfflineDirectory;
 
             try
             {
