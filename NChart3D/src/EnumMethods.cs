@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartDataSmoother']"
-	[Register ("com/fenlemex/NChart/NChartDataSmoother", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartDataSmoother']"
+	[Register ("com/nulana/NChart/NChartDataSmoother", DoNotGenerateAcw=true)]
 	internal class NChartDataSmootherInvoker : global::NChart3D_Android.NChartDataSmoother {
 
 		/// <summary>

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android {
 
-	// Metadata.xml XPath enum reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartCrosshairTooltipPosition']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCrosshairTooltipPosition", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath enum reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartCrosshairTooltipPosition']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCrosshairTooltipPosition", DoNotGenerateAcw=true)]
 	public sealed class NChartCrosshairTooltipPosition : global::Java.Lang.Enum {
 
 
@@ -13,12 +13,12 @@ namespace NChart3D_Android {
 		/// </summary>
 		static IntPtr ByMax_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartCrosshairTooltipPosition']/field[@name='ByMax']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartCrosshairTooltipPosition']/field[@name='ByMax']"
 		[global::Android.Runtime.Register ("ByMax")]
 		public static global::NChart3D_Android.NChartCrosshairTooltipPosition ByMax {
 			get {
 				if (ByMax_jfieldId == IntPtr.Zero)
-					ByMax_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ByMax", "Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;");
+					ByMax_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ByMax", "Lcom/nulana/NChart/NChartCrosshairTooltipPosition;");
 				// TransferLocalRef hands the local reference from GetStaticObjectField to the
 				// returned wrapper, so no DeleteLocalRef follows here.
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshairTooltipPosition> (JNIEnv.GetStaticObjectField (class_ref, ByMax_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -27,12 +27,12 @@ namespace NChart3D_Android {
 
 		static IntPtr ByMin_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartCrosshairTooltipPosition']/field[@name='ByMin']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartCrosshairTooltipPosition']/field[@name='ByMin']"
 		[global::Android.Runtime.Register ("ByMin")]
 		public static global::NChart3D_Android.NChartCrosshairTooltipPosition ByMin {
 			get {
 				if (ByMin_jfieldId == IntPtr.Zero)
-					ByMin_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ByMin", "Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;");
+					ByMin_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ByMin", "Lcom/nulana/NChart/NChartCrosshairTooltipPosition;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshairTooltipPosition> (JNIEnv.GetStaticObjectField (class_ref, ByMin_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -42,7 +42,7 @@ namespace NChart3D_Android {
 		get {
 			// FindClass fills java_class_handle on the first call and returns the cached handle
 			// afterwards.
-			return JNIEnv.FindClass ("com/fenlemex/NChart/NChartCrosshairTooltipPosition", ref java_class_handle);
+			return JNIEnv.FindClass ("com/nulana/NChart/NChartCrosshairTooltipPosition", ref java_class_handle);
 		}
 	}
 
@@ -62,12 +62,12 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartCrosshairTooltipPosition']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartCrosshairTooltipPosition']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartCrosshairTooltipPosition;", "")]
 		public static unsafe global::NChart3D_Android.NChartCrosshairTooltipPosition ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartCrosshairTooltipPosition;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				// One JValue slot, matching the single String parameter in the method signature.
@@ -83,12 +83,12 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartCrosshairTooltipPosition']/method[@name='values' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("values", "()[Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartCrosshairTooltipPosition']/method[@name='values' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("values", "()[Lcom/nulana/NChart/NChartCrosshairTooltipPosition;", "")]
 		public static global::NChart3D_Android.NChartCrosshairTooltipPosition[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartCrosshairTooltipPosition;");
 			// GetArray builds a new managed array on each call and takes ownership of the returned
 			// local reference.
 			return (global::NChart3D_Android.NChartCrosshairTooltipPosition[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartCrosshairTooltipPosition));

@@ -9,14 +9,14 @@ namespace NChart3D_Android
 	/// Invoker that lets managed code call a Java object implementing the legend delegate
 	/// interface; DoNotGenerateAcw means no Java wrapper class is generated for it.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartLegendDelegate", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartLegendDelegate", DoNotGenerateAcw=true)]
 	internal class INChartLegendDelegateInvoker : global::Java.Lang.Object, global::NChart3D_Android.INChartLegendDelegate {
 		
 		/// <summary>
 		/// Interface class ref kept for the object's lifetime, used only by Validate's instance
 		/// check.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/fenlemex/NChart/NChartLegendDelegate");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/nulana/NChart/NChartLegendDelegate");
 
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
@@ -39,7 +39,7 @@ namespace NChart3D_Android
 			// constructor takes ownership of them.
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.fenlemex.NChart.NChartLegendDelegate"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.nulana.NChart.NChartLegendDelegate"));
 			return handle;
 		}
 
@@ -63,18 +63,18 @@ namespace NChart3D_Android
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 			
-		static Delegate cb_seriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_;
+		static Delegate cb_seriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_;
 		#pragma warning disable 0169
-		static Delegate GetSeriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_Handler ()
+		static Delegate GetSeriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_Handler ()
 		{
 			// The delegate is created once and cached so it stays reachable while Java holds the
 			// native callback.
-			if (cb_seriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_ == null)
-				cb_seriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_SeriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_);
-			return cb_seriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_;
+			if (cb_seriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_ == null)
+				cb_seriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_SeriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_);
+			return cb_seriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_;
 		}
 
-		static void n_SeriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series, IntPtr native_legend)
+		static void n_SeriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series, IntPtr native_legend)
 		{
 			// DoNotTransfer: Java still owns these references, so the wrappers must not release
 			// them.
@@ -85,16 +85,16 @@ namespace NChart3D_Android
 		}
 		#pragma warning restore 0169
 
-		IntPtr id_seriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_;
+		IntPtr id_seriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_;
 		public unsafe void SeriesClicked (global::NChart3D_Android.NChartSeries series, global::NChart3D_Android.NChartLegend legend)
 		{
 			// Method ID is looked up lazily on first call and then reused.
-			if (id_seriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_ == IntPtr.Zero)
-				id_seriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_ = JNIEnv.GetMethodID (class_ref, "seriesClicked", "(Lcom/fenlemex/NChart/NChartSeries;Lcom/fenlemex/NChart/NChartLegend;)V");
+			if (id_seriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_ == IntPtr.Zero)
+				id_seriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_ = JNIEnv.GetMethodID (class_ref, "seriesClicked", "(Lcom/nulana/NChart/NChartSeries;Lcom/nulana/NChart/NChartLegend;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (series);
 			__args [1] = new JValue (legend);
-			JNIEnv.CallVoidMethod  (Handle, id_seriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_seriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_, __args);
 		}
 
 	}

@@ -9,14 +9,14 @@ namespace NChart3D_Android
     /// managed implementation. DoNotGenerateAcw=true means no Java-side class is produced for this
     /// type, because it only wraps Java objects that already exist.
     /// </summary>
-    [global::Android.Runtime.Register ("com/fenlemex/NChart/NChartValueAxisDataSource", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register ("com/nulana/NChart/NChartValueAxisDataSource", DoNotGenerateAcw=true)]
     internal class INChartValueAxisDataSourceInvoker : global::Java.Lang.Object, global::NChart3D_Android.INChartValueAxisDataSource
     {
         /// <summary>
         /// Class of the interface itself, looked up once per type. It is used only by Validate to
         /// check handles, and it is never released here.
         /// </summary>
-        static readonly IntPtr java_class_ref = JNIEnv.FindClass ("com/fenlemex/NChart/NChartValueAxisDataSource");
+        static readonly IntPtr java_class_ref = JNIEnv.FindClass ("com/nulana/NChart/NChartValueAxisDataSource");
 
         /// <summary>
         /// Runtime class of the wrapped object, not of the interface. Every method ID below is
@@ -56,7 +56,7 @@ namespace NChart3D_Android
         {
             if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
                 throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-                        JNIEnv.GetClassNameFromInstance (handle), "com.fenlemex.NChart.NChartValueAxisDataSource"));
+                        JNIEnv.GetClassNameFromInstance (handle), "com.nulana.NChart.NChartValueAxisDataSource"));
             return handle;
         }
 
@@ -95,17 +95,17 @@ namespace NChart3D_Android
         /// wraps the callback so that managed exceptions are handled by the runtime instead of
         /// unwinding straight into Java.
         /// </summary>
-        static Delegate cb_dateStep_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_dateStep_Lcom_nulana_NChart_NChartValueAxis_;
 
         /// <summary>
         /// Created on first request and reused after that. The check is not locked, so two threads
         /// may each create a delegate, and the last one stored is kept.
         /// </summary>
-        static Delegate GetDateStep_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetDateStep_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_dateStep_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_dateStep_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_DateStep_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_dateStep_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_dateStep_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_dateStep_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_DateStep_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_dateStep_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace NChart3D_Android
         /// leaves them for Java to release. The managed result goes back as a new local reference.
         /// A null result becomes a zero handle, which Java reads as null.
         /// </summary>
-        static IntPtr n_DateStep_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
+        static IntPtr n_DateStep_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -126,38 +126,38 @@ namespace NChart3D_Android
         /// The method ID is cached per instance and resolved lazily against class_ref. It stays
         /// zero until the first call.
         /// </summary>
-        IntPtr id_dateStep_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_dateStep_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe global::Java.Lang.Number DateStep (global::NChart3D_Android.NChartValueAxis axis)
         {
             // The signature string must match the Java method exactly. In
-            // "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/Number;", the part in parentheses
+            // "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/lang/Number;", the part in parentheses
             // is the one object parameter, and the part after ')' is the return type.
-            if (id_dateStep_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_dateStep_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "dateStep", "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/Number;");
+            if (id_dateStep_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_dateStep_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "dateStep", "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/lang/Number;");
             // The argument block lives on the stack only for this call. Its length and order must
             // match the parameter list in the signature.
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (axis);
             // TransferLocalRef hands the returned local reference to the wrapper, which deletes it
             // once it is no longer needed. A null return from Java gives a null Number.
-            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_dateStep_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_dateStep_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_dateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_dateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetDateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetDateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_dateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_dateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, double, IntPtr, IntPtr>) n_DateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_dateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_dateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_dateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, double, IntPtr, IntPtr>) n_DateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_);
+            return cb_dateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_;
         }
 
         /// <summary>
         /// tickInterval arrives as a plain double, not a handle, so unlike date and axis it needs
         /// no lookup.
         /// </summary>
-        static IntPtr n_DateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_date, double tickInterval, IntPtr native_axis)
+        static IntPtr n_DateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_date, double tickInterval, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Util.Date date = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (native_date, JniHandleOwnership.DoNotTransfer);
@@ -168,11 +168,11 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_dateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_dateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_;
         public unsafe string DateToString (global::Java.Util.Date date, double tickInterval, global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_dateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_dateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "dateToString", "(Ljava/util/Date;DLcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/String;");
+            if (id_dateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_dateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "dateToString", "(Ljava/util/Date;DLcom/nulana/NChart/NChartValueAxis;)Ljava/lang/String;");
             // Three slots, filled in signature order. Swapping date and tickInterval would pass a
             // double where Java expects an object.
             JValue* __args = stackalloc JValue [3];
@@ -181,20 +181,20 @@ namespace NChart3D_Android
             __args [2] = new JValue (axis);
             // The returned Java string is copied into a managed string, and its local reference is
             // released through TransferLocalRef.
-            string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_dateToString_Ljava_util_Date_DLcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_dateToString_Ljava_util_Date_DLcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_doubleToString_DLcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_doubleToString_DLcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetDoubleToString_DLcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetDoubleToString_DLcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_doubleToString_DLcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_doubleToString_DLcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, double, IntPtr, IntPtr>) n_DoubleToString_DLcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_doubleToString_DLcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_doubleToString_DLcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_doubleToString_DLcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, double, IntPtr, IntPtr>) n_DoubleToString_DLcom_nulana_NChart_NChartValueAxis_);
+            return cb_doubleToString_DLcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_DoubleToString_DLcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, double value, IntPtr native_axis)
+        static IntPtr n_DoubleToString_DLcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, double value, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -202,32 +202,32 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_doubleToString_DLcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_doubleToString_DLcom_nulana_NChart_NChartValueAxis_;
         public unsafe string DoubleToString (double value, global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_doubleToString_DLcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_doubleToString_DLcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "doubleToString", "(DLcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/String;");
+            if (id_doubleToString_DLcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_doubleToString_DLcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "doubleToString", "(DLcom/nulana/NChart/NChartValueAxis;)Ljava/lang/String;");
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (value);
             __args [1] = new JValue (axis);
-            string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_doubleToString_DLcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_doubleToString_DLcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_extraTicks_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_extraTicks_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetExtraTicks_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetExtraTicks_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_extraTicks_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_extraTicks_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ExtraTicks_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_extraTicks_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_extraTicks_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_extraTicks_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ExtraTicks_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_extraTicks_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
         /// <summary>
         /// This has the same shape as the other single-axis callbacks, but its parameter keeps the
         /// name p0 throughout.
         /// </summary>
-        static IntPtr n_ExtraTicks_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static IntPtr n_ExtraTicks_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis p0 = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -237,30 +237,30 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_extraTicks_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_extraTicks_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe string[] ExtraTicks (global::NChart3D_Android.NChartValueAxis p0)
         {
-            if (id_extraTicks_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_extraTicks_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "extraTicks", "(Lcom/fenlemex/NChart/NChartValueAxis;)[Ljava/lang/String;");
+            if (id_extraTicks_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_extraTicks_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "extraTicks", "(Lcom/nulana/NChart/NChartValueAxis;)[Ljava/lang/String;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
             // GetArray copies the Java array element by element into a new managed array. The
             // element type given here must be string for the cast to string[] to hold. After the
             // copy, later changes on either side do not reach the other.
-            string[] __ret = (string[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_extraTicks_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef, typeof (string));
+            string[] __ret = (string[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_extraTicks_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef, typeof (string));
             return __ret;
         }
 
-        static Delegate cb_length_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_length_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetLength_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetLength_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_length_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_length_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Length_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_length_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_length_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_length_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Length_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_length_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_Length_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
+        static IntPtr n_Length_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -270,27 +270,27 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_length_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_length_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe global::Java.Lang.Number Length (global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_length_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_length_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "length", "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/Number;");
+            if (id_length_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_length_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "length", "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/lang/Number;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (axis);
-            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_length_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_length_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_max_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_max_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetMax_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetMax_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_max_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_max_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Max_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_max_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_max_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_max_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Max_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_max_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_Max_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
+        static IntPtr n_Max_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -298,27 +298,27 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_max_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_max_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe global::Java.Lang.Number Max (global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_max_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_max_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "max", "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/Number;");
+            if (id_max_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_max_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "max", "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/lang/Number;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (axis);
-            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_max_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_max_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_maxDate_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_maxDate_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetMaxDate_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetMaxDate_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_maxDate_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_maxDate_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_MaxDate_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_maxDate_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_maxDate_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_maxDate_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_MaxDate_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_maxDate_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_MaxDate_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
+        static IntPtr n_MaxDate_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -328,29 +328,29 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_maxDate_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_maxDate_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe global::Java.Util.Date MaxDate (global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_maxDate_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_maxDate_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "maxDate", "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/util/Date;");
+            if (id_maxDate_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_maxDate_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "maxDate", "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/util/Date;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (axis);
             // The Date is wrapped, not copied. Changes made through the returned object are
             // visible to any Java code holding the same reference.
-            global::Java.Util.Date __ret = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_maxDate_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            global::Java.Util.Date __ret = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_maxDate_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_min_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_min_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetMin_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetMin_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_min_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_min_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Min_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_min_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_min_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_min_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Min_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_min_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_Min_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
+        static IntPtr n_Min_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -358,27 +358,27 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_min_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_min_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe global::Java.Lang.Number Min (global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_min_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_min_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "min", "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/Number;");
+            if (id_min_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_min_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "min", "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/lang/Number;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (axis);
-            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_min_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_min_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_minDate_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_minDate_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetMinDate_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetMinDate_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_minDate_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_minDate_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_MinDate_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_minDate_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_minDate_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_minDate_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_MinDate_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_minDate_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_MinDate_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
+        static IntPtr n_MinDate_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -386,27 +386,27 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_minDate_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_minDate_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe global::Java.Util.Date MinDate (global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_minDate_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_minDate_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "minDate", "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/util/Date;");
+            if (id_minDate_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_minDate_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "minDate", "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/util/Date;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (axis);
-            global::Java.Util.Date __ret = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_minDate_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            global::Java.Util.Date __ret = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_minDate_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_name_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_name_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetName_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetName_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_name_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_name_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Name_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_name_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_name_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_name_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Name_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_name_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_Name_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
+        static IntPtr n_Name_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -415,27 +415,27 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_name_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_name_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe string Name (global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_name_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_name_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "name", "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/String;");
+            if (id_name_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_name_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "name", "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/lang/String;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (axis);
-            string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_name_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_name_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_step_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_step_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetStep_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetStep_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_step_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_step_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Step_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_step_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_step_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_step_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Step_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_step_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_Step_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
+        static IntPtr n_Step_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_axis)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis axis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_axis, JniHandleOwnership.DoNotTransfer);
@@ -443,27 +443,27 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_step_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_step_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe global::Java.Lang.Number Step (global::NChart3D_Android.NChartValueAxis axis)
         {
-            if (id_step_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_step_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "step", "(Lcom/fenlemex/NChart/NChartValueAxis;)Ljava/lang/Number;");
+            if (id_step_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_step_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "step", "(Lcom/nulana/NChart/NChartValueAxis;)Ljava/lang/Number;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (axis);
-            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_step_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            global::Java.Lang.Number __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Number> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_step_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef);
             return __ret;
         }
 
-        static Delegate cb_ticks_Lcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_ticks_Lcom_nulana_NChart_NChartValueAxis_;
 
-        static Delegate GetTicks_Lcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetTicks_Lcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_ticks_Lcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_ticks_Lcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Ticks_Lcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_ticks_Lcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_ticks_Lcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_ticks_Lcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Ticks_Lcom_nulana_NChart_NChartValueAxis_);
+            return cb_ticks_Lcom_nulana_NChart_NChartValueAxis_;
         }
 
-        static IntPtr n_Ticks_Lcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static IntPtr n_Ticks_Lcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             global::NChart3D_Android.INChartValueAxisDataSource __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::NChart3D_Android.NChartValueAxis p0 = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -473,16 +473,16 @@ namespace NChart3D_Android
             return __ret;
         }
 
-        IntPtr id_ticks_Lcom_fenlemex_NChart_NChartValueAxis_;
+        IntPtr id_ticks_Lcom_nulana_NChart_NChartValueAxis_;
         public unsafe string[] Ticks (global::NChart3D_Android.NChartValueAxis p0)
         {
-            if (id_ticks_Lcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_ticks_Lcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "ticks", "(Lcom/fenlemex/NChart/NChartValueAxis;)[Ljava/lang/String;");
+            if (id_ticks_Lcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_ticks_Lcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "ticks", "(Lcom/nulana/NChart/NChartValueAxis;)[Ljava/lang/String;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
             // Each call to Ticks makes a fresh managed copy of the Java array. Callers that need
             // the ticks repeatedly should keep the result rather than call again.
-            string[] __ret = (string[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ticks_Lcom_fenlemex_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef, typeof (string));
+            string[] __ret = (string[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ticks_Lcom_nulana_NChart_NChartValueAxis_, __args), JniHandleOwnership.TransferLocalRef, typeof (string));
             return __ret;
         }
 

@@ -5,7 +5,7 @@ using Java.Lang;
 using Java.Interop;
 namespace NChart3D_Android
 {
-    [global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartValueAxisDelegate", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartValueAxisDelegate", DoNotGenerateAcw=true)]
     internal class INChartValueAxisDelegateInvoker : Java.Lang.Object, INChartValueAxisDelegate {
         IntPtr class_ref;
         protected override IntPtr ThresholdClass {
@@ -25,7 +25,7 @@ namespace NChart3D_Android
         {
             if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
                 throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-                        JNIEnv.GetClassNameFromInstance (handle), "com.fenlemex.NChart.NChartValueAxisDelegate"));
+                        JNIEnv.GetClassNameFromInstance (handle), "com.nulana.NChart.NChartValueAxisDelegate"));
             return handle;
         }
 
@@ -52,24 +52,24 @@ namespace NChart3D_Android
             JNIEnv.DeleteLocalRef (local_ref);
         }
 
-        static Delegate cb_tickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_;
-        IntPtr id_tickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_;
+        static Delegate cb_tickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_;
+        IntPtr id_tickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_;
         /// <summary>
         /// The marshalling delegate is built lazily once and shared, keeping it alive for the
         /// native side to call.
         /// </summary>
-        static Delegate GetTickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_Handler ()
+        static Delegate GetTickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_Handler ()
         {
-            if (cb_tickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_ == null)
-                cb_tickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, double, IntPtr>) n_TickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_);
-            return cb_tickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_;
+            if (cb_tickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_ == null)
+                cb_tickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, double, IntPtr>) n_TickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_);
+            return cb_tickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_;
         }
 
         /// <summary>
         /// Called from Java with borrowed references, so every wrap uses DoNotTransfer and the
         /// handles stay owned by the caller.
         /// </summary>
-        static void n_TickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_text, double value, IntPtr native_axis)
+        static void n_TickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_ (IntPtr jnienv, IntPtr native__this, IntPtr native_text, double value, IntPtr native_axis)
         {
             var __this = global::Java.Lang.Object.GetObject<NChart3D_Android.INChartValueAxisDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var text = JNIEnv.GetString (native_text, JniHandleOwnership.DoNotTransfer);
@@ -81,8 +81,8 @@ namespace NChart3D_Android
         {
             // The method ID is looked up once per invoker against this instance's class and
             // cached; the field is per instance because class_ref is.
-            if (id_tickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_ == IntPtr.Zero)
-                id_tickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "tickTapped", "(Ljava/lang/String;DLcom/fenlemex/NChart/NChartValueAxis;)V");
+            if (id_tickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_ == IntPtr.Zero)
+                id_tickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_ = JNIEnv.GetMethodID (class_ref, "tickTapped", "(Ljava/lang/String;DLcom/nulana/NChart/NChartValueAxis;)V");
             // The Java string is a local reference created here, so it is deleted after the call;
             // skipping that leaks one local ref per tap while the thread stays in managed code.
             IntPtr native_text = JNIEnv.NewString (text);
@@ -90,14 +90,14 @@ namespace NChart3D_Android
             __args [0] = new JValue (native_text);
             __args [1] = new JValue (value);
             __args [2] = new JValue (axis);
-            JNIEnv.CallVoidMethod  (Handle, id_tickTapped_Ljava_lang_String_DLcom_fenlemex_NChart_NChartValueAxis_, __args);
+            JNIEnv.CallVoidMethod  (Handle, id_tickTapped_Ljava_lang_String_DLcom_nulana_NChart_NChartValueAxis_, __args);
             JNIEnv.DeleteLocalRef (native_text);
         }
 
         /// <summary>
         /// Resolved once when the type loads; Validate checks every incoming handle against it.
         /// </summary>
-        static IntPtr java_class_ref = JNIEnv.FindClass ("com/fenlemex/NChart/NChartValueAxisDelegate");
+        static IntPtr java_class_ref = JNIEnv.FindClass ("com/nulana/NChart/NChartValueAxisDelegate");
 
     }
 }

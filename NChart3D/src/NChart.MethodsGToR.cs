@@ -9,15 +9,15 @@ using Java.Lang;
 namespace NChart3D_Android {
 	public partial class NChart : global::Java.Lang.Object {
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getStaticLines' and count(parameter)=0]"
-		[Register ("getStaticLines", "()[Lcom/fenlemex/NChart/NChartStaticLine;", "GetGetStaticLinesHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getStaticLines' and count(parameter)=0]"
+		[Register ("getStaticLines", "()[Lcom/nulana/NChart/NChartStaticLine;", "GetGetStaticLinesHandler")]
 		public virtual global::NChart3D_Android.NChartStaticLine[] GetStaticLines ()
 		{
 			// The method ID is looked up once and kept in a static. Two threads racing here each
 			// store the same ID, so the unguarded write does no harm. The ID stays usable only
 			// while class_ref refers to a loaded class.
 			if (id_getStaticLines == IntPtr.Zero)
-				id_getStaticLines = JNIEnv.GetMethodID (class_ref, "getStaticLines", "()[Lcom/fenlemex/NChart/NChartStaticLine;");
+				id_getStaticLines = JNIEnv.GetMethodID (class_ref, "getStaticLines", "()[Lcom/nulana/NChart/NChartStaticLine;");
 			// When the runtime type is exactly the bound type, a plain virtual call is enough. A
 			// managed subclass is backed by a Java class whose overrides call back into managed
 			// code, so a virtual call from a subclass would land in that override and recurse. The
@@ -27,10 +27,10 @@ namespace NChart3D_Android {
 			if (GetType () == ThresholdType)
 				return (global::NChart3D_Android.NChartStaticLine[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getStaticLines), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartStaticLine));
 			else
-				return (global::NChart3D_Android.NChartStaticLine[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStaticLines", "()[Lcom/fenlemex/NChart/NChartStaticLine;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartStaticLine));
+				return (global::NChart3D_Android.NChartStaticLine[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStaticLines", "()[Lcom/nulana/NChart/NChartStaticLine;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartStaticLine));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='initNativeLibrary' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='initNativeLibrary' and count(parameter)=0]"
 		[Register ("initNativeLibrary", "()V", "")]
 		public static void InitNativeLibrary ()
 		{
@@ -48,13 +48,13 @@ namespace NChart3D_Android {
 		/// field, so the function pointer handed to JNI stays reachable and is not collected while
 		/// Java may still call it.
 		/// </summary>
-		static global::System.Delegate GetPerformScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_Handler ()
+		static global::System.Delegate GetPerformScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_Handler ()
 		{
 			// CreateDelegate wraps the callback so that a managed exception is passed back to Java
 			// rather than unwinding through the native JNI frame.
-			if (cb_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_ == null)
-				cb_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr, IntPtr, float, float, IntPtr> (n_PerformScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_));
-			return cb_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_;
+			if (cb_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_ == null)
+				cb_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr, IntPtr, float, float, IntPtr> (n_PerformScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_));
+			return cb_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_;
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace NChart3D_Android {
 		/// follow the JNI signature in order and type (PointF, PointF, float, float,
 		/// NChartEventPhase), or the arguments arrive scrambled.
 		/// </summary>
-		static void n_PerformScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_location, IntPtr native_direction, float scale, float velocity, IntPtr native_phase)
+		static void n_PerformScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_location, IntPtr native_direction, float scale, float velocity, IntPtr native_phase)
 		{
 			// DoNotTransfer is used because these are local references owned by the callback's JNI
 			// frame. Java frees them when the call returns, so the wrappers must not release them
@@ -77,12 +77,12 @@ namespace NChart3D_Android {
 			__this.PerformScale (location, direction, scale, velocity, phase);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='performScale' and count(parameter)=5 and parameter[1][@type='android.graphics.PointF'] and parameter[2][@type='android.graphics.PointF'] and parameter[3][@type='float'] and parameter[4][@type='float'] and parameter[5][@type='com.fenlemex.NChart.NChartEventPhase']]"
-		[Register ("performScale", "(Landroid/graphics/PointF;Landroid/graphics/PointF;FFLcom/fenlemex/NChart/NChartEventPhase;)V", "GetPerformScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='performScale' and count(parameter)=5 and parameter[1][@type='android.graphics.PointF'] and parameter[2][@type='android.graphics.PointF'] and parameter[3][@type='float'] and parameter[4][@type='float'] and parameter[5][@type='com.nulana.NChart.NChartEventPhase']]"
+		[Register ("performScale", "(Landroid/graphics/PointF;Landroid/graphics/PointF;FFLcom/nulana/NChart/NChartEventPhase;)V", "GetPerformScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_Handler")]
 		public virtual unsafe void PerformScale (global::Android.Graphics.PointF location, global::Android.Graphics.PointF direction, float scale, float velocity, global::NChart3D_Android.NChartEventPhase phase)
 		{
-			if (id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_ == IntPtr.Zero)
-				id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_ = JNIEnv.GetMethodID (class_ref, "performScale", "(Landroid/graphics/PointF;Landroid/graphics/PointF;FFLcom/fenlemex/NChart/NChartEventPhase;)V");
+			if (id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_ == IntPtr.Zero)
+				id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_ = JNIEnv.GetMethodID (class_ref, "performScale", "(Landroid/graphics/PointF;Landroid/graphics/PointF;FFLcom/nulana/NChart/NChartEventPhase;)V");
 			// The argument block lives on the stack for this call only. Slot order must follow the
 			// JNI signature: 0 and 1 are the PointF values, 2 is the scale, 3 is the velocity and
 			// 4 is the phase.
@@ -93,7 +93,7 @@ namespace NChart3D_Android {
 			__args [3] = new JValue (velocity);
 			__args [4] = new JValue (phase);
 			if (GetType () == ThresholdType) {
-				JNIEnv.CallVoidMethod (Handle, id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_, __args);
 				GC.KeepAlive (location);
 				GC.KeepAlive (direction);
 				GC.KeepAlive (phase);
@@ -101,7 +101,7 @@ namespace NChart3D_Android {
 			}
 			// This ID belongs to ThresholdClass, not class_ref, so the static cache does not apply
 			// to it, and it is looked up on every call.
-			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performScale", "(Landroid/graphics/PointF;Landroid/graphics/PointF;FFLcom/fenlemex/NChart/NChartEventPhase;)V"), __args);
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performScale", "(Landroid/graphics/PointF;Landroid/graphics/PointF;FFLcom/nulana/NChart/NChartEventPhase;)V"), __args);
 			// These calls keep the argument wrappers, and the Java references behind them, alive
 			// until the nonvirtual native call has finished reading them.
 			GC.KeepAlive (location);
@@ -113,18 +113,18 @@ namespace NChart3D_Android {
 		/// This is the same handler pattern as for the scale gesture, but the delegate carries an
 		/// int touch count between the three points and the phase.
 		/// </summary>
-		static global::System.Delegate GetPerformScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_Handler ()
+		static global::System.Delegate GetPerformScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_Handler ()
 		{
-			if (cb_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_ == null)
-				cb_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, int, IntPtr> (n_PerformScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_));
-			return cb_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_;
+			if (cb_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_ == null)
+				cb_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, int, IntPtr> (n_PerformScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_));
+			return cb_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_;
 		}
 
 		/// <summary>
 		/// touchesCount arrives as a JNI int and needs no wrapper. Only the reference arguments go
 		/// through GetObject.
 		/// </summary>
-		static void n_PerformScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_location, IntPtr native_translation, IntPtr native_velocity, int touchesCount, IntPtr native_phase)
+		static void n_PerformScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_location, IntPtr native_translation, IntPtr native_velocity, int touchesCount, IntPtr native_phase)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.PointF location = global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (native_location, JniHandleOwnership.DoNotTransfer);
@@ -134,12 +134,12 @@ namespace NChart3D_Android {
 			__this.PerformScroll (location, translation, velocity, touchesCount, phase);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='performScroll' and count(parameter)=5 and parameter[1][@type='android.graphics.PointF'] and parameter[2][@type='android.graphics.PointF'] and parameter[3][@type='android.graphics.PointF'] and parameter[4][@type='int'] and parameter[5][@type='com.fenlemex.NChart.NChartEventPhase']]"
-		[Register ("performScroll", "(Landroid/graphics/PointF;Landroid/graphics/PointF;Landroid/graphics/PointF;ILcom/fenlemex/NChart/NChartEventPhase;)V", "GetPerformScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='performScroll' and count(parameter)=5 and parameter[1][@type='android.graphics.PointF'] and parameter[2][@type='android.graphics.PointF'] and parameter[3][@type='android.graphics.PointF'] and parameter[4][@type='int'] and parameter[5][@type='com.nulana.NChart.NChartEventPhase']]"
+		[Register ("performScroll", "(Landroid/graphics/PointF;Landroid/graphics/PointF;Landroid/graphics/PointF;ILcom/nulana/NChart/NChartEventPhase;)V", "GetPerformScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_Handler")]
 		public virtual unsafe void PerformScroll (global::Android.Graphics.PointF location, global::Android.Graphics.PointF translation, global::Android.Graphics.PointF velocity, int touchesCount, global::NChart3D_Android.NChartEventPhase phase)
 		{
-			if (id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_ == IntPtr.Zero)
-				id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_ = JNIEnv.GetMethodID (class_ref, "performScroll", "(Landroid/graphics/PointF;Landroid/graphics/PointF;Landroid/graphics/PointF;ILcom/fenlemex/NChart/NChartEventPhase;)V");
+			if (id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_ == IntPtr.Zero)
+				id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_ = JNIEnv.GetMethodID (class_ref, "performScroll", "(Landroid/graphics/PointF;Landroid/graphics/PointF;Landroid/graphics/PointF;ILcom/nulana/NChart/NChartEventPhase;)V");
 			// Slots 0 to 2 hold the location, translation and velocity points, slot 3 holds the
 			// touch count and slot 4 holds the phase, matching the JNI signature.
 			JValue* __args = stackalloc JValue [5];
@@ -149,14 +149,14 @@ namespace NChart3D_Android {
 			__args [3] = new JValue (touchesCount);
 			__args [4] = new JValue (phase);
 			if (GetType () == ThresholdType) {
-				JNIEnv.CallVoidMethod (Handle, id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_, __args);
 				GC.KeepAlive (location);
 				GC.KeepAlive (translation);
 				GC.KeepAlive (velocity);
 				GC.KeepAlive (phase);
 				return;
 			}
-			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performScroll", "(Landroid/graphics/PointF;Landroid/graphics/PointF;Landroid/graphics/PointF;ILcom/fenlemex/NChart/NChartEventPhase;)V"), __args);
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "performScroll", "(Landroid/graphics/PointF;Landroid/graphics/PointF;Landroid/graphics/PointF;ILcom/nulana/NChart/NChartEventPhase;)V"), __args);
 			// Only the reference arguments need KeepAlive; the int has no Java object behind it.
 			GC.KeepAlive (location);
 			GC.KeepAlive (translation);
@@ -180,7 +180,7 @@ namespace NChart3D_Android {
 			__this.PlayTransition (duration, reverse);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='playTransition' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='playTransition' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='boolean']]"
 		[Register ("playTransition", "(FZ)V", "GetPlayTransition_FZHandler")]
 		public virtual unsafe void PlayTransition (float duration, bool reverse)
 		{
@@ -216,7 +216,7 @@ namespace NChart3D_Android {
 			__this.RebuildSeries ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='rebuildSeries' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='rebuildSeries' and count(parameter)=0]"
 		[Register ("rebuildSeries", "()V", "GetRebuildSeriesHandler")]
 		public virtual void RebuildSeries ()
 		{
@@ -243,7 +243,7 @@ namespace NChart3D_Android {
 			__this.Relayout ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='relayout' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='relayout' and count(parameter)=0]"
 		[Register ("relayout", "()V", "GetRelayoutHandler")]
 		public virtual void Relayout ()
 		{
@@ -272,7 +272,7 @@ namespace NChart3D_Android {
 			__this.RemoveAllScaleLegends ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='removeAllScaleLegends' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='removeAllScaleLegends' and count(parameter)=0]"
 		[Register ("removeAllScaleLegends", "()V", "GetRemoveAllScaleLegendsHandler")]
 		public virtual void RemoveAllScaleLegends ()
 		{
@@ -297,7 +297,7 @@ namespace NChart3D_Android {
 			__this.RemoveAllSeries ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='removeAllSeries' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='removeAllSeries' and count(parameter)=0]"
 		[Register ("removeAllSeries", "()V", "GetRemoveAllSeriesHandler")]
 		public virtual void RemoveAllSeries ()
 		{
@@ -322,7 +322,7 @@ namespace NChart3D_Android {
 			__this.RemoveAllSeriesSettings ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='removeAllSeriesSettings' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='removeAllSeriesSettings' and count(parameter)=0]"
 		[Register ("removeAllSeriesSettings", "()V", "GetRemoveAllSeriesSettingsHandler")]
 		public virtual void RemoveAllSeriesSettings ()
 		{
@@ -347,7 +347,7 @@ namespace NChart3D_Android {
 			__this.RemoveAllStaticLines ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='removeAllStaticLines' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='removeAllStaticLines' and count(parameter)=0]"
 		[Register ("removeAllStaticLines", "()V", "GetRemoveAllStaticLinesHandler")]
 		public virtual void RemoveAllStaticLines ()
 		{
@@ -359,76 +359,76 @@ namespace NChart3D_Android {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeAllStaticLines", "()V"));
 		}
 
-		static global::System.Delegate GetRemoveScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_Handler ()
+		static global::System.Delegate GetRemoveScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_Handler ()
 		{
-			if (cb_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ == null)
-				cb_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_RemoveScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_));
-			return cb_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_;
+			if (cb_removeScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ == null)
+				cb_removeScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_RemoveScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_));
+			return cb_removeScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_;
 		}
 
 		/// <summary>
 		/// The legend arrives as a borrowed local reference, so DoNotTransfer applies to it as it
 		/// does to the chart itself.
 		/// </summary>
-		static void n_RemoveScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scaleLegend)
+		static void n_RemoveScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scaleLegend)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartScaleLegend scaleLegend = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartScaleLegend> (native_scaleLegend, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveScaleLegend (scaleLegend);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='removeScaleLegend' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartScaleLegend']]"
-		[Register ("removeScaleLegend", "(Lcom/fenlemex/NChart/NChartScaleLegend;)V", "GetRemoveScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='removeScaleLegend' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartScaleLegend']]"
+		[Register ("removeScaleLegend", "(Lcom/nulana/NChart/NChartScaleLegend;)V", "GetRemoveScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_Handler")]
 		public virtual unsafe void RemoveScaleLegend (global::NChart3D_Android.NChartScaleLegend scaleLegend)
 		{
-			if (id_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ == IntPtr.Zero)
-				id_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ = JNIEnv.GetMethodID (class_ref, "removeScaleLegend", "(Lcom/fenlemex/NChart/NChartScaleLegend;)V");
+			if (id_removeScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ == IntPtr.Zero)
+				id_removeScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ = JNIEnv.GetMethodID (class_ref, "removeScaleLegend", "(Lcom/nulana/NChart/NChartScaleLegend;)V");
 			// The single slot holds the legend's Java reference, taken from the wrapper passed in.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (scaleLegend);
 			if (GetType () == ThresholdType) {
-				JNIEnv.CallVoidMethod (Handle, id_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_, __args);
 				GC.KeepAlive (scaleLegend);
 				return;
 			}
-			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeScaleLegend", "(Lcom/fenlemex/NChart/NChartScaleLegend;)V"), __args);
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeScaleLegend", "(Lcom/nulana/NChart/NChartScaleLegend;)V"), __args);
 			// This keeps the legend wrapper alive until the native call has returned.
 			GC.KeepAlive (scaleLegend);
 		}
 
-		static global::System.Delegate GetRemoveSeries_Lcom_fenlemex_NChart_NChartSeries_Handler ()
+		static global::System.Delegate GetRemoveSeries_Lcom_nulana_NChart_NChartSeries_Handler ()
 		{
-			if (cb_removeSeries_Lcom_fenlemex_NChart_NChartSeries_ == null)
-				cb_removeSeries_Lcom_fenlemex_NChart_NChartSeries_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_RemoveSeries_Lcom_fenlemex_NChart_NChartSeries_));
-			return cb_removeSeries_Lcom_fenlemex_NChart_NChartSeries_;
+			if (cb_removeSeries_Lcom_nulana_NChart_NChartSeries_ == null)
+				cb_removeSeries_Lcom_nulana_NChart_NChartSeries_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_RemoveSeries_Lcom_nulana_NChart_NChartSeries_));
+			return cb_removeSeries_Lcom_nulana_NChart_NChartSeries_;
 		}
 
 		/// <summary>
 		/// The series reference is borrowed from the callback frame and is not released here.
 		/// </summary>
-		static void n_RemoveSeries_Lcom_fenlemex_NChart_NChartSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series)
+		static void n_RemoveSeries_Lcom_nulana_NChart_NChartSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartSeries series = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (native_series, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveSeries (series);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='removeSeries' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartSeries']]"
-		[Register ("removeSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V", "GetRemoveSeries_Lcom_fenlemex_NChart_NChartSeries_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='removeSeries' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartSeries']]"
+		[Register ("removeSeries", "(Lcom/nulana/NChart/NChartSeries;)V", "GetRemoveSeries_Lcom_nulana_NChart_NChartSeries_Handler")]
 		public virtual unsafe void RemoveSeries (global::NChart3D_Android.NChartSeries series)
 		{
-			if (id_removeSeries_Lcom_fenlemex_NChart_NChartSeries_ == IntPtr.Zero)
-				id_removeSeries_Lcom_fenlemex_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "removeSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V");
+			if (id_removeSeries_Lcom_nulana_NChart_NChartSeries_ == IntPtr.Zero)
+				id_removeSeries_Lcom_nulana_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "removeSeries", "(Lcom/nulana/NChart/NChartSeries;)V");
 			JValue* __args = stackalloc JValue [1];
 			// The single slot holds the series' Java reference, matching
-			// "(Lcom/fenlemex/NChart/NChartSeries;)V".
+			// "(Lcom/nulana/NChart/NChartSeries;)V".
 			__args [0] = new JValue (series);
 			if (GetType () == ThresholdType) {
-				JNIEnv.CallVoidMethod (Handle, id_removeSeries_Lcom_fenlemex_NChart_NChartSeries_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeSeries_Lcom_nulana_NChart_NChartSeries_, __args);
 				GC.KeepAlive (series);
 				return;
 			}
-			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V"), __args);
+			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeSeries", "(Lcom/nulana/NChart/NChartSeries;)V"), __args);
 			// This keeps the series wrapper alive until the nonvirtual call has used its
 			// reference.
 			GC.KeepAlive (series);
@@ -452,7 +452,7 @@ namespace NChart3D_Android {
 			__this.RemoveSeriesSettings (settingsClass);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='removeSeriesSettings' and count(parameter)=1 and parameter[1][@type='java.lang.Class']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='removeSeriesSettings' and count(parameter)=1 and parameter[1][@type='java.lang.Class']]"
 		[Register ("removeSeriesSettings", "(Ljava/lang/Class;)V", "GetRemoveSeriesSettings_Ljava_lang_Class_Handler")]
 		public virtual unsafe void RemoveSeriesSettings (global::Java.Lang.Class settingsClass)
 		{
@@ -487,7 +487,7 @@ namespace NChart3D_Android {
 			__this.ResetTransformations (duration);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='resetTransformations' and count(parameter)=1 and parameter[1][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='resetTransformations' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("resetTransformations", "(F)V", "GetResetTransformations_FHandler")]
 		public virtual unsafe void ResetTransformations (float duration)
 		{
@@ -520,7 +520,7 @@ namespace NChart3D_Android {
 			__this.ResetTransition ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='resetTransition' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='resetTransition' and count(parameter)=0]"
 		[Register ("resetTransition", "()V", "GetResetTransitionHandler")]
 		public virtual void ResetTransition ()
 		{

@@ -9,14 +9,14 @@ namespace NChart3D_Android
 	public partial class NChart : Java.Lang.Object
 	{
 		public virtual unsafe NChart3D_Android.NChartBrush Background {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getBackground' and count(parameter)=0]"
-			[Register ("getBackground", "()Lcom/fenlemex/NChart/NChartBrush;", "GetGetBackgroundHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getBackground' and count(parameter)=0]"
+			[Register ("getBackground", "()Lcom/nulana/NChart/NChartBrush;", "GetGetBackgroundHandler")]
 			get {
 				// The method ID is looked up once and kept in a static field. Two threads racing
 				// here each do the lookup and store an ID for the same method. The name and JNI
 				// signature must match the Java declaration exactly, or the lookup fails.
 				if (id_getBackground == IntPtr.Zero)
-					id_getBackground = JNIEnv.GetMethodID (class_ref, "getBackground", "()Lcom/fenlemex/NChart/NChartBrush;");
+					id_getBackground = JNIEnv.GetMethodID (class_ref, "getBackground", "()Lcom/nulana/NChart/NChartBrush;");
 
 				// An exact type match means no managed subclass is involved, so a normal virtual
 				// JNI call is made. For a managed subclass, Java's getBackground may be overridden
@@ -27,12 +27,12 @@ namespace NChart3D_Android
 				if (GetType () == ThresholdType)
 					return NChart3D_Android.NChartBrush.GetObject<NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod  (Handle, id_getBackground), JniHandleOwnership.TransferLocalRef);
 				else
-					return NChart3D_Android.NChartBrush.GetObject<NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBackground", "()Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
+					return NChart3D_Android.NChartBrush.GetObject<NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBackground", "()Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setBackground", "(Lcom/fenlemex/NChart/NChartBrush;)V", "GetSetBackground_Lcom_fenlemex_NChart_NChartBrush_Handler")]
+			[Register ("setBackground", "(Lcom/nulana/NChart/NChartBrush;)V", "GetSetBackground_Lcom_nulana_NChart_NChartBrush_Handler")]
 			set {
-				if (id_setBackground_Lcom_fenlemex_NChart_NChartBrush_ == IntPtr.Zero)
-					id_setBackground_Lcom_fenlemex_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBackground", "(Lcom/fenlemex/NChart/NChartBrush;)V");
+				if (id_setBackground_Lcom_nulana_NChart_NChartBrush_ == IntPtr.Zero)
+					id_setBackground_Lcom_nulana_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBackground", "(Lcom/nulana/NChart/NChartBrush;)V");
 
 				// The argument array lives on the stack. It only has to outlive the synchronous
 				// JNI call below.
@@ -40,9 +40,9 @@ namespace NChart3D_Android
 				__args [0] = new JValue (value);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setBackground_Lcom_fenlemex_NChart_NChartBrush_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setBackground_Lcom_nulana_NChart_NChartBrush_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackground", "(Lcom/fenlemex/NChart/NChartBrush;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackground", "(Lcom/nulana/NChart/NChartBrush;)V"), __args);
 				// __args holds only the raw JNI handle of value. Without this line the GC could
 				// collect the managed wrapper and release its Java reference before the native
 				// call has finished with it.
@@ -79,18 +79,18 @@ namespace NChart3D_Android
 		/// replaced from managed code.
 		/// </summary>
 		public virtual NChart3D_Android.NChartCaption Caption {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getCaption' and count(parameter)=0]"
-			[Register ("getCaption", "()Lcom/fenlemex/NChart/NChartCaption;", "GetGetCaptionHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getCaption' and count(parameter)=0]"
+			[Register ("getCaption", "()Lcom/nulana/NChart/NChartCaption;", "GetGetCaptionHandler")]
 			get {
 				if (id_getCaption == IntPtr.Zero)
-					id_getCaption = JNIEnv.GetMethodID (class_ref, "getCaption", "()Lcom/fenlemex/NChart/NChartCaption;");
+					id_getCaption = JNIEnv.GetMethodID (class_ref, "getCaption", "()Lcom/nulana/NChart/NChartCaption;");
 
 				// GetObject takes ownership of the local reference returned by the call and
 				// releases it, so no separate DeleteLocalRef is needed here.
 				if (GetType () == ThresholdType)
 					return NChart3D_Android.NChartCaption.GetObject<NChart3D_Android.NChartCaption> (JNIEnv.CallObjectMethod  (Handle, id_getCaption), JniHandleOwnership.TransferLocalRef);
 				else
-					return NChart3D_Android.NChartCaption.GetObject<NChart3D_Android.NChartCaption> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCaption", "()Lcom/fenlemex/NChart/NChartCaption;")), JniHandleOwnership.TransferLocalRef);
+					return NChart3D_Android.NChartCaption.GetObject<NChart3D_Android.NChartCaption> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCaption", "()Lcom/nulana/NChart/NChartCaption;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -113,16 +113,16 @@ namespace NChart3D_Android
 		/// wraps it.
 		/// </summary>
 		public virtual NChart3D_Android.NChartCartesianSystem CartesianSystem {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getCartesianSystem' and count(parameter)=0]"
-			[Register ("getCartesianSystem", "()Lcom/fenlemex/NChart/NChartCartesianSystem;", "GetGetCartesianSystemHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getCartesianSystem' and count(parameter)=0]"
+			[Register ("getCartesianSystem", "()Lcom/nulana/NChart/NChartCartesianSystem;", "GetGetCartesianSystemHandler")]
 			get {
 				if (id_getCartesianSystem == IntPtr.Zero)
-					id_getCartesianSystem = JNIEnv.GetMethodID (class_ref, "getCartesianSystem", "()Lcom/fenlemex/NChart/NChartCartesianSystem;");
+					id_getCartesianSystem = JNIEnv.GetMethodID (class_ref, "getCartesianSystem", "()Lcom/nulana/NChart/NChartCartesianSystem;");
 
 				if (GetType () == ThresholdType)
 					return NChart3D_Android.NChartCartesianSystem.GetObject<NChart3D_Android.NChartCartesianSystem> (JNIEnv.CallObjectMethod  (Handle, id_getCartesianSystem), JniHandleOwnership.TransferLocalRef);
 				else
-					return NChart3D_Android.NChartCartesianSystem.GetObject<NChart3D_Android.NChartCartesianSystem> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCartesianSystem", "()Lcom/fenlemex/NChart/NChartCartesianSystem;")), JniHandleOwnership.TransferLocalRef);
+					return NChart3D_Android.NChartCartesianSystem.GetObject<NChart3D_Android.NChartCartesianSystem> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCartesianSystem", "()Lcom/nulana/NChart/NChartCartesianSystem;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -145,14 +145,14 @@ namespace NChart3D_Android
 		/// The setter handler follows the same rules as the getter handler. It is found by name
 		/// from the Register attribute and cached so the delegate is not collected.
 		/// </summary>
-		static Delegate GetSetDelegate_Lcom_fenlemex_NChart_NChartDelegate_Handler ()
+		static Delegate GetSetDelegate_Lcom_nulana_NChart_NChartDelegate_Handler ()
 		{
-			if (cb_setDelegate_Lcom_fenlemex_NChart_NChartDelegate_ == null)
-				cb_setDelegate_Lcom_fenlemex_NChart_NChartDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_fenlemex_NChart_NChartDelegate_);
-			return cb_setDelegate_Lcom_fenlemex_NChart_NChartDelegate_;
+			if (cb_setDelegate_Lcom_nulana_NChart_NChartDelegate_ == null)
+				cb_setDelegate_Lcom_nulana_NChart_NChartDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_nulana_NChart_NChartDelegate_);
+			return cb_setDelegate_Lcom_nulana_NChart_NChartDelegate_;
 		}
 
-		static void n_SetDelegate_Lcom_fenlemex_NChart_NChartDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+		static void n_SetDelegate_Lcom_nulana_NChart_NChartDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 		{
 			// Neither handle is owned by this method, so both are wrapped with DoNotTransfer.
 			NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
@@ -168,29 +168,29 @@ namespace NChart3D_Android
 		/// holds, including a handler set from Java code.
 		/// </summary>
 		public virtual unsafe NChart3D_Android.INChartDelegate Delegate {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getDelegate' and count(parameter)=0]"
-			[Register ("getDelegate", "()Lcom/fenlemex/NChart/NChartDelegate;", "GetGetDelegateHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getDelegate' and count(parameter)=0]"
+			[Register ("getDelegate", "()Lcom/nulana/NChart/NChartDelegate;", "GetGetDelegateHandler")]
 			get {
 				if (id_getDelegate == IntPtr.Zero)
-					id_getDelegate = JNIEnv.GetMethodID (class_ref, "getDelegate", "()Lcom/fenlemex/NChart/NChartDelegate;");
+					id_getDelegate = JNIEnv.GetMethodID (class_ref, "getDelegate", "()Lcom/nulana/NChart/NChartDelegate;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<NChart3D_Android.INChartDelegate> (JNIEnv.CallObjectMethod  (Handle, id_getDelegate), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<NChart3D_Android.INChartDelegate> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDelegate", "()Lcom/fenlemex/NChart/NChartDelegate;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<NChart3D_Android.INChartDelegate> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDelegate", "()Lcom/nulana/NChart/NChartDelegate;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setDelegate", "(Lcom/fenlemex/NChart/NChartDelegate;)V", "GetSetDelegate_Lcom_fenlemex_NChart_NChartDelegate_Handler")]
+			[Register ("setDelegate", "(Lcom/nulana/NChart/NChartDelegate;)V", "GetSetDelegate_Lcom_nulana_NChart_NChartDelegate_Handler")]
 			set {
-				if (id_setDelegate_Lcom_fenlemex_NChart_NChartDelegate_ == IntPtr.Zero)
-					id_setDelegate_Lcom_fenlemex_NChart_NChartDelegate_ = JNIEnv.GetMethodID (class_ref, "setDelegate", "(Lcom/fenlemex/NChart/NChartDelegate;)V");
+				if (id_setDelegate_Lcom_nulana_NChart_NChartDelegate_ == IntPtr.Zero)
+					id_setDelegate_Lcom_nulana_NChart_NChartDelegate_ = JNIEnv.GetMethodID (class_ref, "setDelegate", "(Lcom/nulana/NChart/NChartDelegate;)V");
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setDelegate_Lcom_fenlemex_NChart_NChartDelegate_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setDelegate_Lcom_nulana_NChart_NChartDelegate_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDelegate", "(Lcom/fenlemex/NChart/NChartDelegate;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDelegate", "(Lcom/nulana/NChart/NChartDelegate;)V"), __args);
 				// This keeps the handler's wrapper alive across the call, as in Background. Only
 				// the raw handle is in __args.
 				GC.KeepAlive (value);
@@ -228,7 +228,7 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		public virtual unsafe bool DrawIn3D {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='isDrawIn3D' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='isDrawIn3D' and count(parameter)=0]"
 			[Register ("isDrawIn3D", "()Z", "GetIsDrawIn3DHandler")]
 			get {
 				if (id_isDrawIn3D == IntPtr.Zero)
@@ -289,7 +289,7 @@ namespace NChart3D_Android
 		/// managed side.
 		/// </summary>
 		public virtual unsafe bool IncrementalMinMaxMode {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='isIncrementalMinMaxMode' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='isIncrementalMinMaxMode' and count(parameter)=0]"
 			[Register ("isIncrementalMinMaxMode", "()Z", "GetIsIncrementalMinMaxModeHandler")]
 			get {
 				if (id_isIncrementalMinMaxMode == IntPtr.Zero)
@@ -348,7 +348,7 @@ namespace NChart3D_Android
 		/// so any float, including NaN, reaches the native chart unchanged.
 		/// </summary>
 		public virtual unsafe float InitialPolarAngle {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getInitialPolarAngle' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getInitialPolarAngle' and count(parameter)=0]"
 			[Register ("getInitialPolarAngle", "()F", "GetGetInitialPolarAngleHandler")]
 			get {
 				if (id_getInitialPolarAngle == IntPtr.Zero)
@@ -407,7 +407,7 @@ namespace NChart3D_Android
 		/// as given.
 		/// </summary>
 		public virtual unsafe float InitialXAngle {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getInitialXAngle' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getInitialXAngle' and count(parameter)=0]"
 			[Register ("getInitialXAngle", "()F", "GetGetInitialXAngleHandler")]
 			get {
 				if (id_getInitialXAngle == IntPtr.Zero)
@@ -462,7 +462,7 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		public virtual unsafe float InitialYAngle {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getInitialYAngle' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getInitialYAngle' and count(parameter)=0]"
 			[Register ("getInitialYAngle", "()F", "GetGetInitialYAngleHandler")]
 			get {
 				if (id_getInitialYAngle == IntPtr.Zero)
@@ -507,7 +507,7 @@ namespace NChart3D_Android
 		/// change between two reads while a transition runs.
 		/// </summary>
 		public virtual bool IsTransitionPlaying {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='isTransitionPlaying' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='isTransitionPlaying' and count(parameter)=0]"
 			[Register ("isTransitionPlaying", "()Z", "GetIsTransitionPlayingHandler")]
 			get {
 				if (id_isTransitionPlaying == IntPtr.Zero)
@@ -539,16 +539,16 @@ namespace NChart3D_Android
 		/// currently holds.
 		/// </summary>
 		public virtual NChart3D_Android.NChartLegend Legend {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getLegend' and count(parameter)=0]"
-			[Register ("getLegend", "()Lcom/fenlemex/NChart/NChartLegend;", "GetGetLegendHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getLegend' and count(parameter)=0]"
+			[Register ("getLegend", "()Lcom/nulana/NChart/NChartLegend;", "GetGetLegendHandler")]
 			get {
 				if (id_getLegend == IntPtr.Zero)
-					id_getLegend = JNIEnv.GetMethodID (class_ref, "getLegend", "()Lcom/fenlemex/NChart/NChartLegend;");
+					id_getLegend = JNIEnv.GetMethodID (class_ref, "getLegend", "()Lcom/nulana/NChart/NChartLegend;");
 
 				if (GetType () == ThresholdType)
 					return NChart3D_Android.NChartLegend.GetObject<NChart3D_Android.NChartLegend> (JNIEnv.CallObjectMethod  (Handle, id_getLegend), JniHandleOwnership.TransferLocalRef);
 				else
-					return NChart3D_Android.NChartLegend.GetObject<NChart3D_Android.NChartLegend> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLegend", "()Lcom/fenlemex/NChart/NChartLegend;")), JniHandleOwnership.TransferLocalRef);
+					return NChart3D_Android.NChartLegend.GetObject<NChart3D_Android.NChartLegend> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLegend", "()Lcom/nulana/NChart/NChartLegend;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -593,7 +593,7 @@ namespace NChart3D_Android
 		/// string from the Java one.
 		/// </summary>
 		public virtual unsafe string LicenseKey {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getLicenseKey' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getLicenseKey' and count(parameter)=0]"
 			[Register ("getLicenseKey", "()Ljava/lang/String;", "GetGetLicenseKeyHandler")]
 			get {
 				if (id_getLicenseKey == IntPtr.Zero)

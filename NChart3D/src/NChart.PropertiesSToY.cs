@@ -8,7 +8,7 @@ namespace NChart3D_Android {
 		/// The property is unsafe because the setter uses stackalloc for the JNI argument array.
 		/// </summary>
 		public virtual unsafe bool ShouldLimitRotationX {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='shouldLimitRotationX' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='shouldLimitRotationX' and count(parameter)=0]"
 			[Register ("shouldLimitRotationX", "()Z", "GetIsShouldLimitRotationXHandler")]
 			get {
 				// A zero ID means the method has not been looked up yet. The lookup runs once, and
@@ -28,7 +28,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldLimitRotationX", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setShouldLimitRotationX' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setShouldLimitRotationX' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldLimitRotationX", "(Z)V", "GetSetShouldLimitRotationX_ZHandler")]
 			set {
 				if (id_setShouldLimitRotationX_Z == IntPtr.Zero)
@@ -92,7 +92,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		public virtual unsafe bool ShouldStopAtCenter {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='shouldStopAtCenter' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='shouldStopAtCenter' and count(parameter)=0]"
 			[Register ("shouldStopAtCenter", "()Z", "GetIsShouldStopAtCenterHandler")]
 			get {
 				if (id_shouldStopAtCenter == IntPtr.Zero)
@@ -104,7 +104,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldStopAtCenter", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setShouldStopAtCenter' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setShouldStopAtCenter' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldStopAtCenter", "(Z)V", "GetSetShouldStopAtCenter_ZHandler")]
 			set {
 				if (id_setShouldStopAtCenter_Z == IntPtr.Zero)
@@ -148,7 +148,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		public virtual unsafe bool ShouldToggleAutoScrollByPan {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='shouldToggleAutoScrollByPan' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='shouldToggleAutoScrollByPan' and count(parameter)=0]"
 			[Register ("shouldToggleAutoScrollByPan", "()Z", "GetIsShouldToggleAutoScrollByPanHandler")]
 			get {
 				if (id_shouldToggleAutoScrollByPan == IntPtr.Zero)
@@ -158,7 +158,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldToggleAutoScrollByPan", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setShouldToggleAutoScrollByPan' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setShouldToggleAutoScrollByPan' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldToggleAutoScrollByPan", "(Z)V", "GetSetShouldToggleAutoScrollByPan_ZHandler")]
 			set {
 				if (id_setShouldToggleAutoScrollByPan_Z == IntPtr.Zero)
@@ -205,7 +205,7 @@ namespace NChart3D_Android {
 		/// that name rather than getShowFPS.
 		/// </summary>
 		public virtual unsafe bool ShowFPS {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='isShowFPS' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='isShowFPS' and count(parameter)=0]"
 			[Register ("isShowFPS", "()Z", "GetIsShowFPSHandler")]
 			get {
 				if (id_isShowFPS == IntPtr.Zero)
@@ -215,7 +215,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isShowFPS", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setShowFPS' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setShowFPS' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShowFPS", "(Z)V", "GetSetShowFPS_ZHandler")]
 			set {
 				if (id_setShowFPS_Z == IntPtr.Zero)
@@ -250,18 +250,18 @@ namespace NChart3D_Android {
 		/// are changed through the returned object.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartSizeAxis SizeAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getSizeAxis' and count(parameter)=0]"
-			[Register ("getSizeAxis", "()Lcom/fenlemex/NChart/NChartSizeAxis;", "GetGetSizeAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getSizeAxis' and count(parameter)=0]"
+			[Register ("getSizeAxis", "()Lcom/nulana/NChart/NChartSizeAxis;", "GetGetSizeAxisHandler")]
 			get {
 				if (id_getSizeAxis == IntPtr.Zero)
-					id_getSizeAxis = JNIEnv.GetMethodID (class_ref, "getSizeAxis", "()Lcom/fenlemex/NChart/NChartSizeAxis;");
+					id_getSizeAxis = JNIEnv.GetMethodID (class_ref, "getSizeAxis", "()Lcom/nulana/NChart/NChartSizeAxis;");
 				// TransferLocalRef hands the local reference from CallObjectMethod to the wrapper,
 				// which releases it. Without it, each read of SizeAxis leaks one JNI local
 				// reference until the thread returns to Java.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSizeAxis> (JNIEnv.CallObjectMethod  (Handle, id_getSizeAxis), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSizeAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSizeAxis", "()Lcom/fenlemex/NChart/NChartSizeAxis;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSizeAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSizeAxis", "()Lcom/nulana/NChart/NChartSizeAxis;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace NChart3D_Android {
 		/// lookup must keep it.
 		/// </summary>
 		public virtual unsafe bool StreamingMode {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='isStreamingMode' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='isStreamingMode' and count(parameter)=0]"
 			[Register ("isStreamingMode", "()Z", "GetIsStreamingModeHandler")]
 			get {
 				if (id_isStreamingMode == IntPtr.Zero)
@@ -312,7 +312,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isStreamingMode", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setStreamingMode' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setStreamingMode' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setStreamingMode", "(Z)V", "GetSetStreamingMode_ZHandler")]
 			set {
 				if (id_setStreamingMode_Z == IntPtr.Zero)
@@ -348,15 +348,15 @@ namespace NChart3D_Android {
 		/// NChartTimeAxis.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartTimeAxis TimeAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getTimeAxis' and count(parameter)=0]"
-			[Register ("getTimeAxis", "()Lcom/fenlemex/NChart/NChartTimeAxis;", "GetGetTimeAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getTimeAxis' and count(parameter)=0]"
+			[Register ("getTimeAxis", "()Lcom/nulana/NChart/NChartTimeAxis;", "GetGetTimeAxisHandler")]
 			get {
 				if (id_getTimeAxis == IntPtr.Zero)
-					id_getTimeAxis = JNIEnv.GetMethodID (class_ref, "getTimeAxis", "()Lcom/fenlemex/NChart/NChartTimeAxis;");
+					id_getTimeAxis = JNIEnv.GetMethodID (class_ref, "getTimeAxis", "()Lcom/nulana/NChart/NChartTimeAxis;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (JNIEnv.CallObjectMethod  (Handle, id_getTimeAxis), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTimeAxis", "()Lcom/fenlemex/NChart/NChartTimeAxis;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTimeAxis", "()Lcom/nulana/NChart/NChartTimeAxis;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -393,7 +393,7 @@ namespace NChart3D_Android {
 		/// the "is" prefix.
 		/// </summary>
 		public virtual unsafe bool UseParallelProjection {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='isUseParallelProjection' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='isUseParallelProjection' and count(parameter)=0]"
 			[Register ("isUseParallelProjection", "()Z", "GetIsUseParallelProjectionHandler")]
 			get {
 				if (id_isUseParallelProjection == IntPtr.Zero)
@@ -403,7 +403,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUseParallelProjection", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setUseParallelProjection' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setUseParallelProjection' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setUseParallelProjection", "(Z)V", "GetSetUseParallelProjection_ZHandler")]
 			set {
 				if (id_setUseParallelProjection_Z == IntPtr.Zero)
@@ -453,7 +453,7 @@ namespace NChart3D_Android {
 		/// The mode is a plain int across JNI, and this binding adds no enum or range limits.
 		/// </summary>
 		public virtual unsafe int UserInteractionMode {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getUserInteractionMode' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getUserInteractionMode' and count(parameter)=0]"
 			[Register ("getUserInteractionMode", "()I", "GetGetUserInteractionModeHandler")]
 			get {
 				if (id_getUserInteractionMode == IntPtr.Zero)
@@ -463,7 +463,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserInteractionMode", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setUserInteractionMode' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setUserInteractionMode' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setUserInteractionMode", "(I)V", "GetSetUserInteractionMode_IHandler")]
 			set {
 				if (id_setUserInteractionMode_I == IntPtr.Zero)
@@ -499,7 +499,7 @@ namespace NChart3D_Android {
 		/// Read-only; each read makes a JNI call and builds a new managed string.
 		/// </summary>
 		public virtual string VersionInfo {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getVersionInfo' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getVersionInfo' and count(parameter)=0]"
 			[Register ("getVersionInfo", "()Ljava/lang/String;", "GetGetVersionInfoHandler")]
 			get {
 				if (id_getVersionInfo == IntPtr.Zero)
@@ -549,7 +549,7 @@ namespace NChart3D_Android {
 		/// The angle is passed as a 32-bit float in both directions, matching "()F" and "(F)V".
 		/// </summary>
 		public virtual unsafe float XAngle {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getXAngle' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getXAngle' and count(parameter)=0]"
 			[Register ("getXAngle", "()F", "GetGetXAngleHandler")]
 			get {
 				if (id_getXAngle == IntPtr.Zero)
@@ -559,7 +559,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXAngle", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setXAngle' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setXAngle' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setXAngle", "(F)V", "GetSetXAngle_FHandler")]
 			set {
 				if (id_setXAngle_F == IntPtr.Zero)
@@ -608,7 +608,7 @@ namespace NChart3D_Android {
 		/// Same float marshalling as XAngle.
 		/// </summary>
 		public virtual unsafe float YAngle {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getYAngle' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getYAngle' and count(parameter)=0]"
 			[Register ("getYAngle", "()F", "GetGetYAngleHandler")]
 			get {
 				if (id_getYAngle == IntPtr.Zero)
@@ -618,7 +618,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYAngle", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='setYAngle' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='setYAngle' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setYAngle", "(F)V", "GetSetYAngle_FHandler")]
 			set {
 				if (id_setYAngle_F == IntPtr.Zero)

@@ -10,7 +10,7 @@ namespace NChart3D_Android
 	public partial class NChart : global::Java.Lang.Object
 	{
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getZoom' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getZoom' and count(parameter)=0]"
 		public virtual unsafe float Zoom {
 			// The name and JNI signature must match the Java method exactly. "()F" means no
 			// parameters and a float result. The third argument names the handler used when Java
@@ -90,7 +90,7 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='isZoomToPointMode' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='isZoomToPointMode' and count(parameter)=0]"
 		public virtual unsafe bool ZoomToPointMode {
 			[Register ("isZoomToPointMode", "()Z", "GetIsZoomToPointModeHandler")]
 			get {
@@ -132,14 +132,14 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-		static Delegate GetSetZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_Handler ()
+		static Delegate GetSetZoomMode_Lcom_nulana_NChart_NChartZoomMode_Handler ()
 		{
-			if (cb_setZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_ == null)
-				cb_setZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_);
-			return cb_setZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_;
+			if (cb_setZoomMode_Lcom_nulana_NChart_NChartZoomMode_ == null)
+				cb_setZoomMode_Lcom_nulana_NChart_NChartZoomMode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetZoomMode_Lcom_nulana_NChart_NChartZoomMode_);
+			return cb_setZoomMode_Lcom_nulana_NChart_NChartZoomMode_;
 		}
 
-		static void n_SetZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_zoomMode)
+		static void n_SetZoomMode_Lcom_nulana_NChart_NChartZoomMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_zoomMode)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument is also a local reference owned by the JNI frame, hence DoNotTransfer.
@@ -149,33 +149,33 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getZoomMode' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getZoomMode' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartZoomMode ZoomMode {
-			[Register ("getZoomMode", "()Lcom/fenlemex/NChart/NChartZoomMode;", "GetGetZoomModeHandler")]
+			[Register ("getZoomMode", "()Lcom/nulana/NChart/NChartZoomMode;", "GetGetZoomModeHandler")]
 			get {
 				if (id_getZoomMode == IntPtr.Zero)
-					id_getZoomMode = JNIEnv.GetMethodID (class_ref, "getZoomMode", "()Lcom/fenlemex/NChart/NChartZoomMode;");
+					id_getZoomMode = JNIEnv.GetMethodID (class_ref, "getZoomMode", "()Lcom/nulana/NChart/NChartZoomMode;");
 				// TransferLocalRef hands the local reference returned by CallObjectMethod to
 				// GetObject, which takes ownership and releases it. Repeated calls therefore do
 				// not pile up entries in the limited local reference table.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartZoomMode> (JNIEnv.CallObjectMethod  (Handle, id_getZoomMode), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartZoomMode> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZoomMode", "()Lcom/fenlemex/NChart/NChartZoomMode;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartZoomMode> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZoomMode", "()Lcom/nulana/NChart/NChartZoomMode;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// In "(Lcom/fenlemex/NChart/NChartZoomMode;)V" the part in parentheses is one
+			// In "(Lcom/nulana/NChart/NChartZoomMode;)V" the part in parentheses is one
 			// parameter of that Java class and V is a void return. The leading L, the slashes and
 			// the closing semicolon are part of the JNI form and must stay.
-			[Register ("setZoomMode", "(Lcom/fenlemex/NChart/NChartZoomMode;)V", "GetSetZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_Handler")]
+			[Register ("setZoomMode", "(Lcom/nulana/NChart/NChartZoomMode;)V", "GetSetZoomMode_Lcom_nulana_NChart_NChartZoomMode_Handler")]
 			set {
-				if (id_setZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_ == IntPtr.Zero)
-					id_setZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_ = JNIEnv.GetMethodID (class_ref, "setZoomMode", "(Lcom/fenlemex/NChart/NChartZoomMode;)V");
+				if (id_setZoomMode_Lcom_nulana_NChart_NChartZoomMode_ == IntPtr.Zero)
+					id_setZoomMode_Lcom_nulana_NChart_NChartZoomMode_ = JNIEnv.GetMethodID (class_ref, "setZoomMode", "(Lcom/nulana/NChart/NChartZoomMode;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setZoomMode_Lcom_nulana_NChart_NChartZoomMode_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoomMode", "(Lcom/fenlemex/NChart/NChartZoomMode;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoomMode", "(Lcom/nulana/NChart/NChartZoomMode;)V"), __args);
 				// In __args the Java handle of value is only a raw pointer, which the GC does not
 				// trace. KeepAlive holds the managed peer, and with it the Java reference, until
 				// the call has returned. Without it the peer could be collected mid-call. The
@@ -185,14 +185,14 @@ namespace NChart3D_Android
 		}
 
 #pragma warning disable 0169
-		static Delegate GetAddScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_Handler ()
+		static Delegate GetAddScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_Handler ()
 		{
-			if (cb_addScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ == null)
-				cb_addScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_);
-			return cb_addScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_;
+			if (cb_addScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ == null)
+				cb_addScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_);
+			return cb_addScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_;
 		}
 
-		static void n_AddScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scaleLegend)
+		static void n_AddScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scaleLegend)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartScaleLegend scaleLegend = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartScaleLegend> (native_scaleLegend, JniHandleOwnership.DoNotTransfer);
@@ -201,14 +201,14 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-		static Delegate GetAddSeries_Lcom_fenlemex_NChart_NChartSeries_Handler ()
+		static Delegate GetAddSeries_Lcom_nulana_NChart_NChartSeries_Handler ()
 		{
-			if (cb_addSeries_Lcom_fenlemex_NChart_NChartSeries_ == null)
-				cb_addSeries_Lcom_fenlemex_NChart_NChartSeries_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddSeries_Lcom_fenlemex_NChart_NChartSeries_);
-			return cb_addSeries_Lcom_fenlemex_NChart_NChartSeries_;
+			if (cb_addSeries_Lcom_nulana_NChart_NChartSeries_ == null)
+				cb_addSeries_Lcom_nulana_NChart_NChartSeries_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddSeries_Lcom_nulana_NChart_NChartSeries_);
+			return cb_addSeries_Lcom_nulana_NChart_NChartSeries_;
 		}
 
-		static void n_AddSeries_Lcom_fenlemex_NChart_NChartSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series)
+		static void n_AddSeries_Lcom_nulana_NChart_NChartSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartSeries series = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (native_series, JniHandleOwnership.DoNotTransfer);
@@ -217,14 +217,14 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-		static Delegate GetAddSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_Handler ()
+		static Delegate GetAddSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_Handler ()
 		{
-			if (cb_addSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_ == null)
-				cb_addSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_);
-			return cb_addSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_;
+			if (cb_addSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_ == null)
+				cb_addSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_);
+			return cb_addSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_;
 		}
 
-		static void n_AddSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_settings)
+		static void n_AddSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_settings)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartSeriesSettings settings = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeriesSettings> (native_settings, JniHandleOwnership.DoNotTransfer);
@@ -233,14 +233,14 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-		static Delegate GetAddStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_Handler ()
+		static Delegate GetAddStaticLine_Lcom_nulana_NChart_NChartStaticLine_Handler ()
 		{
-			if (cb_addStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_ == null)
-				cb_addStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_);
-			return cb_addStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_;
+			if (cb_addStaticLine_Lcom_nulana_NChart_NChartStaticLine_ == null)
+				cb_addStaticLine_Lcom_nulana_NChart_NChartStaticLine_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddStaticLine_Lcom_nulana_NChart_NChartStaticLine_);
+			return cb_addStaticLine_Lcom_nulana_NChart_NChartStaticLine_;
 		}
 
-		static void n_AddStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_ (IntPtr jnienv, IntPtr native__this, IntPtr native_staticLine)
+		static void n_AddStaticLine_Lcom_nulana_NChart_NChartStaticLine_ (IntPtr jnienv, IntPtr native__this, IntPtr native_staticLine)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartStaticLine staticLine = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartStaticLine> (native_staticLine, JniHandleOwnership.DoNotTransfer);
@@ -248,68 +248,68 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='addScaleLegend' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartScaleLegend']]"
-		[Register ("addScaleLegend", "(Lcom/fenlemex/NChart/NChartScaleLegend;)V", "GetAddScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='addScaleLegend' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartScaleLegend']]"
+		[Register ("addScaleLegend", "(Lcom/nulana/NChart/NChartScaleLegend;)V", "GetAddScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_Handler")]
 		public virtual unsafe void AddScaleLegend (global::NChart3D_Android.NChartScaleLegend scaleLegend)
 		{
-			if (id_addScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ == IntPtr.Zero)
-				id_addScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_ = JNIEnv.GetMethodID (class_ref, "addScaleLegend", "(Lcom/fenlemex/NChart/NChartScaleLegend;)V");
+			if (id_addScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ == IntPtr.Zero)
+				id_addScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_ = JNIEnv.GetMethodID (class_ref, "addScaleLegend", "(Lcom/nulana/NChart/NChartScaleLegend;)V");
 			JValue* __args = stackalloc JValue [1];
 			// Only the Java handle of scaleLegend goes into the argument slot, not a managed copy.
 			// The next line keeps the wrapper alive for as long as that handle is in use.
 			__args [0] = new JValue (scaleLegend);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_addScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_addScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addScaleLegend", "(Lcom/fenlemex/NChart/NChartScaleLegend;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addScaleLegend", "(Lcom/nulana/NChart/NChartScaleLegend;)V"), __args);
 			// As in the ZoomMode setter, scaleLegend must stay reachable until the Java call
 			// holding its handle has returned. The same rule applies to AddSeries,
 			// AddSeriesSettings and AddStaticLine.
 			GC.KeepAlive (scaleLegend);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='addSeries' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartSeries']]"
-		[Register ("addSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V", "GetAddSeries_Lcom_fenlemex_NChart_NChartSeries_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='addSeries' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartSeries']]"
+		[Register ("addSeries", "(Lcom/nulana/NChart/NChartSeries;)V", "GetAddSeries_Lcom_nulana_NChart_NChartSeries_Handler")]
 		public virtual unsafe void AddSeries (global::NChart3D_Android.NChartSeries series)
 		{
-			if (id_addSeries_Lcom_fenlemex_NChart_NChartSeries_ == IntPtr.Zero)
-				id_addSeries_Lcom_fenlemex_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "addSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V");
+			if (id_addSeries_Lcom_nulana_NChart_NChartSeries_ == IntPtr.Zero)
+				id_addSeries_Lcom_nulana_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "addSeries", "(Lcom/nulana/NChart/NChartSeries;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (series);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_addSeries_Lcom_fenlemex_NChart_NChartSeries_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_addSeries_Lcom_nulana_NChart_NChartSeries_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSeries", "(Lcom/nulana/NChart/NChartSeries;)V"), __args);
 			GC.KeepAlive (series);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='addSeriesSettings' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartSeriesSettings']]"
-		[Register ("addSeriesSettings", "(Lcom/fenlemex/NChart/NChartSeriesSettings;)V", "GetAddSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='addSeriesSettings' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartSeriesSettings']]"
+		[Register ("addSeriesSettings", "(Lcom/nulana/NChart/NChartSeriesSettings;)V", "GetAddSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_Handler")]
 		public virtual unsafe void AddSeriesSettings (global::NChart3D_Android.NChartSeriesSettings settings)
 		{
-			if (id_addSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_ == IntPtr.Zero)
-				id_addSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_ = JNIEnv.GetMethodID (class_ref, "addSeriesSettings", "(Lcom/fenlemex/NChart/NChartSeriesSettings;)V");
+			if (id_addSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_ == IntPtr.Zero)
+				id_addSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_ = JNIEnv.GetMethodID (class_ref, "addSeriesSettings", "(Lcom/nulana/NChart/NChartSeriesSettings;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (settings);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_addSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_addSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSeriesSettings", "(Lcom/fenlemex/NChart/NChartSeriesSettings;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSeriesSettings", "(Lcom/nulana/NChart/NChartSeriesSettings;)V"), __args);
 			GC.KeepAlive (settings);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='addStaticLine' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartStaticLine']]"
-		[Register ("addStaticLine", "(Lcom/fenlemex/NChart/NChartStaticLine;)V", "GetAddStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='addStaticLine' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartStaticLine']]"
+		[Register ("addStaticLine", "(Lcom/nulana/NChart/NChartStaticLine;)V", "GetAddStaticLine_Lcom_nulana_NChart_NChartStaticLine_Handler")]
 		public virtual unsafe void AddStaticLine (global::NChart3D_Android.NChartStaticLine staticLine)
 		{
-			if (id_addStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_ == IntPtr.Zero)
-				id_addStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_ = JNIEnv.GetMethodID (class_ref, "addStaticLine", "(Lcom/fenlemex/NChart/NChartStaticLine;)V");
+			if (id_addStaticLine_Lcom_nulana_NChart_NChartStaticLine_ == IntPtr.Zero)
+				id_addStaticLine_Lcom_nulana_NChart_NChartStaticLine_ = JNIEnv.GetMethodID (class_ref, "addStaticLine", "(Lcom/nulana/NChart/NChartStaticLine;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (staticLine);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_addStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_addStaticLine_Lcom_nulana_NChart_NChartStaticLine_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addStaticLine", "(Lcom/fenlemex/NChart/NChartStaticLine;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addStaticLine", "(Lcom/nulana/NChart/NChartStaticLine;)V"), __args);
 			GC.KeepAlive (staticLine);
 		}
 
@@ -332,7 +332,7 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='alignCenter' and count(parameter)=1 and parameter[1][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='alignCenter' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("alignCenter", "(F)V", "GetAlignCenter_FHandler")]
 		public virtual unsafe void AlignCenter (float duration)
 		{
@@ -365,7 +365,7 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='beginTransaction' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='beginTransaction' and count(parameter)=0]"
 		[Register ("beginTransaction", "()V", "GetBeginTransactionHandler")]
 		public virtual unsafe void BeginTransaction ()
 		{
@@ -394,7 +394,7 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='endTransaction' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='endTransaction' and count(parameter)=0]"
 		[Register ("endTransaction", "()V", "GetEndTransactionHandler")]
 		public virtual unsafe void EndTransaction ()
 		{
@@ -421,7 +421,7 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='extendData' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='extendData' and count(parameter)=0]"
 		[Register ("extendData", "()V", "GetExtendDataHandler")]
 		public virtual unsafe void ExtendData ()
 		{
@@ -448,7 +448,7 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='fitToScreen' and count(parameter)=1 and parameter[1][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='fitToScreen' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("fitToScreen", "(F)V", "GetFitToScreen_FHandler")]
 		public virtual unsafe void FitToScreen (float duration)
 		{
@@ -477,7 +477,7 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='flushChanges' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='flushChanges' and count(parameter)=0]"
 		[Register ("flushChanges", "()V", "GetFlushChangesHandler")]
 		public virtual unsafe void FlushChanges ()
 		{
@@ -507,19 +507,19 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getScaleLegends' and count(parameter)=0]"
-		[Register ("getScaleLegends", "()[Lcom/fenlemex/NChart/NChartScaleLegend;", "GetGetScaleLegendsHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getScaleLegends' and count(parameter)=0]"
+		[Register ("getScaleLegends", "()[Lcom/nulana/NChart/NChartScaleLegend;", "GetGetScaleLegendsHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartScaleLegend[] GetScaleLegends ()
 		{
 			if (id_getScaleLegends == IntPtr.Zero)
-				id_getScaleLegends = JNIEnv.GetMethodID (class_ref, "getScaleLegends", "()[Lcom/fenlemex/NChart/NChartScaleLegend;");
+				id_getScaleLegends = JNIEnv.GetMethodID (class_ref, "getScaleLegends", "()[Lcom/nulana/NChart/NChartScaleLegend;");
 			// GetArray copies the Java array into a new managed NChartScaleLegend[] and takes
 			// ownership of the local reference through TransferLocalRef. Assigning into the
 			// returned array does not reach the Java array.
 			if (GetType () == ThresholdType)
 				return (global::NChart3D_Android.NChartScaleLegend[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getScaleLegends), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartScaleLegend));
 			else
-				return (global::NChart3D_Android.NChartScaleLegend[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaleLegends", "()[Lcom/fenlemex/NChart/NChartScaleLegend;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartScaleLegend));
+				return (global::NChart3D_Android.NChartScaleLegend[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaleLegends", "()[Lcom/nulana/NChart/NChartScaleLegend;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartScaleLegend));
 		}
 
 #pragma warning disable 0169
@@ -542,18 +542,18 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getSeries' and count(parameter)=0]"
-		[Register ("getSeries", "()[Lcom/fenlemex/NChart/NChartSeries;", "GetSeriesHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getSeries' and count(parameter)=0]"
+		[Register ("getSeries", "()[Lcom/nulana/NChart/NChartSeries;", "GetSeriesHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartSeries[] Series ()
 		{
 			// Series is a method rather than a property, but it binds getSeries with the same
 			// caching, dispatch and array copy as GetScaleLegends.
 			if (id_getSeries == IntPtr.Zero)
-				id_getSeries = JNIEnv.GetMethodID (class_ref, "getSeries", "()[Lcom/fenlemex/NChart/NChartSeries;");
+				id_getSeries = JNIEnv.GetMethodID (class_ref, "getSeries", "()[Lcom/nulana/NChart/NChartSeries;");
 			if (GetType () == ThresholdType)
 				return (global::NChart3D_Android.NChartSeries[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getSeries), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartSeries));
 			else
-				return (global::NChart3D_Android.NChartSeries[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSeries", "()[Lcom/fenlemex/NChart/NChartSeries;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartSeries));
+				return (global::NChart3D_Android.NChartSeries[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSeries", "()[Lcom/nulana/NChart/NChartSeries;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartSeries));
 		}
 
 #pragma warning disable 0169

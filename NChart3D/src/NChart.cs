@@ -3,8 +3,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChart", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChart", DoNotGenerateAcw=true)]
 	public partial class NChart : global::Java.Lang.Object {
 		/// <summary>
 		/// "new" hides the base class member of the same name, so code in this class resolves the
@@ -15,7 +15,7 @@ namespace NChart3D_Android {
 			get {
 				// FindClass stores the class reference in java_class_handle on the first call and
 				// returns the stored one after that, so the lookup by name happens once.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChart", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChart", ref java_class_handle);
 			}
 		}
 
@@ -274,15 +274,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.AutoScrollLabel);
 		}
 
-		static Delegate cb_setAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_;
-		static Delegate GetSetAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_Handler ()
+		static Delegate cb_setAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_;
+		static Delegate GetSetAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_Handler ()
 		{
-			if (cb_setAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_ == null)
-				cb_setAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_);
-			return cb_setAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_;
+			if (cb_setAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_ == null)
+				cb_setAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_);
+			return cb_setAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_;
 		}
 
-		static void n_SetAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_autoScrollLabel)
+		static void n_SetAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_autoScrollLabel)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming label reference also belongs to the Java caller, so it is wrapped
@@ -294,32 +294,32 @@ namespace NChart3D_Android {
 		public unsafe virtual global::NChart3D_Android.NChartAutoScrollLabel AutoScrollLabel {
 			// The return type is the fully qualified JNI class name, with slashes and a trailing
 			// semicolon.
-			[Register ("getAutoScrollLabel", "()Lcom/fenlemex/NChart/NChartAutoScrollLabel;", "GetGetAutoScrollLabelHandler")]
+			[Register ("getAutoScrollLabel", "()Lcom/nulana/NChart/NChartAutoScrollLabel;", "GetGetAutoScrollLabelHandler")]
 			get {
 				if (id_getAutoScrollLabel == IntPtr.Zero)
-					id_getAutoScrollLabel = JNIEnv.GetMethodID (class_ref, "getAutoScrollLabel", "()Lcom/fenlemex/NChart/NChartAutoScrollLabel;");
+					id_getAutoScrollLabel = JNIEnv.GetMethodID (class_ref, "getAutoScrollLabel", "()Lcom/nulana/NChart/NChartAutoScrollLabel;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAutoScrollLabel> (JNIEnv.CallObjectMethod  (Handle, id_getAutoScrollLabel), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAutoScrollLabel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAutoScrollLabel", "()Lcom/fenlemex/NChart/NChartAutoScrollLabel;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAutoScrollLabel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAutoScrollLabel", "()Lcom/nulana/NChart/NChartAutoScrollLabel;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[Register ("setAutoScrollLabel", "(Lcom/fenlemex/NChart/NChartAutoScrollLabel;)V", "GetSetAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_Handler")]
+			[Register ("setAutoScrollLabel", "(Lcom/nulana/NChart/NChartAutoScrollLabel;)V", "GetSetAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_Handler")]
 			set {
-				if (id_setAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_ == IntPtr.Zero)
-					id_setAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_ = JNIEnv.GetMethodID (class_ref, "setAutoScrollLabel", "(Lcom/fenlemex/NChart/NChartAutoScrollLabel;)V");
+				if (id_setAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_ == IntPtr.Zero)
+					id_setAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_ = JNIEnv.GetMethodID (class_ref, "setAutoScrollLabel", "(Lcom/nulana/NChart/NChartAutoScrollLabel;)V");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					// JValue built from a Java object carries its JNI handle. That is why the
 					// wrapper must stay alive until the call finishes.
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoScrollLabel", "(Lcom/fenlemex/NChart/NChartAutoScrollLabel;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoScrollLabel", "(Lcom/nulana/NChart/NChartAutoScrollLabel;)V"), __args);
 				} finally {
 					// This keeps the managed label wrapper reachable until the Java call has
 					// returned. Otherwise a collection could release its JNI handle while
@@ -329,7 +329,7 @@ namespace NChart3D_Android {
 			}
 		}
 		static IntPtr id_getAutoScrollLabel;
-		static IntPtr id_setAutoScrollLabel_Lcom_fenlemex_NChart_NChartAutoScrollLabel_;
+		static IntPtr id_setAutoScrollLabel_Lcom_nulana_NChart_NChartAutoScrollLabel_;
 
 		static Delegate cb_getBackground;
 		static Delegate GetGetBackgroundHandler ()
@@ -347,15 +347,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Background);
 		}
 
-		static Delegate cb_setBackground_Lcom_fenlemex_NChart_NChartBrush_;
-		static Delegate GetSetBackground_Lcom_fenlemex_NChart_NChartBrush_Handler ()
+		static Delegate cb_setBackground_Lcom_nulana_NChart_NChartBrush_;
+		static Delegate GetSetBackground_Lcom_nulana_NChart_NChartBrush_Handler ()
 		{
-			if (cb_setBackground_Lcom_fenlemex_NChart_NChartBrush_ == null)
-				cb_setBackground_Lcom_fenlemex_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBackground_Lcom_fenlemex_NChart_NChartBrush_);
-			return cb_setBackground_Lcom_fenlemex_NChart_NChartBrush_;
+			if (cb_setBackground_Lcom_nulana_NChart_NChartBrush_ == null)
+				cb_setBackground_Lcom_nulana_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBackground_Lcom_nulana_NChart_NChartBrush_);
+			return cb_setBackground_Lcom_nulana_NChart_NChartBrush_;
 		}
 
-		static void n_SetBackground_Lcom_fenlemex_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_background)
+		static void n_SetBackground_Lcom_nulana_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_background)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The brush reference stays owned by the Java caller and is only wrapped here.
@@ -364,16 +364,16 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getBackground;
-		static IntPtr id_setBackground_Lcom_fenlemex_NChart_NChartBrush_;
+		static IntPtr id_setBackground_Lcom_nulana_NChart_NChartBrush_;
 
 		static Delegate cb_getCaption;
 		static IntPtr id_getCaption;
 		static Delegate cb_getCartesianSystem;
 		static IntPtr id_getCartesianSystem;
 		static Delegate cb_getDelegate;
-		static Delegate cb_setDelegate_Lcom_fenlemex_NChart_NChartDelegate_;
+		static Delegate cb_setDelegate_Lcom_nulana_NChart_NChartDelegate_;
 		static IntPtr id_getDelegate;
-		static IntPtr id_setDelegate_Lcom_fenlemex_NChart_NChartDelegate_;
+		static IntPtr id_setDelegate_Lcom_nulana_NChart_NChartDelegate_;
 		static Delegate cb_isDrawIn3D;
 		static Delegate cb_setDrawIn3D_Z;
 		static IntPtr id_isDrawIn3D;
@@ -403,9 +403,9 @@ namespace NChart3D_Android {
 		static IntPtr id_getLicenseKey;
 		static IntPtr id_setLicenseKey_Ljava_lang_String_;
 		static Delegate cb_getMargin;
-		static Delegate cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static Delegate cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		static IntPtr id_getMargin;
-		static IntPtr id_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		static Delegate cb_getMaxZoom;
 		static Delegate cb_setMaxZoom_F;
 		static IntPtr id_getMaxZoom;
@@ -449,9 +449,9 @@ namespace NChart3D_Android {
 		static Delegate cb_getPolarSystem;
 		static IntPtr id_getPolarSystem;
 		static Delegate cb_getShadingModel;
-		static Delegate cb_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_;
+		static Delegate cb_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_;
 		static IntPtr id_getShadingModel;
-		static IntPtr id_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_;
+		static IntPtr id_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_;
 		static Delegate cb_shouldAntialias;
 		static Delegate cb_setShouldAntialias_Z;
 		static IntPtr id_shouldAntialias;
@@ -523,21 +523,21 @@ namespace NChart3D_Android {
 		static IntPtr id_getZoom;
 		static IntPtr id_setZoom_F;
 		static Delegate cb_getZoomMode;
-		static Delegate cb_setZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_;
+		static Delegate cb_setZoomMode_Lcom_nulana_NChart_NChartZoomMode_;
 		static IntPtr id_getZoomMode;
-		static IntPtr id_setZoomMode_Lcom_fenlemex_NChart_NChartZoomMode_;
+		static IntPtr id_setZoomMode_Lcom_nulana_NChart_NChartZoomMode_;
 		static Delegate cb_isZoomToPointMode;
 		static Delegate cb_setZoomToPointMode_Z;
 		static IntPtr id_isZoomToPointMode;
 		static IntPtr id_setZoomToPointMode_Z;
-		static Delegate cb_addScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_;
-		static IntPtr id_addScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_;
-		static Delegate cb_addSeries_Lcom_fenlemex_NChart_NChartSeries_;
-		static IntPtr id_addSeries_Lcom_fenlemex_NChart_NChartSeries_;
-		static Delegate cb_addSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_;
-		static IntPtr id_addSeriesSettings_Lcom_fenlemex_NChart_NChartSeriesSettings_;
-		static Delegate cb_addStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_;
-		static IntPtr id_addStaticLine_Lcom_fenlemex_NChart_NChartStaticLine_;
+		static Delegate cb_addScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_;
+		static IntPtr id_addScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_;
+		static Delegate cb_addSeries_Lcom_nulana_NChart_NChartSeries_;
+		static IntPtr id_addSeries_Lcom_nulana_NChart_NChartSeries_;
+		static Delegate cb_addSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_;
+		static IntPtr id_addSeriesSettings_Lcom_nulana_NChart_NChartSeriesSettings_;
+		static Delegate cb_addStaticLine_Lcom_nulana_NChart_NChartStaticLine_;
+		static IntPtr id_addStaticLine_Lcom_nulana_NChart_NChartStaticLine_;
 		static Delegate cb_alignCenter_F;
 		static IntPtr id_alignCenter_F;
 		static Delegate cb_beginTransaction;
@@ -561,10 +561,10 @@ namespace NChart3D_Android {
 		/// The long suffix lists each parameter type in order. Here that is two PointF values, two
 		/// floats, and an NChartEventPhase.
 		/// </summary>
-		static Delegate cb_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_;
-		static IntPtr id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_fenlemex_NChart_NChartEventPhase_;
-		static Delegate cb_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_;
-		static IntPtr id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_fenlemex_NChart_NChartEventPhase_;
+		static Delegate cb_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_;
+		static IntPtr id_performScale_Landroid_graphics_PointF_Landroid_graphics_PointF_FFLcom_nulana_NChart_NChartEventPhase_;
+		static Delegate cb_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_;
+		static IntPtr id_performScroll_Landroid_graphics_PointF_Landroid_graphics_PointF_Landroid_graphics_PointF_ILcom_nulana_NChart_NChartEventPhase_;
 		static Delegate cb_playTransition_FZ;
 		static IntPtr id_playTransition_FZ;
 		static Delegate cb_rebuildSeries;
@@ -579,10 +579,10 @@ namespace NChart3D_Android {
 		static IntPtr id_removeAllSeriesSettings;
 		static Delegate cb_removeAllStaticLines;
 		static IntPtr id_removeAllStaticLines;
-		static Delegate cb_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_;
-		static IntPtr id_removeScaleLegend_Lcom_fenlemex_NChart_NChartScaleLegend_;
-		static Delegate cb_removeSeries_Lcom_fenlemex_NChart_NChartSeries_;
-		static IntPtr id_removeSeries_Lcom_fenlemex_NChart_NChartSeries_;
+		static Delegate cb_removeScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_;
+		static IntPtr id_removeScaleLegend_Lcom_nulana_NChart_NChartScaleLegend_;
+		static Delegate cb_removeSeries_Lcom_nulana_NChart_NChartSeries_;
+		static IntPtr id_removeSeries_Lcom_nulana_NChart_NChartSeries_;
 		static Delegate cb_removeSeriesSettings_Ljava_lang_Class_;
 		static IntPtr id_removeSeriesSettings_Ljava_lang_Class_;
 		static Delegate cb_resetTransformations_F;

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace NChart3D_Android {
 	public partial class NChart : Java.Lang.Object {
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='pointsHistoryLength']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='pointsHistoryLength']"
 		public virtual unsafe int PointsHistoryLength {
 			// The name and JNI signature must match the Java method exactly. The third string
 			// names the static method that gives Java the callback delegate when a managed
@@ -99,7 +99,7 @@ namespace NChart3D_Android {
 			__this.PolarAngle = polarAngle;
 		}
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='polarAngle']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='polarAngle']"
 		public virtual unsafe float PolarAngle {
 			[Register ("getPolarAngle", "()F", "GetGetPolarAngleHandler")]
 			get {
@@ -151,16 +151,16 @@ namespace NChart3D_Android {
 		}
 		#pragma warning restore 0169
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='polarSystem']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='polarSystem']"
 		public virtual NChartPolarSystem PolarSystem {
 			// This property is read-only. No setter is bound, so Java has nothing to call back on
 			// assignment.
-			[Register ("getPolarSystem", "()Lcom/fenlemex/NChart/NChartPolarSystem;", "GetGetPolarSystemHandler")]
+			[Register ("getPolarSystem", "()Lcom/nulana/NChart/NChartPolarSystem;", "GetGetPolarSystemHandler")]
 			get {
-				const string __id = "getPolarSystem.()Lcom/fenlemex/NChart/NChartPolarSystem;";
+				const string __id = "getPolarSystem.()Lcom/nulana/NChart/NChartPolarSystem;";
 			
 				if (id_getPolarSystem == IntPtr.Zero)
-					id_getPolarSystem = JNIEnv.GetMethodID (class_ref, "getPolarSystem", "()Lcom/fenlemex/NChart/NChartPolarSystem;");
+					id_getPolarSystem = JNIEnv.GetMethodID (class_ref, "getPolarSystem", "()Lcom/nulana/NChart/NChartPolarSystem;");
 				try {
 
 					// The returned local reference is handed to the wrapper with TransferLocalRef,
@@ -169,7 +169,7 @@ namespace NChart3D_Android {
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<NChartPolarSystem> (JNIEnv.CallObjectMethod (Handle, id_getPolarSystem), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<NChartPolarSystem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPolarSystem", "()Lcom/fenlemex/NChart/NChartPolarSystem;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<NChartPolarSystem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPolarSystem", "()Lcom/nulana/NChart/NChartPolarSystem;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -192,14 +192,14 @@ namespace NChart3D_Android {
 		}
 		#pragma warning restore 0169
 
-		static Delegate GetSetShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_Handler ()
+		static Delegate GetSetShadingModel_Lcom_nulana_NChart_NChartShadingModel_Handler ()
 		{
-			if (cb_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ == null)
-				cb_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_);
-			return cb_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_;
+			if (cb_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_ == null)
+				cb_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetShadingModel_Lcom_nulana_NChart_NChartShadingModel_);
+			return cb_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_;
 		}
 
-		static void n_SetShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_shadingModel)
+		static void n_SetShadingModel_Lcom_nulana_NChart_NChartShadingModel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_shadingModel)
 		{
 			NChart __this = global::Java.Lang.Object.GetObject<NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming shading model handle also belongs to the caller, so it is wrapped
@@ -208,14 +208,14 @@ namespace NChart3D_Android {
 			__this.ShadingModel = shadingModel;
 		}
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='shadingModel']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='shadingModel']"
 		public virtual unsafe NChartShadingModel ShadingModel {
-			[Register ("getShadingModel", "()Lcom/fenlemex/NChart/NChartShadingModel;", "GetGetShadingModelHandler")]
+			[Register ("getShadingModel", "()Lcom/nulana/NChart/NChartShadingModel;", "GetGetShadingModelHandler")]
 			get {
-				const string __id = "getShadingModel.()Lcom/fenlemex/NChart/NChartShadingModel;";
+				const string __id = "getShadingModel.()Lcom/nulana/NChart/NChartShadingModel;";
 			
 				if (id_getShadingModel == IntPtr.Zero)
-					id_getShadingModel = JNIEnv.GetMethodID (class_ref, "getShadingModel", "()Lcom/fenlemex/NChart/NChartShadingModel;");
+					id_getShadingModel = JNIEnv.GetMethodID (class_ref, "getShadingModel", "()Lcom/nulana/NChart/NChartShadingModel;");
 				try {
 
 					// As with PolarSystem, ownership of the returned local reference passes to the
@@ -223,24 +223,24 @@ namespace NChart3D_Android {
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<NChartShadingModel> (JNIEnv.CallObjectMethod (Handle, id_getShadingModel), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<NChartShadingModel> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShadingModel", "()Lcom/fenlemex/NChart/NChartShadingModel;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<NChartShadingModel> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShadingModel", "()Lcom/nulana/NChart/NChartShadingModel;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[Register ("setShadingModel", "(Lcom/fenlemex/NChart/NChartShadingModel;)V", "GetSetShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_Handler")]
+			[Register ("setShadingModel", "(Lcom/nulana/NChart/NChartShadingModel;)V", "GetSetShadingModel_Lcom_nulana_NChart_NChartShadingModel_Handler")]
 			set {
-				const string __id = "setShadingModel.(Lcom/fenlemex/NChart/NChartShadingModel;)V";
-				if (id_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ == IntPtr.Zero)
-					id_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ = JNIEnv.GetMethodID (class_ref, "setShadingModel", "(Lcom/fenlemex/NChart/NChartShadingModel;)V");
+				const string __id = "setShadingModel.(Lcom/nulana/NChart/NChartShadingModel;)V";
+				if (id_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_ == IntPtr.Zero)
+					id_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_ = JNIEnv.GetMethodID (class_ref, "setShadingModel", "(Lcom/nulana/NChart/NChartShadingModel;)V");
 				JValue* __args = stackalloc JValue [1];
 				// For an object argument the JValue carries the wrapper's Java handle, which
 				// GC.KeepAlive below protects until the call ends.
 				__args [0] = new JValue (value);
 				try {
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShadingModel", "(Lcom/fenlemex/NChart/NChartShadingModel;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShadingModel", "(Lcom/nulana/NChart/NChartShadingModel;)V"), __args);
 				} finally {
 				}
 				// Keeps the managed wrapper reachable until the JNI call has returned, so its Java
@@ -281,7 +281,7 @@ namespace NChart3D_Android {
 			__this.ShouldAntialias = shouldAntialias;
 		}
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='shouldAntialias']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='shouldAntialias']"
 		public virtual unsafe bool ShouldAntialias {
 			// The Java getter has no get prefix, so the registered name must stay exactly
 			// shouldAntialias. The handler name uses an Is prefix instead, and the other should...
@@ -347,7 +347,7 @@ namespace NChart3D_Android {
 			__this.ShouldAutoScroll = shouldAutoScroll;
 		}
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='shouldAutoScroll']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='shouldAutoScroll']"
 		public virtual unsafe bool ShouldAutoScroll {
 			[Register ("shouldAutoScroll", "()Z", "GetIsShouldAutoScrollHandler")]
 			get {
@@ -408,7 +408,7 @@ namespace NChart3D_Android {
 			__this.ShouldBouncePan = shouldBouncePan;
 		}
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='shouldBouncePan']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='shouldBouncePan']"
 		public virtual unsafe bool ShouldBouncePan {
 			[Register ("shouldBouncePan", "()Z", "GetIsShouldBouncePanHandler")]
 			get {
@@ -469,7 +469,7 @@ namespace NChart3D_Android {
 			__this.ShouldBounceZoom = shouldBounceZoom;
 		}
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='shouldBounceZoom']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='shouldBounceZoom']"
 		public virtual unsafe bool ShouldBounceZoom {
 			[Register ("shouldBounceZoom", "()Z", "GetIsShouldBounceZoomHandler")]
 			get {
@@ -534,7 +534,7 @@ namespace NChart3D_Android {
 			__this.ShouldCalculate2DZoomBoundsAutomatically = shouldCalculate2DZoomBoundsAutomatically;
 		}
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='shouldCalculate2DZoomBoundsAutomatically']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='shouldCalculate2DZoomBoundsAutomatically']"
 		public virtual unsafe bool ShouldCalculate2DZoomBoundsAutomatically {
 			[Register ("shouldCalculate2DZoomBoundsAutomatically", "()Z", "GetIsShouldCalculate2DZoomBoundsAutomaticallyHandler")]
 			get {
@@ -599,7 +599,7 @@ namespace NChart3D_Android {
 			__this.ShouldConvertZoomToAllowed = shouldConvertZoomToAllowed;
 		}
 
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/property[@name='shouldConvertZoomToAllowed']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/property[@name='shouldConvertZoomToAllowed']"
 		public virtual unsafe bool ShouldConvertZoomToAllowed {
 			[Register ("shouldConvertZoomToAllowed", "()Z", "GetIsShouldConvertZoomToAllowedHandler")]
 			get {

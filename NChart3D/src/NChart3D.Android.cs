@@ -36,13 +36,13 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-		static Delegate GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setMargin_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		}
-		static void n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
+		static void n_SetMargin_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
 		{
 			global::NChart3D_Android.NChart __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument handle is also owned by the Java caller and must not be released here.
@@ -53,8 +53,8 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getMargin' and count(parameter)=0]"
-		[Register ("getMargin", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetMarginHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getMargin' and count(parameter)=0]"
+		[Register ("getMargin", "()Lcom/nulana/NChart/NChartMargin;", "GetGetMarginHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartMargin Margin {
 			// The object returned by getMargin comes back as a local reference. TransferLocalRef
 			// hands it to the wrapper, which releases it, so repeated reads do not pile up local
@@ -63,7 +63,7 @@ namespace NChart3D_Android {
 				// The method ID is looked up on first use and then cached. JNI method IDs stay
 				// valid while the class is loaded, so two threads racing here store the same ID.
 				if (id_getMargin == IntPtr.Zero)
-					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/nulana/NChart/NChartMargin;");
 				// Only an instance whose runtime type is exactly this binding class takes the
 				// virtual call. A managed subclass that overrides Margin has a Java peer whose
 				// getMargin routes back into that override. A virtual call made from base.Margin
@@ -72,15 +72,15 @@ namespace NChart3D_Android {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod  (Handle, id_getMargin), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/nulana/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
 			}
 			// The descriptor must match the Java method exactly or GetMethodID fails on first use;
 			// the third argument names the connector for this setter.
-			[Register ("setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			[Register ("setMargin", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
 				// Cached lazily like the getter's ID, in its own field.
-				if (id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-					id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+				if (id_setMargin_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+					id_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V");
 				// One JValue per Java parameter. The buffer lives on this stack frame and is only
 				// valid for the call below.
 				JValue* __args = stackalloc JValue [1];
@@ -88,11 +88,11 @@ namespace NChart3D_Android {
 				// Same split as in the getter: a subclass calling base.Margin must reach the Java
 				// setMargin without dispatching back into its own override.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setMargin_Lcom_fenlemex_NChart_NChartMargin_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setMargin_Lcom_nulana_NChart_NChartMargin_, __args);
 				else {
 					// This branch looks up the method ID on ThresholdClass on every call rather
 					// than using the cached field.
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V"), __args);
 					// Keeps the managed wrapper reachable until the Java call returns. Otherwise
 					// it could be finalized, and its Java reference released, while __args still
 					// holds the raw handle.
@@ -136,7 +136,7 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getMaxZoom' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getMaxZoom' and count(parameter)=0]"
 		[Register ("getMaxZoom", "()F", "GetGetMaxZoomHandler")]
 		public virtual unsafe float MaxZoom {
 			// A primitive result needs no wrapper or ownership handling.
@@ -192,7 +192,7 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getMinZoom' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getMinZoom' and count(parameter)=0]"
 		[Register ("getMinZoom", "()F", "GetGetMinZoomHandler")]
 		public virtual unsafe float MinZoom {
 			// Same pattern as MaxZoom. On this side nothing relates MinZoom to MaxZoom; each
@@ -251,7 +251,7 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getPermanentRotationX' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getPermanentRotationX' and count(parameter)=0]"
 		[Register ("getPermanentRotationX", "()Z", "GetGetPermanentRotationXHandler")]
 		public virtual unsafe bool PermanentRotationX {
 			// The jboolean result is marshalled to bool by CallBooleanMethod.
@@ -311,7 +311,7 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getPermanentRotationXSpeed' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getPermanentRotationXSpeed' and count(parameter)=0]"
 		[Register ("getPermanentRotationXSpeed", "()F", "GetGetPermanentRotationXSpeedHandler")]
 		public virtual unsafe float PermanentRotationXSpeed {
 			get {
@@ -368,7 +368,7 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getPermanentRotationY' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getPermanentRotationY' and count(parameter)=0]"
 		[Register ("getPermanentRotationY", "()Z", "GetGetPermanentRotationYHandler")]
 		public virtual unsafe bool PermanentRotationY {
 			get {
@@ -422,7 +422,7 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getPermanentRotationYSpeed' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getPermanentRotationYSpeed' and count(parameter)=0]"
 		[Register ("getPermanentRotationYSpeed", "()F", "GetGetPermanentRotationYSpeedHandler")]
 		public virtual unsafe float PermanentRotationYSpeed {
 			get {
@@ -482,7 +482,7 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='getPivot' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='getPivot' and count(parameter)=0]"
 		[Register ("getPivot", "()Landroid/graphics/PointF;", "GetGetPivotHandler")]
 		public virtual unsafe global::Android.Graphics.PointF Pivot {
 			get {
@@ -546,7 +546,7 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChart']/method[@name='isPointSelectionEnabled' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChart']/method[@name='isPointSelectionEnabled' and count(parameter)=0]"
 		[Register ("isPointSelectionEnabled", "()Z", "GetIsPointSelectionEnabledHandler")]
 		public virtual unsafe bool PointSelectionEnabled {
 			// The Java method name is isPointSelectionEnabled, not getPointSelectionEnabled, and

@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartPlaced", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartPlaced", DoNotGenerateAcw=true)]
 	public abstract class NChartPlaced : global::NChart3D_Android.NChartObject {
 		internal static new IntPtr java_class_handle;
 		/// <summary>
@@ -12,7 +12,7 @@ namespace NChart3D_Android {
 		/// </summary>
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartPlaced", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartPlaced", ref java_class_handle);
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/constructor[@name='NChartPlaced' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/constructor[@name='NChartPlaced' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe NChartPlaced () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -97,16 +97,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBackground_Lcom_fenlemex_NChart_NChartBrush_;
+		static Delegate cb_setBackground_Lcom_nulana_NChart_NChartBrush_;
 #pragma warning disable 0169
-		static Delegate GetSetBackground_Lcom_fenlemex_NChart_NChartBrush_Handler ()
+		static Delegate GetSetBackground_Lcom_nulana_NChart_NChartBrush_Handler ()
 		{
-			if (cb_setBackground_Lcom_fenlemex_NChart_NChartBrush_ == null)
-				cb_setBackground_Lcom_fenlemex_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBackground_Lcom_fenlemex_NChart_NChartBrush_);
-			return cb_setBackground_Lcom_fenlemex_NChart_NChartBrush_;
+			if (cb_setBackground_Lcom_nulana_NChart_NChartBrush_ == null)
+				cb_setBackground_Lcom_nulana_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBackground_Lcom_nulana_NChart_NChartBrush_);
+			return cb_setBackground_Lcom_nulana_NChart_NChartBrush_;
 		}
 
-		static void n_SetBackground_Lcom_fenlemex_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_background)
+		static void n_SetBackground_Lcom_nulana_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_background)
 		{
 			global::NChart3D_Android.NChartPlaced __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPlaced> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The brush reference also belongs to the caller's frame. GetObject finds or creates
@@ -117,13 +117,13 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getBackground;
-		static IntPtr id_setBackground_Lcom_fenlemex_NChart_NChartBrush_;
+		static IntPtr id_setBackground_Lcom_nulana_NChart_NChartBrush_;
 		public virtual unsafe global::NChart3D_Android.NChartBrush Background {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='getBackground' and count(parameter)=0]"
-			[Register ("getBackground", "()Lcom/fenlemex/NChart/NChartBrush;", "GetGetBackgroundHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='getBackground' and count(parameter)=0]"
+			[Register ("getBackground", "()Lcom/nulana/NChart/NChartBrush;", "GetGetBackgroundHandler")]
 			get {
 				if (id_getBackground == IntPtr.Zero)
-					id_getBackground = JNIEnv.GetMethodID (class_ref, "getBackground", "()Lcom/fenlemex/NChart/NChartBrush;");
+					id_getBackground = JNIEnv.GetMethodID (class_ref, "getBackground", "()Lcom/nulana/NChart/NChartBrush;");
 				// An exact match with ThresholdType means no managed subclass overrides this
 				// member, so a plain virtual Java call is correct. For a managed subclass the call
 				// goes nonvirtually to the Java implementation on ThresholdClass. A virtual call
@@ -132,21 +132,21 @@ namespace NChart3D_Android {
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod  (Handle, id_getBackground), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBackground", "()Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBackground", "()Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='setBackground' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartBrush']]"
-			[Register ("setBackground", "(Lcom/fenlemex/NChart/NChartBrush;)V", "GetSetBackground_Lcom_fenlemex_NChart_NChartBrush_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='setBackground' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartBrush']]"
+			[Register ("setBackground", "(Lcom/nulana/NChart/NChartBrush;)V", "GetSetBackground_Lcom_nulana_NChart_NChartBrush_Handler")]
 			set {
-				if (id_setBackground_Lcom_fenlemex_NChart_NChartBrush_ == IntPtr.Zero)
-					id_setBackground_Lcom_fenlemex_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBackground", "(Lcom/fenlemex/NChart/NChartBrush;)V");
+				if (id_setBackground_Lcom_nulana_NChart_NChartBrush_ == IntPtr.Zero)
+					id_setBackground_Lcom_nulana_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBackground", "(Lcom/nulana/NChart/NChartBrush;)V");
 				// A one-slot argument buffer on the stack; it only has to live for the duration of
 				// the JNI call.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setBackground_Lcom_fenlemex_NChart_NChartBrush_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setBackground_Lcom_nulana_NChart_NChartBrush_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackground", "(Lcom/fenlemex/NChart/NChartBrush;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackground", "(Lcom/nulana/NChart/NChartBrush;)V"), __args);
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace NChart3D_Android {
 		/// the same rule as Background.
 		/// </summary>
 		public virtual unsafe int BorderColor {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='getBorderColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='getBorderColor' and count(parameter)=0]"
 			[Register ("getBorderColor", "()I", "GetGetBorderColorHandler")]
 			get {
 				if (id_getBorderColor == IntPtr.Zero)
@@ -199,7 +199,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBorderColor", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='setBorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='setBorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setBorderColor", "(I)V", "GetSetBorderColor_IHandler")]
 			set {
 				if (id_setBorderColor_I == IntPtr.Zero)
@@ -248,7 +248,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getBorderRadius;
 		static IntPtr id_setBorderRadius_F;
 		public virtual unsafe float BorderRadius {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='getBorderRadius' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='getBorderRadius' and count(parameter)=0]"
 			[Register ("getBorderRadius", "()F", "GetGetBorderRadiusHandler")]
 			get {
 				if (id_getBorderRadius == IntPtr.Zero)
@@ -258,7 +258,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBorderRadius", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='setBorderRadius' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='setBorderRadius' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setBorderRadius", "(F)V", "GetSetBorderRadius_FHandler")]
 			set {
 				if (id_setBorderRadius_F == IntPtr.Zero)
@@ -307,7 +307,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getBorderThickness;
 		static IntPtr id_setBorderThickness_F;
 		public virtual unsafe float BorderThickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='getBorderThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='getBorderThickness' and count(parameter)=0]"
 			[Register ("getBorderThickness", "()F", "GetGetBorderThicknessHandler")]
 			get {
 				if (id_getBorderThickness == IntPtr.Zero)
@@ -317,7 +317,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBorderThickness", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='setBorderThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='setBorderThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setBorderThickness", "(F)V", "GetSetBorderThickness_FHandler")]
 			set {
 				if (id_setBorderThickness_F == IntPtr.Zero)
@@ -347,16 +347,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static Delegate cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 #pragma warning disable 0169
-		static Delegate GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setMargin_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		}
 
-		static void n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
+		static void n_SetMargin_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
 		{
 			global::NChart3D_Android.NChartPlaced __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPlaced> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartMargin margin = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (native_margin, JniHandleOwnership.DoNotTransfer);
@@ -365,33 +365,33 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getMargin;
-		static IntPtr id_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		/// <summary>
 		/// Margin and Padding both use NChartMargin. The setter passes the wrapper's Java
 		/// reference, not a copy of its fields.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartMargin Margin {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='getMargin' and count(parameter)=0]"
-			[Register ("getMargin", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetMarginHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='getMargin' and count(parameter)=0]"
+			[Register ("getMargin", "()Lcom/nulana/NChart/NChartMargin;", "GetGetMarginHandler")]
 			get {
 				if (id_getMargin == IntPtr.Zero)
-					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/nulana/NChart/NChartMargin;");
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod  (Handle, id_getMargin), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/nulana/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartMargin']]"
-			[Register ("setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartMargin']]"
+			[Register ("setMargin", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
-				if (id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-					id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+				if (id_setMargin_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+					id_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setMargin_Lcom_fenlemex_NChart_NChartMargin_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setMargin_Lcom_nulana_NChart_NChartMargin_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V"), __args);
 			}
 		}
 
@@ -433,7 +433,7 @@ namespace NChart3D_Android {
 		/// The float crosses to and from Java unchanged; no range check is applied on this side.
 		/// </summary>
 		public virtual unsafe float Opacity {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='getOpacity' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='getOpacity' and count(parameter)=0]"
 			[Register ("getOpacity", "()F", "GetGetOpacityHandler")]
 			get {
 				if (id_getOpacity == IntPtr.Zero)
@@ -443,7 +443,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOpacity", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='setOpacity' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='setOpacity' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setOpacity", "(F)V", "GetSetOpacity_FHandler")]
 			set {
 				if (id_setOpacity_F == IntPtr.Zero)
@@ -473,16 +473,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setPadding_Lcom_fenlemex_NChart_NChartMargin_;
+		static Delegate cb_setPadding_Lcom_nulana_NChart_NChartMargin_;
 #pragma warning disable 0169
-		static Delegate GetSetPadding_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate GetSetPadding_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setPadding_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setPadding_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetPadding_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setPadding_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setPadding_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setPadding_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetPadding_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setPadding_Lcom_nulana_NChart_NChartMargin_;
 		}
 
-		static void n_SetPadding_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_padding)
+		static void n_SetPadding_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_padding)
 		{
 			global::NChart3D_Android.NChartPlaced __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPlaced> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartMargin padding = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (native_padding, JniHandleOwnership.DoNotTransfer);
@@ -491,39 +491,39 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getPadding;
-		static IntPtr id_setPadding_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setPadding_Lcom_nulana_NChart_NChartMargin_;
 		/// <summary>
 		/// Same NChartMargin type and exchange rules as Margin.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartMargin Padding {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='getPadding' and count(parameter)=0]"
-			[Register ("getPadding", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetPaddingHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='getPadding' and count(parameter)=0]"
+			[Register ("getPadding", "()Lcom/nulana/NChart/NChartMargin;", "GetGetPaddingHandler")]
 			get {
 				if (id_getPadding == IntPtr.Zero)
-					id_getPadding = JNIEnv.GetMethodID (class_ref, "getPadding", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getPadding = JNIEnv.GetMethodID (class_ref, "getPadding", "()Lcom/nulana/NChart/NChartMargin;");
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod  (Handle, id_getPadding), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPadding", "()Lcom/fenlemex/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPadding", "()Lcom/nulana/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']/method[@name='setPadding' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartMargin']]"
-			[Register ("setPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetPadding_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']/method[@name='setPadding' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartMargin']]"
+			[Register ("setPadding", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetPadding_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
-				if (id_setPadding_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-					id_setPadding_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+				if (id_setPadding_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+					id_setPadding_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setPadding", "(Lcom/nulana/NChart/NChartMargin;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setPadding_Lcom_fenlemex_NChart_NChartMargin_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setPadding_Lcom_nulana_NChart_NChartMargin_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPadding", "(Lcom/nulana/NChart/NChartMargin;)V"), __args);
 			}
 		}
 
 	}
 	
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPlaced']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartPlaced", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPlaced']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartPlaced", DoNotGenerateAcw=true)]
 	internal class NChartPlacedInvoker : global::NChart3D_Android.NChartPlaced {
 
 		/// <summary>

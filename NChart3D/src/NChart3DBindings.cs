@@ -4,8 +4,8 @@ using Java.Interop;
 using Android.Graphics;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartLegend", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartLegend", DoNotGenerateAcw=true)]
 	public class NChartLegend : NChartPlaced
 	{
 		/// <summary>
@@ -17,7 +17,7 @@ namespace NChart3D_Android {
 				// Resolves the Java class on first use and stores the reference in
 				// java_class_handle; later calls reuse the stored handle. A class name missing
 				// from the bound library surfaces here, at first access, not at build time.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLegend", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLegend", ref java_class_handle);
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getBlockAlignment;
-		static Delegate cb_setBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_;
+		static Delegate cb_setBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is named in the Register attribute on the getter. The runtime finds it by
@@ -71,11 +71,11 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.BlockAlignment);
 		}
 
-		static Delegate GetSetBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_Handler ()
+		static Delegate GetSetBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_Handler ()
 		{
-			if (cb_setBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_ == null)
-				cb_setBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_);
-			return cb_setBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_;
+			if (cb_setBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_ == null)
+				cb_setBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_);
+			return cb_setBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_;
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace NChart3D_Android {
 		/// property. It finds the managed peer of native__this and assigns through the virtual
 		/// property, so the override runs rather than this binding.
 		/// </summary>
-		static void n_SetBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_blockAlignment)
+		static void n_SetBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_blockAlignment)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming handles belong to the JVM for the duration of this callback.
@@ -95,21 +95,21 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getBlockAlignment;
-		static IntPtr id_setBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_;
+		static IntPtr id_setBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_;
 		/// <summary>
 		/// For object-typed properties, the getter wraps the local reference Java returns with
 		/// TransferLocalRef, so the wrapper owns it and releases it. The setter passes the
 		/// wrapper's handle and keeps the wrapper alive across the call.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartLegendBlockAlignment BlockAlignment {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getBlockAlignment' and count(parameter)=0]"
-			[Register ("getBlockAlignment", "()Lcom/fenlemex/NChart/NChartLegendBlockAlignment;", "GetGetBlockAlignmentHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getBlockAlignment' and count(parameter)=0]"
+			[Register ("getBlockAlignment", "()Lcom/nulana/NChart/NChartLegendBlockAlignment;", "GetGetBlockAlignmentHandler")]
 			get {
 				// The method ID is looked up against class_ref once and shared by all instances
 				// through the static field. The name and signature strings must match the Java
 				// declaration exactly, or the lookup fails on first use.
 				if (id_getBlockAlignment == IntPtr.Zero)
-					id_getBlockAlignment = JNIEnv.GetMethodID (class_ref, "getBlockAlignment", "()Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					id_getBlockAlignment = JNIEnv.GetMethodID (class_ref, "getBlockAlignment", "()Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				// If the object is exactly an NChartLegend, the call uses the cached method ID and
 				// Java dispatches virtually. If it is a managed subclass, the call is made
 				// non-virtually against ThresholdClass so the Java implementation of this class
@@ -119,15 +119,15 @@ namespace NChart3D_Android {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.CallObjectMethod  (Handle, id_getBlockAlignment), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBlockAlignment", "()Lcom/fenlemex/NChart/NChartLegendBlockAlignment;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBlockAlignment", "()Lcom/nulana/NChart/NChartLegendBlockAlignment;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// JNI signature (Lcom/fenlemex/NChart/NChartLegendBlockAlignment;)V: one parameter of
+			// JNI signature (Lcom/nulana/NChart/NChartLegendBlockAlignment;)V: one parameter of
 			// that Java class (L...; is how JNI writes an object type) and a void return. The
 			// third argument names the set handler and must match that method's name.
-			[Register ("setBlockAlignment", "(Lcom/fenlemex/NChart/NChartLegendBlockAlignment;)V", "GetSetBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_Handler")]
+			[Register ("setBlockAlignment", "(Lcom/nulana/NChart/NChartLegendBlockAlignment;)V", "GetSetBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_Handler")]
 			set {
-				if (id_setBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_ == IntPtr.Zero)
-					id_setBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_ = JNIEnv.GetMethodID (class_ref, "setBlockAlignment", "(Lcom/fenlemex/NChart/NChartLegendBlockAlignment;)V");
+				if (id_setBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_ == IntPtr.Zero)
+					id_setBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_ = JNIEnv.GetMethodID (class_ref, "setBlockAlignment", "(Lcom/nulana/NChart/NChartLegendBlockAlignment;)V");
 				// One JValue slot per Java parameter, allocated on the stack so no heap allocation
 				// happens per call. The slot count must equal the parameter count in the
 				// signature.
@@ -136,9 +136,9 @@ namespace NChart3D_Android {
 				// is why the KeepAlive below is needed.
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setBlockAlignment_Lcom_fenlemex_NChart_NChartLegendBlockAlignment_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setBlockAlignment_Lcom_nulana_NChart_NChartLegendBlockAlignment_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBlockAlignment", "(Lcom/fenlemex/NChart/NChartLegendBlockAlignment;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBlockAlignment", "(Lcom/nulana/NChart/NChartLegendBlockAlignment;)V"), __args);
 				// Keeps the managed wrapper of value reachable until the Java call has returned.
 				// The JValue holds only the raw handle. Without this, the garbage collector could
 				// finalize the wrapper once the argument is built and release its Java reference
@@ -187,7 +187,7 @@ namespace NChart3D_Android {
 		/// The int passes through JNI unchanged as a 32-bit value.
 		/// </summary>
 		public virtual unsafe int ColumnCount {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getColumnCount' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getColumnCount' and count(parameter)=0]"
 			[Register ("getColumnCount", "()I", "GetGetColumnCountHandler")]
 			get {
 				if (id_getColumnCount == IntPtr.Zero)
@@ -197,7 +197,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColumnCount", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='setColumnCount' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='setColumnCount' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setColumnCount", "(I)V", "GetSetColumnCount_IHandler")]
 			set {
 				if (id_setColumnCount_I == IntPtr.Zero)
@@ -214,7 +214,7 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getContentAlignment;
-		static Delegate cb_setContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_;
+		static Delegate cb_setContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_;
 #pragma warning disable 0169
 		static Delegate GetGetContentAlignmentHandler ()
 		{
@@ -229,14 +229,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.ContentAlignment);
 		}
 
-		static Delegate GetSetContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_Handler ()
+		static Delegate GetSetContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_Handler ()
 		{
-			if (cb_setContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_ == null)
-				cb_setContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_);
-			return cb_setContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_;
+			if (cb_setContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_ == null)
+				cb_setContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_);
+			return cb_setContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_;
 		}
 
-		static void n_SetContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_contentAlignment)
+		static void n_SetContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_contentAlignment)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartLegendContentAlignment contentAlignment = global::Java.Lang.Object.GetObject<NChartLegendContentAlignment> (native_contentAlignment, JniHandleOwnership.DoNotTransfer);
@@ -245,38 +245,38 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getContentAlignment;
-		static IntPtr id_setContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_;
+		static IntPtr id_setContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_;
 		/// <summary>
 		/// Same pattern as BlockAlignment but with its own Java type, NChartLegendContentAlignment.
 		/// A block alignment value cannot be assigned here.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartLegendContentAlignment ContentAlignment {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getContentAlignment' and count(parameter)=0]"
-			[Register ("getContentAlignment", "()Lcom/fenlemex/NChart/NChartLegendContentAlignment;", "GetGetContentAlignmentHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getContentAlignment' and count(parameter)=0]"
+			[Register ("getContentAlignment", "()Lcom/nulana/NChart/NChartLegendContentAlignment;", "GetGetContentAlignmentHandler")]
 			get {
 				if (id_getContentAlignment == IntPtr.Zero)
-					id_getContentAlignment = JNIEnv.GetMethodID (class_ref, "getContentAlignment", "()Lcom/fenlemex/NChart/NChartLegendContentAlignment;");
+					id_getContentAlignment = JNIEnv.GetMethodID (class_ref, "getContentAlignment", "()Lcom/nulana/NChart/NChartLegendContentAlignment;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendContentAlignment> (JNIEnv.CallObjectMethod  (Handle, id_getContentAlignment), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendContentAlignment> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getContentAlignment", "()Lcom/fenlemex/NChart/NChartLegendContentAlignment;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendContentAlignment> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getContentAlignment", "()Lcom/nulana/NChart/NChartLegendContentAlignment;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setContentAlignment", "(Lcom/fenlemex/NChart/NChartLegendContentAlignment;)V", "GetSetContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_Handler")]
+			[Register ("setContentAlignment", "(Lcom/nulana/NChart/NChartLegendContentAlignment;)V", "GetSetContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_Handler")]
 			set {
-				if (id_setContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_ == IntPtr.Zero)
-					id_setContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_ = JNIEnv.GetMethodID (class_ref, "setContentAlignment", "(Lcom/fenlemex/NChart/NChartLegendContentAlignment;)V");
+				if (id_setContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_ == IntPtr.Zero)
+					id_setContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_ = JNIEnv.GetMethodID (class_ref, "setContentAlignment", "(Lcom/nulana/NChart/NChartLegendContentAlignment;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setContentAlignment_Lcom_fenlemex_NChart_NChartLegendContentAlignment_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setContentAlignment_Lcom_nulana_NChart_NChartLegendContentAlignment_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentAlignment", "(Lcom/fenlemex/NChart/NChartLegendContentAlignment;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentAlignment", "(Lcom/nulana/NChart/NChartLegendContentAlignment;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
 
 		static Delegate cb_getDelegate;
-		static Delegate cb_setDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_;
+		static Delegate cb_setDelegate_Lcom_nulana_NChart_NChartLegendDelegate_;
 #pragma warning disable 0169
 		static Delegate GetGetDelegateHandler ()
 		{
@@ -291,14 +291,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Delegate);
 		}
 
-		static Delegate GetSetDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_Handler ()
+		static Delegate GetSetDelegate_Lcom_nulana_NChart_NChartLegendDelegate_Handler ()
 		{
-			if (cb_setDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_ == null)
-				cb_setDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_);
-			return cb_setDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_;
+			if (cb_setDelegate_Lcom_nulana_NChart_NChartLegendDelegate_ == null)
+				cb_setDelegate_Lcom_nulana_NChart_NChartLegendDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_nulana_NChart_NChartLegendDelegate_);
+			return cb_setDelegate_Lcom_nulana_NChart_NChartLegendDelegate_;
 		}
 
-		static void n_SetDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+		static void n_SetDelegate_Lcom_nulana_NChart_NChartLegendDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java object arrives typed only by its interface, so GetObject resolves the
@@ -309,32 +309,32 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getDelegate;
-		static IntPtr id_setDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_;
+		static IntPtr id_setDelegate_Lcom_nulana_NChart_NChartLegendDelegate_;
 		/// <summary>
 		/// Typed as the interface INChartLegendDelegate. GetObject is asked for the interface, so a
 		/// read returns whatever wrapper implements it for the Java handle.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.INChartLegendDelegate Delegate {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getDelegate' and count(parameter)=0]"
-			[Register ("getDelegate", "()Lcom/fenlemex/NChart/NChartLegendDelegate;", "GetGetDelegateHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getDelegate' and count(parameter)=0]"
+			[Register ("getDelegate", "()Lcom/nulana/NChart/NChartLegendDelegate;", "GetGetDelegateHandler")]
 			get {
 				if (id_getDelegate == IntPtr.Zero)
-					id_getDelegate = JNIEnv.GetMethodID (class_ref, "getDelegate", "()Lcom/fenlemex/NChart/NChartLegendDelegate;");
+					id_getDelegate = JNIEnv.GetMethodID (class_ref, "getDelegate", "()Lcom/nulana/NChart/NChartLegendDelegate;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartLegendDelegate> (JNIEnv.CallObjectMethod  (Handle, id_getDelegate), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartLegendDelegate> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDelegate", "()Lcom/fenlemex/NChart/NChartLegendDelegate;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartLegendDelegate> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDelegate", "()Lcom/nulana/NChart/NChartLegendDelegate;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setDelegate", "(Lcom/fenlemex/NChart/NChartLegendDelegate;)V", "GetSetDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_Handler")]
+			[Register ("setDelegate", "(Lcom/nulana/NChart/NChartLegendDelegate;)V", "GetSetDelegate_Lcom_nulana_NChart_NChartLegendDelegate_Handler")]
 			set {
-				if (id_setDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_ == IntPtr.Zero)
-					id_setDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_ = JNIEnv.GetMethodID (class_ref, "setDelegate", "(Lcom/fenlemex/NChart/NChartLegendDelegate;)V");
+				if (id_setDelegate_Lcom_nulana_NChart_NChartLegendDelegate_ == IntPtr.Zero)
+					id_setDelegate_Lcom_nulana_NChart_NChartLegendDelegate_ = JNIEnv.GetMethodID (class_ref, "setDelegate", "(Lcom/nulana/NChart/NChartLegendDelegate;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setDelegate_Lcom_fenlemex_NChart_NChartLegendDelegate_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setDelegate_Lcom_nulana_NChart_NChartLegendDelegate_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDelegate", "(Lcom/fenlemex/NChart/NChartLegendDelegate;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDelegate", "(Lcom/nulana/NChart/NChartLegendDelegate;)V"), __args);
 				// The delegate object is kept alive only until setDelegate returns. After that,
 				// the legend's Java side holds its own reference.
 				GC.KeepAlive (value);
@@ -342,7 +342,7 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getFont;
-		static Delegate cb_setFont_Lcom_fenlemex_NChart_NChartFont_;
+		static Delegate cb_setFont_Lcom_nulana_NChart_NChartFont_;
 #pragma warning disable 0169
 		static Delegate GetGetFontHandler ()
 		{
@@ -357,14 +357,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Font);
 		}
 
-		static Delegate GetSetFont_Lcom_fenlemex_NChart_NChartFont_Handler ()
+		static Delegate GetSetFont_Lcom_nulana_NChart_NChartFont_Handler ()
 		{
-			if (cb_setFont_Lcom_fenlemex_NChart_NChartFont_ == null)
-				cb_setFont_Lcom_fenlemex_NChart_NChartFont_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetFont_Lcom_fenlemex_NChart_NChartFont_);
-			return cb_setFont_Lcom_fenlemex_NChart_NChartFont_;
+			if (cb_setFont_Lcom_nulana_NChart_NChartFont_ == null)
+				cb_setFont_Lcom_nulana_NChart_NChartFont_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetFont_Lcom_nulana_NChart_NChartFont_);
+			return cb_setFont_Lcom_nulana_NChart_NChartFont_;
 		}
 
-		static void n_SetFont_Lcom_fenlemex_NChart_NChartFont_ (IntPtr jnienv, IntPtr native__this, IntPtr native_font)
+		static void n_SetFont_Lcom_nulana_NChart_NChartFont_ (IntPtr jnienv, IntPtr native__this, IntPtr native_font)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartFont font = global::Java.Lang.Object.GetObject<NChartFont> (native_font, JniHandleOwnership.DoNotTransfer);
@@ -373,38 +373,38 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getFont;
-		static IntPtr id_setFont_Lcom_fenlemex_NChart_NChartFont_;
+		static IntPtr id_setFont_Lcom_nulana_NChart_NChartFont_;
 		/// <summary>
 		/// Font is an object-typed property, so its setter keeps the NChartFont wrapper alive
 		/// across the call.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartFont Font {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getFont' and count(parameter)=0]"
-			[Register ("getFont", "()Lcom/fenlemex/NChart/NChartFont;", "GetGetFontHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getFont' and count(parameter)=0]"
+			[Register ("getFont", "()Lcom/nulana/NChart/NChartFont;", "GetGetFontHandler")]
 			get {
 				if (id_getFont == IntPtr.Zero)
-					id_getFont = JNIEnv.GetMethodID (class_ref, "getFont", "()Lcom/fenlemex/NChart/NChartFont;");
+					id_getFont = JNIEnv.GetMethodID (class_ref, "getFont", "()Lcom/nulana/NChart/NChartFont;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallObjectMethod  (Handle, id_getFont), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFont", "()Lcom/fenlemex/NChart/NChartFont;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFont", "()Lcom/nulana/NChart/NChartFont;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setFont", "(Lcom/fenlemex/NChart/NChartFont;)V", "GetSetFont_Lcom_fenlemex_NChart_NChartFont_Handler")]
+			[Register ("setFont", "(Lcom/nulana/NChart/NChartFont;)V", "GetSetFont_Lcom_nulana_NChart_NChartFont_Handler")]
 			set {
-				if (id_setFont_Lcom_fenlemex_NChart_NChartFont_ == IntPtr.Zero)
-					id_setFont_Lcom_fenlemex_NChart_NChartFont_ = JNIEnv.GetMethodID (class_ref, "setFont", "(Lcom/fenlemex/NChart/NChartFont;)V");
+				if (id_setFont_Lcom_nulana_NChart_NChartFont_ == IntPtr.Zero)
+					id_setFont_Lcom_nulana_NChart_NChartFont_ = JNIEnv.GetMethodID (class_ref, "setFont", "(Lcom/nulana/NChart/NChartFont;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setFont_Lcom_fenlemex_NChart_NChartFont_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setFont_Lcom_nulana_NChart_NChartFont_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFont", "(Lcom/fenlemex/NChart/NChartFont;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFont", "(Lcom/nulana/NChart/NChartFont;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
 
 		static Delegate cb_getFooter;
-		static Delegate cb_setFooter_Lcom_fenlemex_NChart_NChartLabel_;
+		static Delegate cb_setFooter_Lcom_nulana_NChart_NChartLabel_;
 #pragma warning disable 0169
 		static Delegate GetGetFooterHandler ()
 		{
@@ -419,14 +419,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Footer);
 		}
 
-		static Delegate GetSetFooter_Lcom_fenlemex_NChart_NChartLabel_Handler ()
+		static Delegate GetSetFooter_Lcom_nulana_NChart_NChartLabel_Handler ()
 		{
-			if (cb_setFooter_Lcom_fenlemex_NChart_NChartLabel_ == null)
-				cb_setFooter_Lcom_fenlemex_NChart_NChartLabel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetFooter_Lcom_fenlemex_NChart_NChartLabel_);
-			return cb_setFooter_Lcom_fenlemex_NChart_NChartLabel_;
+			if (cb_setFooter_Lcom_nulana_NChart_NChartLabel_ == null)
+				cb_setFooter_Lcom_nulana_NChart_NChartLabel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetFooter_Lcom_nulana_NChart_NChartLabel_);
+			return cb_setFooter_Lcom_nulana_NChart_NChartLabel_;
 		}
 
-		static void n_SetFooter_Lcom_fenlemex_NChart_NChartLabel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_footer)
+		static void n_SetFooter_Lcom_nulana_NChart_NChartLabel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_footer)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartLabel footer = global::Java.Lang.Object.GetObject<NChartLabel> (native_footer, JniHandleOwnership.DoNotTransfer);
@@ -435,32 +435,32 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getFooter;
-		static IntPtr id_setFooter_Lcom_fenlemex_NChart_NChartLabel_;
+		static IntPtr id_setFooter_Lcom_nulana_NChart_NChartLabel_;
 		/// <summary>
 		/// Footer and Header are both NChartLabel and follow the same pattern. Each read returns a
 		/// wrapper over the Java label the legend holds at that moment.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartLabel Footer {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getFooter' and count(parameter)=0]"
-			[Register ("getFooter", "()Lcom/fenlemex/NChart/NChartLabel;", "GetGetFooterHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getFooter' and count(parameter)=0]"
+			[Register ("getFooter", "()Lcom/nulana/NChart/NChartLabel;", "GetGetFooterHandler")]
 			get {
 				if (id_getFooter == IntPtr.Zero)
-					id_getFooter = JNIEnv.GetMethodID (class_ref, "getFooter", "()Lcom/fenlemex/NChart/NChartLabel;");
+					id_getFooter = JNIEnv.GetMethodID (class_ref, "getFooter", "()Lcom/nulana/NChart/NChartLabel;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallObjectMethod  (Handle, id_getFooter), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFooter", "()Lcom/fenlemex/NChart/NChartLabel;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFooter", "()Lcom/nulana/NChart/NChartLabel;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setFooter", "(Lcom/fenlemex/NChart/NChartLabel;)V", "GetSetFooter_Lcom_fenlemex_NChart_NChartLabel_Handler")]
+			[Register ("setFooter", "(Lcom/nulana/NChart/NChartLabel;)V", "GetSetFooter_Lcom_nulana_NChart_NChartLabel_Handler")]
 			set {
-				if (id_setFooter_Lcom_fenlemex_NChart_NChartLabel_ == IntPtr.Zero)
-					id_setFooter_Lcom_fenlemex_NChart_NChartLabel_ = JNIEnv.GetMethodID (class_ref, "setFooter", "(Lcom/fenlemex/NChart/NChartLabel;)V");
+				if (id_setFooter_Lcom_nulana_NChart_NChartLabel_ == IntPtr.Zero)
+					id_setFooter_Lcom_nulana_NChart_NChartLabel_ = JNIEnv.GetMethodID (class_ref, "setFooter", "(Lcom/nulana/NChart/NChartLabel;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setFooter_Lcom_fenlemex_NChart_NChartLabel_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setFooter_Lcom_nulana_NChart_NChartLabel_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFooter", "(Lcom/fenlemex/NChart/NChartLabel;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFooter", "(Lcom/nulana/NChart/NChartLabel;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
@@ -492,7 +492,7 @@ namespace NChart3D_Android {
 		/// local reference.
 		/// </summary>
 		public virtual unsafe global::Android.Graphics.RectF Frame {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getFrame' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getFrame' and count(parameter)=0]"
 			[Register ("getFrame", "()Landroid/graphics/RectF;", "GetGetFrameHandler")]
 			get {
 				if (id_getFrame == IntPtr.Zero)
@@ -505,7 +505,7 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getHeader;
-		static Delegate cb_setHeader_Lcom_fenlemex_NChart_NChartLabel_;
+		static Delegate cb_setHeader_Lcom_nulana_NChart_NChartLabel_;
 #pragma warning disable 0169
 		static Delegate GetGetHeaderHandler ()
 		{
@@ -520,14 +520,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Header);
 		}
 
-		static Delegate GetSetHeader_Lcom_fenlemex_NChart_NChartLabel_Handler ()
+		static Delegate GetSetHeader_Lcom_nulana_NChart_NChartLabel_Handler ()
 		{
-			if (cb_setHeader_Lcom_fenlemex_NChart_NChartLabel_ == null)
-				cb_setHeader_Lcom_fenlemex_NChart_NChartLabel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetHeader_Lcom_fenlemex_NChart_NChartLabel_);
-			return cb_setHeader_Lcom_fenlemex_NChart_NChartLabel_;
+			if (cb_setHeader_Lcom_nulana_NChart_NChartLabel_ == null)
+				cb_setHeader_Lcom_nulana_NChart_NChartLabel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetHeader_Lcom_nulana_NChart_NChartLabel_);
+			return cb_setHeader_Lcom_nulana_NChart_NChartLabel_;
 		}
 
-		static void n_SetHeader_Lcom_fenlemex_NChart_NChartLabel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_header)
+		static void n_SetHeader_Lcom_nulana_NChart_NChartLabel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_header)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartLabel header = global::Java.Lang.Object.GetObject<NChartLabel> (native_header, JniHandleOwnership.DoNotTransfer);
@@ -536,34 +536,34 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getHeader;
-		static IntPtr id_setHeader_Lcom_fenlemex_NChart_NChartLabel_;
+		static IntPtr id_setHeader_Lcom_nulana_NChart_NChartLabel_;
 		public virtual unsafe global::NChart3D_Android.NChartLabel Header {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getHeader' and count(parameter)=0]"
-			[Register ("getHeader", "()Lcom/fenlemex/NChart/NChartLabel;", "GetGetHeaderHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getHeader' and count(parameter)=0]"
+			[Register ("getHeader", "()Lcom/nulana/NChart/NChartLabel;", "GetGetHeaderHandler")]
 			get {
 				if (id_getHeader == IntPtr.Zero)
-					id_getHeader = JNIEnv.GetMethodID (class_ref, "getHeader", "()Lcom/fenlemex/NChart/NChartLabel;");
+					id_getHeader = JNIEnv.GetMethodID (class_ref, "getHeader", "()Lcom/nulana/NChart/NChartLabel;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallObjectMethod  (Handle, id_getHeader), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHeader", "()Lcom/fenlemex/NChart/NChartLabel;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHeader", "()Lcom/nulana/NChart/NChartLabel;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setHeader", "(Lcom/fenlemex/NChart/NChartLabel;)V", "GetSetHeader_Lcom_fenlemex_NChart_NChartLabel_Handler")]
+			[Register ("setHeader", "(Lcom/nulana/NChart/NChartLabel;)V", "GetSetHeader_Lcom_nulana_NChart_NChartLabel_Handler")]
 			set {
-				if (id_setHeader_Lcom_fenlemex_NChart_NChartLabel_ == IntPtr.Zero)
-					id_setHeader_Lcom_fenlemex_NChart_NChartLabel_ = JNIEnv.GetMethodID (class_ref, "setHeader", "(Lcom/fenlemex/NChart/NChartLabel;)V");
+				if (id_setHeader_Lcom_nulana_NChart_NChartLabel_ == IntPtr.Zero)
+					id_setHeader_Lcom_nulana_NChart_NChartLabel_ = JNIEnv.GetMethodID (class_ref, "setHeader", "(Lcom/nulana/NChart/NChartLabel;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setHeader_Lcom_fenlemex_NChart_NChartLabel_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setHeader_Lcom_nulana_NChart_NChartLabel_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeader", "(Lcom/fenlemex/NChart/NChartLabel;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeader", "(Lcom/nulana/NChart/NChartLabel;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
 
 		static Delegate cb_getLineBreakMode;
-		static Delegate cb_setLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_;
+		static Delegate cb_setLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_;
 #pragma warning disable 0169
 		static Delegate GetGetLineBreakModeHandler ()
 		{
@@ -578,14 +578,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.LineBreakMode);
 		}
 
-		static Delegate GetSetLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_Handler ()
+		static Delegate GetSetLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_Handler ()
 		{
-			if (cb_setLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ == null)
-				cb_setLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_);
-			return cb_setLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_;
+			if (cb_setLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ == null)
+				cb_setLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_);
+			return cb_setLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_;
 		}
 
-		static void n_SetLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineBreakMode)
+		static void n_SetLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineBreakMode)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartLineBreakMode lineBreakMode = global::Java.Lang.Object.GetObject<NChartLineBreakMode> (native_lineBreakMode, JniHandleOwnership.DoNotTransfer);
@@ -594,32 +594,32 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getLineBreakMode;
-		static IntPtr id_setLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_;
+		static IntPtr id_setLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_;
 		/// <summary>
 		/// LineBreakMode is an object-typed enum wrapper, not a C# enum, so it crosses JNI as a
 		/// handle like the other object properties.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartLineBreakMode LineBreakMode {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getLineBreakMode' and count(parameter)=0]"
-			[Register ("getLineBreakMode", "()Lcom/fenlemex/NChart/NChartLineBreakMode;", "GetGetLineBreakModeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getLineBreakMode' and count(parameter)=0]"
+			[Register ("getLineBreakMode", "()Lcom/nulana/NChart/NChartLineBreakMode;", "GetGetLineBreakModeHandler")]
 			get {
 				if (id_getLineBreakMode == IntPtr.Zero)
-					id_getLineBreakMode = JNIEnv.GetMethodID (class_ref, "getLineBreakMode", "()Lcom/fenlemex/NChart/NChartLineBreakMode;");
+					id_getLineBreakMode = JNIEnv.GetMethodID (class_ref, "getLineBreakMode", "()Lcom/nulana/NChart/NChartLineBreakMode;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineBreakMode> (JNIEnv.CallObjectMethod  (Handle, id_getLineBreakMode), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineBreakMode> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineBreakMode", "()Lcom/fenlemex/NChart/NChartLineBreakMode;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineBreakMode> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineBreakMode", "()Lcom/nulana/NChart/NChartLineBreakMode;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setLineBreakMode", "(Lcom/fenlemex/NChart/NChartLineBreakMode;)V", "GetSetLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_Handler")]
+			[Register ("setLineBreakMode", "(Lcom/nulana/NChart/NChartLineBreakMode;)V", "GetSetLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_Handler")]
 			set {
-				if (id_setLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ == IntPtr.Zero)
-					id_setLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ = JNIEnv.GetMethodID (class_ref, "setLineBreakMode", "(Lcom/fenlemex/NChart/NChartLineBreakMode;)V");
+				if (id_setLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ == IntPtr.Zero)
+					id_setLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ = JNIEnv.GetMethodID (class_ref, "setLineBreakMode", "(Lcom/nulana/NChart/NChartLineBreakMode;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineBreakMode", "(Lcom/fenlemex/NChart/NChartLineBreakMode;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineBreakMode", "(Lcom/nulana/NChart/NChartLineBreakMode;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
@@ -661,7 +661,7 @@ namespace NChart3D_Android {
 		/// conversion.
 		/// </summary>
 		public virtual unsafe float MaxSize {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getMaxSize' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getMaxSize' and count(parameter)=0]"
 			[Register ("getMaxSize", "()F", "GetGetMaxSizeHandler")]
 			get {
 				if (id_getMaxSize == IntPtr.Zero)
@@ -671,7 +671,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxSize", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='setMaxSize' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='setMaxSize' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setMaxSize", "(F)V", "GetSetMaxSize_FHandler")]
 			set {
 				if (id_setMaxSize_F == IntPtr.Zero)
@@ -721,7 +721,7 @@ namespace NChart3D_Android {
 		/// Float property with the same marshalling as MaxSize.
 		/// </summary>
 		public virtual unsafe float MinimalEntriesPadding {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getMinimalEntriesPadding' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getMinimalEntriesPadding' and count(parameter)=0]"
 			[Register ("getMinimalEntriesPadding", "()F", "GetGetMinimalEntriesPaddingHandler")]
 			get {
 				if (id_getMinimalEntriesPadding == IntPtr.Zero)
@@ -731,7 +731,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMinimalEntriesPadding", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='setMinimalEntriesPadding' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='setMinimalEntriesPadding' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setMinimalEntriesPadding", "(F)V", "GetSetMinimalEntriesPadding_FHandler")]
 			set {
 				if (id_setMinimalEntriesPadding_F == IntPtr.Zero)
@@ -746,7 +746,7 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getOrientation;
-		static Delegate cb_setOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_;
+		static Delegate cb_setOrientation_Lcom_nulana_NChart_NChartLegendOrientation_;
 #pragma warning disable 0169
 		static Delegate GetGetOrientationHandler ()
 		{
@@ -761,14 +761,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Orientation);
 		}
 
-		static Delegate GetSetOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_Handler ()
+		static Delegate GetSetOrientation_Lcom_nulana_NChart_NChartLegendOrientation_Handler ()
 		{
-			if (cb_setOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_ == null)
-				cb_setOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_);
-			return cb_setOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_;
+			if (cb_setOrientation_Lcom_nulana_NChart_NChartLegendOrientation_ == null)
+				cb_setOrientation_Lcom_nulana_NChart_NChartLegendOrientation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetOrientation_Lcom_nulana_NChart_NChartLegendOrientation_);
+			return cb_setOrientation_Lcom_nulana_NChart_NChartLegendOrientation_;
 		}
 
-		static void n_SetOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_orientation)
+		static void n_SetOrientation_Lcom_nulana_NChart_NChartLegendOrientation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_orientation)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartLegendOrientation orientation = global::Java.Lang.Object.GetObject<NChartLegendOrientation> (native_orientation, JniHandleOwnership.DoNotTransfer);
@@ -777,32 +777,32 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getOrientation;
-		static IntPtr id_setOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_;
+		static IntPtr id_setOrientation_Lcom_nulana_NChart_NChartLegendOrientation_;
 		/// <summary>
 		/// Orientation is an object-typed enum wrapper crossing as a handle, with KeepAlive on the
 		/// setter.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartLegendOrientation Orientation {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getOrientation' and count(parameter)=0]"
-			[Register ("getOrientation", "()Lcom/fenlemex/NChart/NChartLegendOrientation;", "GetGetOrientationHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getOrientation' and count(parameter)=0]"
+			[Register ("getOrientation", "()Lcom/nulana/NChart/NChartLegendOrientation;", "GetGetOrientationHandler")]
 			get {
 				if (id_getOrientation == IntPtr.Zero)
-					id_getOrientation = JNIEnv.GetMethodID (class_ref, "getOrientation", "()Lcom/fenlemex/NChart/NChartLegendOrientation;");
+					id_getOrientation = JNIEnv.GetMethodID (class_ref, "getOrientation", "()Lcom/nulana/NChart/NChartLegendOrientation;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendOrientation> (JNIEnv.CallObjectMethod  (Handle, id_getOrientation), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendOrientation> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOrientation", "()Lcom/fenlemex/NChart/NChartLegendOrientation;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendOrientation> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOrientation", "()Lcom/nulana/NChart/NChartLegendOrientation;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setOrientation", "(Lcom/fenlemex/NChart/NChartLegendOrientation;)V", "GetSetOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_Handler")]
+			[Register ("setOrientation", "(Lcom/nulana/NChart/NChartLegendOrientation;)V", "GetSetOrientation_Lcom_nulana_NChart_NChartLegendOrientation_Handler")]
 			set {
-				if (id_setOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_ == IntPtr.Zero)
-					id_setOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_ = JNIEnv.GetMethodID (class_ref, "setOrientation", "(Lcom/fenlemex/NChart/NChartLegendOrientation;)V");
+				if (id_setOrientation_Lcom_nulana_NChart_NChartLegendOrientation_ == IntPtr.Zero)
+					id_setOrientation_Lcom_nulana_NChart_NChartLegendOrientation_ = JNIEnv.GetMethodID (class_ref, "setOrientation", "(Lcom/nulana/NChart/NChartLegendOrientation;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setOrientation_Lcom_fenlemex_NChart_NChartLegendOrientation_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setOrientation_Lcom_nulana_NChart_NChartLegendOrientation_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrientation", "(Lcom/fenlemex/NChart/NChartLegendOrientation;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrientation", "(Lcom/nulana/NChart/NChartLegendOrientation;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
@@ -847,7 +847,7 @@ namespace NChart3D_Android {
 		/// PointF handle and keeps the managed PointF alive across the call.
 		/// </summary>
 		public virtual unsafe global::Android.Graphics.PointF Origin {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getOrigin' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getOrigin' and count(parameter)=0]"
 			[Register ("getOrigin", "()Landroid/graphics/PointF;", "GetGetOriginHandler")]
 			get {
 				if (id_getOrigin == IntPtr.Zero)
@@ -857,7 +857,7 @@ namespace NChart3D_Android {
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOrigin", "()Landroid/graphics/PointF;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='setOrigin' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='setOrigin' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
 			[Register ("setOrigin", "(Landroid/graphics/PointF;)V", "GetSetOrigin_Landroid_graphics_PointF_Handler")]
 			set {
 				if (id_setOrigin_Landroid_graphics_PointF_ == IntPtr.Zero)
@@ -909,7 +909,7 @@ namespace NChart3D_Android {
 		/// such as unchecked((int)0xFF000000), reads back as -16777216.
 		/// </summary>
 		public virtual unsafe int ScrollBarColor {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getScrollBarColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getScrollBarColor' and count(parameter)=0]"
 			[Register ("getScrollBarColor", "()I", "GetGetScrollBarColorHandler")]
 			get {
 				if (id_getScrollBarColor == IntPtr.Zero)
@@ -919,7 +919,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScrollBarColor", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='setScrollBarColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='setScrollBarColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setScrollBarColor", "(I)V", "GetSetScrollBarColor_IHandler")]
 			set {
 				if (id_setScrollBarColor_I == IntPtr.Zero)
@@ -934,7 +934,7 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getScrollerPadding;
-		static Delegate cb_setScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_;
+		static Delegate cb_setScrollerPadding_Lcom_nulana_NChart_NChartMargin_;
 #pragma warning disable 0169
 		static Delegate GetGetScrollerPaddingHandler ()
 		{
@@ -949,14 +949,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.ScrollerPadding);
 		}
 
-		static Delegate GetSetScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate GetSetScrollerPadding_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setScrollerPadding_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setScrollerPadding_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetScrollerPadding_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setScrollerPadding_Lcom_nulana_NChart_NChartMargin_;
 		}
 
-		static void n_SetScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scrollerPadding)
+		static void n_SetScrollerPadding_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scrollerPadding)
 		{
 			NChartLegend __this = global::Java.Lang.Object.GetObject<NChartLegend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartMargin scrollerPadding = global::Java.Lang.Object.GetObject<NChartMargin> (native_scrollerPadding, JniHandleOwnership.DoNotTransfer);
@@ -965,32 +965,32 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getScrollerPadding;
-		static IntPtr id_setScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setScrollerPadding_Lcom_nulana_NChart_NChartMargin_;
 		/// <summary>
 		/// ScrollerPadding is an NChartMargin handle passed in and out like the other object
 		/// properties.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartMargin ScrollerPadding {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getScrollerPadding' and count(parameter)=0]"
-			[Register ("getScrollerPadding", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetScrollerPaddingHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getScrollerPadding' and count(parameter)=0]"
+			[Register ("getScrollerPadding", "()Lcom/nulana/NChart/NChartMargin;", "GetGetScrollerPaddingHandler")]
 			get {
 				if (id_getScrollerPadding == IntPtr.Zero)
-					id_getScrollerPadding = JNIEnv.GetMethodID (class_ref, "getScrollerPadding", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getScrollerPadding = JNIEnv.GetMethodID (class_ref, "getScrollerPadding", "()Lcom/nulana/NChart/NChartMargin;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod  (Handle, id_getScrollerPadding), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScrollerPadding", "()Lcom/fenlemex/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScrollerPadding", "()Lcom/nulana/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setScrollerPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			[Register ("setScrollerPadding", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetScrollerPadding_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
-				if (id_setScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-					id_setScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setScrollerPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+				if (id_setScrollerPadding_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+					id_setScrollerPadding_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setScrollerPadding", "(Lcom/nulana/NChart/NChartMargin;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setScrollerPadding_Lcom_fenlemex_NChart_NChartMargin_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setScrollerPadding_Lcom_nulana_NChart_NChartMargin_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScrollerPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScrollerPadding", "(Lcom/nulana/NChart/NChartMargin;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
@@ -1038,7 +1038,7 @@ namespace NChart3D_Android {
 		/// to a getter convention on its own.
 		/// </summary>
 		public virtual unsafe bool ShouldAutodetectColumnCount {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='shouldAutodetectColumnCount' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='shouldAutodetectColumnCount' and count(parameter)=0]"
 			[Register ("shouldAutodetectColumnCount", "()Z", "GetIsShouldAutodetectColumnCountHandler")]
 			get {
 				if (id_shouldAutodetectColumnCount == IntPtr.Zero)
@@ -1048,7 +1048,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldAutodetectColumnCount", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='setShouldAutodetectColumnCount' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='setShouldAutodetectColumnCount' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldAutodetectColumnCount", "(Z)V", "GetSetShouldAutodetectColumnCount_ZHandler")]
 			set {
 				if (id_setShouldAutodetectColumnCount_Z == IntPtr.Zero)
@@ -1098,7 +1098,7 @@ namespace NChart3D_Android {
 		/// TextColor uses the same signed 32-bit int marshalling as ScrollBarColor.
 		/// </summary>
 		public virtual unsafe int TextColor {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='getTextColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='getTextColor' and count(parameter)=0]"
 			[Register ("getTextColor", "()I", "GetGetTextColorHandler")]
 			get {
 				if (id_getTextColor == IntPtr.Zero)
@@ -1108,7 +1108,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTextColor", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='setTextColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='setTextColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setTextColor", "(I)V", "GetSetTextColor_IHandler")]
 			set {
 				if (id_setTextColor_I == IntPtr.Zero)
@@ -1158,7 +1158,7 @@ namespace NChart3D_Android {
 		/// The Java getter isUserInteractionsEnabled has signature ()Z, a boolean return.
 		/// </summary>
 		public virtual unsafe bool UserInteractionsEnabled {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='isUserInteractionsEnabled' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='isUserInteractionsEnabled' and count(parameter)=0]"
 			[Register ("isUserInteractionsEnabled", "()Z", "GetIsUserInteractionsEnabledHandler")]
 			get {
 				if (id_isUserInteractionsEnabled == IntPtr.Zero)
@@ -1168,7 +1168,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUserInteractionsEnabled", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartLegend']/method[@name='setUserInteractionsEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartLegend']/method[@name='setUserInteractionsEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setUserInteractionsEnabled", "(Z)V", "GetSetUserInteractionsEnabled_ZHandler")]
 			set {
 				if (id_setUserInteractionsEnabled_Z == IntPtr.Zero)

@@ -6,12 +6,12 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// Receives the legend's events. Java implementations are wrapped by INChartLegendDelegateInvoker.
 	/// </summary>
-	[Register("com/fenlemex/NChart/NChartLegendDelegate", "", "NChart3D_Android.INChartLegendDelegateInvoker")]
+	[Register("com/nulana/NChart/NChartLegendDelegate", "", "NChart3D_Android.INChartLegendDelegateInvoker")]
 	public interface INChartLegendDelegate : IJavaObject, System.IDisposable {
 		/// <summary>
 		/// Called when the entry of a series is clicked in the legend.
 		/// </summary>
-		[Register("seriesClicked", "(Lcom/fenlemex/NChart/NChartSeries;Lcom/fenlemex/NChart/NChartLegend;)V", "GetSeriesClicked_Lcom_fenlemex_NChart_NChartSeries_Lcom_fenlemex_NChart_NChartLegend_Handler:NChart3D_Android.INChartLegendDelegateInvoker, NChart3D")]
+		[Register("seriesClicked", "(Lcom/nulana/NChart/NChartSeries;Lcom/nulana/NChart/NChartLegend;)V", "GetSeriesClicked_Lcom_nulana_NChart_NChartSeries_Lcom_nulana_NChart_NChartLegend_Handler:NChart3D_Android.INChartLegendDelegateInvoker, NChart3D")]
 		void SeriesClicked(NChartSeries series, NChartLegend legend);
 	}
 }

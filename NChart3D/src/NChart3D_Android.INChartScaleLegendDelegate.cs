@@ -6,7 +6,7 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// Receives the scale legend's events; set through NChartScaleLegend.ScaleDelegate.
 	/// </summary>
-	[Register("com/fenlemex/NChart/NChartScaleLegendDelegate", DoNotGenerateAcw=true)]
+	[Register("com/nulana/NChart/NChartScaleLegendDelegate", DoNotGenerateAcw=true)]
 	public interface INChartScaleLegendDelegate : IJavaObject, System.IDisposable {
 	}
 }

@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// One plane (XY, XZ or YZ) of the cartesian system's axes.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxesPlane']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartAxesPlane", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxesPlane']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartAxesPlane", DoNotGenerateAcw=true)]
 	public class NChartAxesPlane : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartAxesPlane", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartAxesPlane", ref java_class_handle);
 			}
 		}
 

@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// The type of an axis tick (Java enum).
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTickType']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartAxisTickType", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTickType']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartAxisTickType", DoNotGenerateAcw=true)]
 	public sealed class NChartAxisTickType : global::Java.Lang.Enum {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartAxisTickType", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartAxisTickType", ref java_class_handle);
 			}
 		}
 

@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// Where a callout's line meets its label (Java enum).
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCalloutLineToLabelConnectionPos']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCalloutLineToLabelConnectionPos", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCalloutLineToLabelConnectionPos']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCalloutLineToLabelConnectionPos", DoNotGenerateAcw=true)]
 	public sealed class NChartCalloutLineToLabelConnectionPos : global::Java.Lang.Enum {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartCalloutLineToLabelConnectionPos", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartCalloutLineToLabelConnectionPos", ref java_class_handle);
 			}
 		}
 

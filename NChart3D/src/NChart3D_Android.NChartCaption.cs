@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// The chart's caption, read from NChart.Caption.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCaption']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCaption", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCaption']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCaption", DoNotGenerateAcw=true)]
 	public class NChartCaption : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartCaption", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartCaption", ref java_class_handle);
 			}
 		}
 

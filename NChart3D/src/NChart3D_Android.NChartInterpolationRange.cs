@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// The indices of the points around a static line, from NChartStaticLine.NearestPointIndices.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartInterpolationRange']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartInterpolationRange", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartInterpolationRange']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartInterpolationRange", DoNotGenerateAcw=true)]
 	public class NChartInterpolationRange : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartInterpolationRange", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartInterpolationRange", ref java_class_handle);
 			}
 		}
 

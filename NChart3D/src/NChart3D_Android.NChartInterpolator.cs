@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// Base of the interpolators (linear, Bezier).
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartInterpolator']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartInterpolator", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartInterpolator']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartInterpolator", DoNotGenerateAcw=true)]
 	public class NChartInterpolator : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartInterpolator", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartInterpolator", ref java_class_handle);
 			}
 		}
 

@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// The dash pattern of a line (series, grid, crosshair, axis).
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineDash']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartLineDash", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineDash']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartLineDash", DoNotGenerateAcw=true)]
 	public class NChartLineDash : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLineDash", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLineDash", ref java_class_handle);
 			}
 		}
 

@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// Base of the series drawn with a fill: line, area, funnel and surface series.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSolidSeries']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartSolidSeries", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSolidSeries']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartSolidSeries", DoNotGenerateAcw=true)]
 	public class NChartSolidSeries : global::NChart3D_Android.NChartSeries {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartSolidSeries", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartSolidSeries", ref java_class_handle);
 			}
 		}
 

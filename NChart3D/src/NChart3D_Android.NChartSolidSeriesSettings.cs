@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// Base of the settings of filled series: area, column and pie.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSolidSeriesSettings']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartSolidSeriesSettings", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSolidSeriesSettings']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartSolidSeriesSettings", DoNotGenerateAcw=true)]
 	public class NChartSolidSeriesSettings : global::NChart3D_Android.NChartSeriesSettings {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartSolidSeriesSettings", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartSolidSeriesSettings", ref java_class_handle);
 			}
 		}
 

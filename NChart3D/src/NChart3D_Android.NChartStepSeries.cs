@@ -6,13 +6,13 @@ namespace NChart3D_Android
 	/// <summary>
 	/// Filled by FindClass on the first read of class_ref and reused afterwards.
 	/// </summary>
-	[Android.Runtime.Register ("com/fenlemex/NChart/NChartStepSeries", DoNotGenerateAcw=true)]
+	[Android.Runtime.Register ("com/nulana/NChart/NChartStepSeries", DoNotGenerateAcw=true)]
 	public class NChartStepSeries : NChartLineSeries
 	{
 		internal static System.IntPtr java_class_handle;
 		internal static System.IntPtr class_ref {
 			get {
-				return Android.Runtime.JNIEnv.FindClass ("com/fenlemex/NChart/NChartStepSeries", ref java_class_handle);
+				return Android.Runtime.JNIEnv.FindClass ("com/nulana/NChart/NChartStepSeries", ref java_class_handle);
 			}
 		}
 

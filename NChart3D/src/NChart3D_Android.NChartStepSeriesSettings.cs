@@ -3,13 +3,13 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	[Android.Runtime.Register ("com/fenlemex/NChart/NChartStepSeriesSettings", DoNotGenerateAcw=true)]
+	[Android.Runtime.Register ("com/nulana/NChart/NChartStepSeriesSettings", DoNotGenerateAcw=true)]
 	public class NChartStepSeriesSettings : NChartLineSeriesSettings
 	{
 		internal static System.IntPtr java_class_handle;
 		internal static System.IntPtr class_ref {
 			get {
-				return Android.Runtime.JNIEnv.FindClass ("com/fenlemex/NChart/NChartStepSeriesSettings", ref java_class_handle);
+				return Android.Runtime.JNIEnv.FindClass ("com/nulana/NChart/NChartStepSeriesSettings", ref java_class_handle);
 			}
 		}
 

@@ -3,13 +3,13 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	[Android.Runtime.Register ("com/fenlemex/NChart/NChartSurfaceSeries", DoNotGenerateAcw=true)]
+	[Android.Runtime.Register ("com/nulana/NChart/NChartSurfaceSeries", DoNotGenerateAcw=true)]
 	public class NChartSurfaceSeries : NChartSolidSeries
 	{
 		internal static System.IntPtr java_class_handle;
 		internal static System.IntPtr class_ref {
 			get {
-				return Android.Runtime.JNIEnv.FindClass ("com/fenlemex/NChart/NChartSurfaceSeries", ref java_class_handle);
+				return Android.Runtime.JNIEnv.FindClass ("com/nulana/NChart/NChartSurfaceSeries", ref java_class_handle);
 			}
 		}
 

@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// The layout of the time axis labels (Java enum).
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartTimeAxisLabelsLayout']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartTimeAxisLabelsLayout", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartTimeAxisLabelsLayout']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartTimeAxisLabelsLayout", DoNotGenerateAcw=true)]
 	public sealed class NChartTimeAxisLabelsLayout : global::Java.Lang.Enum {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTimeAxisLabelsLayout", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTimeAxisLabelsLayout", ref java_class_handle);
 			}
 		}
 

@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// The shape of the time axis ticks (Java enum).
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartTimeAxisTickShape']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartTimeAxisTickShape", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartTimeAxisTickShape']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartTimeAxisTickShape", DoNotGenerateAcw=true)]
 	public sealed class NChartTimeAxisTickShape : global::Java.Lang.Enum {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTimeAxisTickShape", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTimeAxisTickShape", ref java_class_handle);
 			}
 		}
 

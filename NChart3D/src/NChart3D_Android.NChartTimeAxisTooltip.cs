@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// The tooltip of the time axis.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartTimeAxisTooltip']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartTimeAxisTooltip", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartTimeAxisTooltip']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartTimeAxisTooltip", DoNotGenerateAcw=true)]
 	public class NChartTimeAxisTooltip : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTimeAxisTooltip", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTimeAxisTooltip", ref java_class_handle);
 			}
 		}
 

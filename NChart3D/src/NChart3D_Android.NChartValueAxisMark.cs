@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// A mark added to a value axis.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartValueAxisMark']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartValueAxisMark", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartValueAxisMark']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartValueAxisMark", DoNotGenerateAcw=true)]
 	public class NChartValueAxisMark : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartValueAxisMark", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartValueAxisMark", ref java_class_handle);
 			}
 		}
 

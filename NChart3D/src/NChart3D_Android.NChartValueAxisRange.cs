@@ -6,13 +6,13 @@ namespace NChart3D_Android {
 	/// <summary>
 	/// A range of a value axis.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartValueAxisRange']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartValueAxisRange", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartValueAxisRange']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartValueAxisRange", DoNotGenerateAcw=true)]
 	public class NChartValueAxisRange : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartValueAxisRange", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartValueAxisRange", ref java_class_handle);
 			}
 		}
 

@@ -4,8 +4,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']"
-    [global::Android.Runtime.Register("com/fenlemex/NChart/NChartFont", DoNotGenerateAcw=true)]
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']"
+    [global::Android.Runtime.Register("com/nulana/NChart/NChartFont", DoNotGenerateAcw=true)]
     public class NChartFont : global::Java.Lang.Object {
         /// <summary>
         /// Field IDs are looked up on first use and then cached, with zero meaning "not yet looked
@@ -22,7 +22,7 @@ namespace NChart3D_Android
         static IntPtr STYLE_ITALIC_jfieldId;
         static IntPtr STYLE_NORMAL_jfieldId;
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='FONT_DEFAULT']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='FONT_DEFAULT']"
 	[Register ("FONT_DEFAULT")]
 	public static string FontDefault {
 		get {
@@ -34,7 +34,7 @@ namespace NChart3D_Android
 		}
 	}
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='FONT_DEFAULT_BOLD']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='FONT_DEFAULT_BOLD']"
 	[Register ("FONT_DEFAULT_BOLD")]
 	public static string FontDefaultBold {
 		get {
@@ -44,7 +44,7 @@ namespace NChart3D_Android
 		}
 	}
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='FONT_MONOSPACE']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='FONT_MONOSPACE']"
 	[Register ("FONT_MONOSPACE")]
 	public static string FontMonospace {
 		get {
@@ -54,7 +54,7 @@ namespace NChart3D_Android
 		}
 	}
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='FONT_SANS_SERIF']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='FONT_SANS_SERIF']"
 	[Register ("FONT_SANS_SERIF")]
 	public static string FontSansSerif {
 		get {
@@ -64,7 +64,7 @@ namespace NChart3D_Android
 		}
 	}
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='FONT_SERIF']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='FONT_SERIF']"
 	[Register ("FONT_SERIF")]
 	public static string FontSerif {
 		get {
@@ -74,7 +74,7 @@ namespace NChart3D_Android
 		}
 	}
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='STYLE_BOLD']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='STYLE_BOLD']"
 	[Register ("STYLE_BOLD")]
 	public static int StyleBold {
 		get {
@@ -85,7 +85,7 @@ namespace NChart3D_Android
 		}
 	}
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='STYLE_BOLD_ITALIC']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='STYLE_BOLD_ITALIC']"
 	[Register ("STYLE_BOLD_ITALIC")]
 	public static int StyleBoldItalic {
 		get {
@@ -95,7 +95,7 @@ namespace NChart3D_Android
 		}
 	}
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='STYLE_ITALIC']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='STYLE_ITALIC']"
 	[Register ("STYLE_ITALIC")]
 	public static int StyleItalic {
 		get {
@@ -105,7 +105,7 @@ namespace NChart3D_Android
 		}
 	}
 
-	// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/field[@name='STYLE_NORMAL']"
+	// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/field[@name='STYLE_NORMAL']"
 	[Register ("STYLE_NORMAL")]
 	public static int StyleNormal {
 		get {
@@ -121,7 +121,7 @@ namespace NChart3D_Android
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartFont", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartFont", ref java_class_handle);
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace NChart3D_Android
 		protected NChartFont (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Ljava_lang_String_IF;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/constructor[@name='NChartFont' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/constructor[@name='NChartFont' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='float']]"
 		[Register (".ctor", "(Ljava/lang/String;IF)V", "")]
 		public unsafe NChartFont (string name, int style, float size)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -188,7 +188,7 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_ctor_F;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/constructor[@name='NChartFont' and count(parameter)=1 and parameter[1][@type='float']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/constructor[@name='NChartFont' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register (".ctor", "(F)V", "")]
 		public unsafe NChartFont (float size)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -238,7 +238,7 @@ namespace NChart3D_Android
 		}
 		static IntPtr id_getName;
 		public virtual string Name {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/method[@name='getName' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/method[@name='getName' and count(parameter)=0]"
 			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
 			get {
 				if (id_getName == IntPtr.Zero)
@@ -272,7 +272,7 @@ namespace NChart3D_Android
 		}
 		static IntPtr id_getSize;
 		public virtual float Size {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/method[@name='getSize' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/method[@name='getSize' and count(parameter)=0]"
 			[Register ("getSize", "()F", "GetGetSizeHandler")]
 			get {
 				if (id_getSize == IntPtr.Zero)
@@ -299,7 +299,7 @@ namespace NChart3D_Android
 		}
 		static IntPtr id_getStyle;
 		public virtual int Style {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFont']/method[@name='getStyle' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFont']/method[@name='getStyle' and count(parameter)=0]"
 			[Register ("getStyle", "()I", "GetGetStyleHandler")]
 			get {
 				if (id_getStyle == IntPtr.Zero)
@@ -314,8 +314,8 @@ namespace NChart3D_Android
 
 	}
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeries']"
-	[global::Android.Runtime.Register("com/fenlemex/NChart/NChartFunnelSeries", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeries']"
+	[global::Android.Runtime.Register("com/nulana/NChart/NChartFunnelSeries", DoNotGenerateAcw=true)]
 	public class NChartFunnelSeries : NChartSolidSeries {
 		/// <summary>
 		/// Declared again here so that this class resolves and caches its own Java class rather
@@ -324,7 +324,7 @@ namespace NChart3D_Android
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartFunnelSeries", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartFunnelSeries", ref java_class_handle);
 			}
 		}
 
@@ -339,7 +339,7 @@ namespace NChart3D_Android
 		protected NChartFunnelSeries (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeries']/constructor[@name='NChartFunnelSeries' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeries']/constructor[@name='NChartFunnelSeries' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public NChartFunnelSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -399,7 +399,7 @@ namespace NChart3D_Android
 		static IntPtr id_getBottomRadius;
 		static IntPtr id_setBottomRadius_F;
 		public virtual unsafe float BottomRadius {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeries']/method[@name='getBottomRadius' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeries']/method[@name='getBottomRadius' and count(parameter)=0]"
 			[Register ("getBottomRadius", "()F", "GetGetBottomRadiusHandler")]
 			get {
 				if (id_getBottomRadius == IntPtr.Zero)
@@ -411,7 +411,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBottomRadius", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeries']/method[@name='setBottomRadius' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeries']/method[@name='setBottomRadius' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setBottomRadius", "(F)V", "GetSetBottomRadius_FHandler")]
 			set {
 				if (id_setBottomRadius_F == IntPtr.Zero)
@@ -459,7 +459,7 @@ namespace NChart3D_Android
 		static IntPtr id_getTopRadius;
 		static IntPtr id_setTopRadius_F;
 		public virtual unsafe float TopRadius {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeries']/method[@name='getTopRadius' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeries']/method[@name='getTopRadius' and count(parameter)=0]"
 			[Register ("getTopRadius", "()F", "GetGetTopRadiusHandler")]
 			get {
 				if (id_getTopRadius == IntPtr.Zero)
@@ -470,7 +470,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTopRadius", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeries']/method[@name='setTopRadius' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeries']/method[@name='setTopRadius' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setTopRadius", "(F)V", "GetSetTopRadius_FHandler")]
 			set {
 				if (id_setTopRadius_F == IntPtr.Zero)

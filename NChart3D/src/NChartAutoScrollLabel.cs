@@ -5,13 +5,13 @@ using Android.Runtime;
 namespace NChart3D_Android {
 	/// <summary>
 	/// <para>Superclass: <format type="csharp">NChart3D_Android.NChartLabel</format></para>
-	/// <para>Namespace: <format type="csharp">com.fenlemex.NChart</format></para>
+	/// <para>Namespace: <format type="csharp">com.nulana.NChart</format></para>
 	/// <para>public class NChartAutoScrollLabel : NChartLabel</para>
 	/// <para></para>
-	/// <para>File: java-source/com/fenlemex/NChart/NChartAutoScrollLabel.java</para>
+	/// <para>File: java-source/com/nulana/NChart/NChartAutoScrollLabel.java</para>
 	/// <para><para> Automatically displays On/Off state at appropriate time.</para></para>
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartAutoScrollLabel", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartAutoScrollLabel", DoNotGenerateAcw=true)]
 	public class NChartAutoScrollLabel : global::NChart3D_Android.NChartLabel {
 
 		/// <summary>
@@ -21,7 +21,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartAutoScrollLabel", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartAutoScrollLabel", ref java_class_handle);
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace NChart3D_Android {
 
 		static IntPtr id_ctor;
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/constructor[@name='NChartAutoScrollLabel' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/constructor[@name='NChartAutoScrollLabel' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe NChartAutoScrollLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -130,7 +130,7 @@ namespace NChart3D_Android {
 		/// binding passes the value through with no range check.
 		/// </summary>
 		public virtual unsafe float FadeTime {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='getFadeTime' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='getFadeTime' and count(parameter)=0]"
 			[Register ("getFadeTime", "()F", "GetGetFadeTimeHandler")]
 			get {
 				if (id_getFadeTime == IntPtr.Zero)
@@ -148,7 +148,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='setFadeTime' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='setFadeTime' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setFadeTime", "(F)V", "GetSetFadeTime_FHandler")]
 			set {
 				if (id_setFadeTime_F == IntPtr.Zero)
@@ -205,7 +205,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getOffText;
 		static IntPtr id_setOffText_Ljava_lang_String_;
 		public virtual unsafe string OffText {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='getOffText' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='getOffText' and count(parameter)=0]"
 			[Register ("getOffText", "()Ljava/lang/String;", "GetGetOffTextHandler")]
 			get {
 				if (id_getOffText == IntPtr.Zero)
@@ -221,7 +221,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='setOffText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='setOffText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("setOffText", "(Ljava/lang/String;)V", "GetSetOffText_Ljava_lang_String_Handler")]
 			set {
 				if (id_setOffText_Ljava_lang_String_ == IntPtr.Zero)
@@ -278,7 +278,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getOnText;
 		static IntPtr id_setOnText_Ljava_lang_String_;
 		public virtual unsafe string OnText {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='getOnText' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='getOnText' and count(parameter)=0]"
 			[Register ("getOnText", "()Ljava/lang/String;", "GetGetOnTextHandler")]
 			get {
 				if (id_getOnText == IntPtr.Zero)
@@ -292,7 +292,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='setOnText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='setOnText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("setOnText", "(Ljava/lang/String;)V", "GetSetOnText_Ljava_lang_String_Handler")]
 			set {
 				if (id_setOnText_Ljava_lang_String_ == IntPtr.Zero)
@@ -348,7 +348,7 @@ namespace NChart3D_Android {
 		/// dispatch rule as FadeTime.
 		/// </summary>
 		public virtual unsafe float VisibleTime {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='getVisibleTime' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='getVisibleTime' and count(parameter)=0]"
 			[Register ("getVisibleTime", "()F", "GetGetVisibleTimeHandler")]
 			get {
 				if (id_getVisibleTime == IntPtr.Zero)
@@ -362,7 +362,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='setVisibleTime' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAutoScrollLabel']/method[@name='setVisibleTime' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setVisibleTime", "(F)V", "GetSetVisibleTime_FHandler")]
 			set {
 				if (id_setVisibleTime_F == IntPtr.Zero)

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartAxisGrid", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartAxisGrid", DoNotGenerateAcw=true)]
 	public class NChartAxisGrid : global::NChart3D_Android.NChartObject {
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace NChart3D_Android
 		internal new static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartAxisGrid", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartAxisGrid", ref java_class_handle);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace NChart3D_Android
 		static IntPtr id_getColor;
 		static IntPtr id_setColor_I;
 		public unsafe virtual int Color {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='getColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='getColor' and count(parameter)=0]"
 			[Register ("getColor", "()I", "GetGetColorHandler")]
 			get {
 				// The method ID is resolved once against class_ref and then reused. It stays valid
@@ -101,7 +101,7 @@ namespace NChart3D_Android
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setColor", "(I)V", "GetSetColor_IHandler")]
 			set {
 				if (id_setColor_I == IntPtr.Zero)
@@ -138,15 +138,15 @@ namespace NChart3D_Android
 			return JNIEnv.ToLocalJniHandle (__this.LineDash);
 		}
 
-		static Delegate cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
-		static Delegate GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler ()
+		static Delegate cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
+		static Delegate GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler ()
 		{
-			if (cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == null)
-				cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_);
-			return cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+			if (cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == null)
+				cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_);
+			return cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 		}
 
-		static void n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
+		static void n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
 		{
 			NChartAxisGrid __this = global::Java.Lang.Object.GetObject<NChartAxisGrid> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming dash reference stays owned by the Java caller. Only a wrapper is
@@ -156,34 +156,34 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_getLineDash;
-		static IntPtr id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+		static IntPtr id_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 		public unsafe virtual global::NChart3D_Android.NChartLineDash LineDash {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='getLineDash' and count(parameter)=0]"
-			[Register ("getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;", "GetGetLineDashHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='getLineDash' and count(parameter)=0]"
+			[Register ("getLineDash", "()Lcom/nulana/NChart/NChartLineDash;", "GetGetLineDashHandler")]
 			get {
 				if (id_getLineDash == IntPtr.Zero)
-					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;");
+					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;");
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getLineDash), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='setLineDash' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartLineDash']]"
-			[Register ("setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='setLineDash' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartLineDash']]"
+			[Register ("setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler")]
 			set {
-				if (id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == IntPtr.Zero)
-					id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V");
+				if (id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == IntPtr.Zero)
+					id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_, __args);
+						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setLineDash_Lcom_nulana_NChart_NChartLineDash_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V"), __args);
 				} finally {
 					// This keeps the managed wrapper reachable until the Java call has returned.
 					// Without it the wrapper could be collected during the call, and its handle
@@ -213,17 +213,17 @@ namespace NChart3D_Android
 		/// object.
 		/// </summary>
 		public unsafe virtual global::NChart3D_Android.NChartAxisGridLines MajorGridLines {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='getMajorGridLines' and count(parameter)=0]"
-			[Register ("getMajorGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;", "GetGetMajorGridLinesHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='getMajorGridLines' and count(parameter)=0]"
+			[Register ("getMajorGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;", "GetGetMajorGridLinesHandler")]
 			get {
 				if (id_getMajorGridLines == IntPtr.Zero)
-					id_getMajorGridLines = JNIEnv.GetMethodID (class_ref, "getMajorGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;");
+					id_getMajorGridLines = JNIEnv.GetMethodID (class_ref, "getMajorGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;");
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getMajorGridLines), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -249,17 +249,17 @@ namespace NChart3D_Android
 		/// settings.
 		/// </summary>
 		public unsafe virtual global::NChart3D_Android.NChartAxisGridLines MinorGridLines {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='getMinorGridLines' and count(parameter)=0]"
-			[Register ("getMinorGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;", "GetGetMinorGridLinesHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='getMinorGridLines' and count(parameter)=0]"
+			[Register ("getMinorGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;", "GetGetMinorGridLinesHandler")]
 			get {
 				if (id_getMinorGridLines == IntPtr.Zero)
-					id_getMinorGridLines = JNIEnv.GetMethodID (class_ref, "getMinorGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;");
+					id_getMinorGridLines = JNIEnv.GetMethodID (class_ref, "getMinorGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;");
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getMinorGridLines), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMinorGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMinorGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -299,7 +299,7 @@ namespace NChart3D_Android
 		/// The value is passed to and from Java as a float with no range check here.
 		/// </summary>
 		public unsafe virtual float Thickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='getThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='getThickness' and count(parameter)=0]"
 			[Register ("getThickness", "()F", "GetGetThicknessHandler")]
 			get {
 				if (id_getThickness == IntPtr.Zero)
@@ -313,7 +313,7 @@ namespace NChart3D_Android
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setThickness", "(F)V", "GetSetThickness_FHandler")]
 			set {
 				if (id_setThickness_F == IntPtr.Zero)
@@ -349,17 +349,17 @@ namespace NChart3D_Android
 		/// This property is read-only and returns the tiny grid-line settings.
 		/// </summary>
 		public unsafe virtual global::NChart3D_Android.NChartAxisGridLines TinyGridLines {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='getTinyGridLines' and count(parameter)=0]"
-			[Register ("getTinyGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;", "GetGetTinyGridLinesHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='getTinyGridLines' and count(parameter)=0]"
+			[Register ("getTinyGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;", "GetGetTinyGridLinesHandler")]
 			get {
 				if (id_getTinyGridLines == IntPtr.Zero)
-					id_getTinyGridLines = JNIEnv.GetMethodID (class_ref, "getTinyGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;");
+					id_getTinyGridLines = JNIEnv.GetMethodID (class_ref, "getTinyGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;");
 				try {
 
 					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getTinyGridLines), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTinyGridLines", "()Lcom/fenlemex/NChart/NChartAxisGridLines;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGridLines> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTinyGridLines", "()Lcom/nulana/NChart/NChartAxisGridLines;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -382,31 +382,31 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_getInterlacedBackground;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='getInterlacedBackground' and count(parameter)=0]"
-		[Register ("getInterlacedBackground", "()[Lcom/fenlemex/NChart/NChartBrush;", "GetGetInterlacedBackgroundHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='getInterlacedBackground' and count(parameter)=0]"
+		[Register ("getInterlacedBackground", "()[Lcom/nulana/NChart/NChartBrush;", "GetGetInterlacedBackgroundHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartBrush[] GetInterlacedBackground ()
 		{
 			if (id_getInterlacedBackground == IntPtr.Zero)
-				id_getInterlacedBackground = JNIEnv.GetMethodID (class_ref, "getInterlacedBackground", "()[Lcom/fenlemex/NChart/NChartBrush;");
+				id_getInterlacedBackground = JNIEnv.GetMethodID (class_ref, "getInterlacedBackground", "()[Lcom/nulana/NChart/NChartBrush;");
 			try {
 
 				if (((object) this).GetType () == ThresholdType)
 					return (global::NChart3D_Android.NChartBrush[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getInterlacedBackground), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartBrush));
 				else
-					return (global::NChart3D_Android.NChartBrush[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInterlacedBackground", "()[Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartBrush));
+					return (global::NChart3D_Android.NChartBrush[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInterlacedBackground", "()[Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartBrush));
 			} finally {
 			}
 		}
 
-		static Delegate cb_setInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_;
-		static Delegate GetSetInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_Handler ()
+		static Delegate cb_setInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_;
+		static Delegate GetSetInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_Handler ()
 		{
-			if (cb_setInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_ == null)
-				cb_setInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_);
-			return cb_setInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_;
+			if (cb_setInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_ == null)
+				cb_setInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_);
+			return cb_setInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_;
 		}
 
-		static void n_SetInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_interlacedBackground)
+		static void n_SetInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_interlacedBackground)
 		{
 			NChartAxisGrid __this = global::Java.Lang.Object.GetObject<NChartAxisGrid> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer is used because the array reference belongs to the Java caller. The
@@ -421,13 +421,13 @@ namespace NChart3D_Android
 				JNIEnv.CopyArray (interlacedBackground, native_interlacedBackground);
 		}
 
-		static IntPtr id_setInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGrid']/method[@name='setInterlacedBackground' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartBrush[]']]"
-		[Register ("setInterlacedBackground", "([Lcom/fenlemex/NChart/NChartBrush;)V", "GetSetInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_Handler")]
+		static IntPtr id_setInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGrid']/method[@name='setInterlacedBackground' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartBrush[]']]"
+		[Register ("setInterlacedBackground", "([Lcom/nulana/NChart/NChartBrush;)V", "GetSetInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_Handler")]
 		public virtual unsafe void SetInterlacedBackground (global::NChart3D_Android.NChartBrush[] interlacedBackground)
 		{
-			if (id_setInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_ == IntPtr.Zero)
-				id_setInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setInterlacedBackground", "([Lcom/fenlemex/NChart/NChartBrush;)V");
+			if (id_setInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_ == IntPtr.Zero)
+				id_setInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setInterlacedBackground", "([Lcom/nulana/NChart/NChartBrush;)V");
 			// The managed array is copied into a new Java array. The Java method sees that copy,
 			// not the managed array itself.
 			IntPtr native_interlacedBackground = JNIEnv.NewArray (interlacedBackground);
@@ -435,9 +435,9 @@ namespace NChart3D_Android
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_interlacedBackground);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setInterlacedBackground_arrayLcom_fenlemex_NChart_NChartBrush_, __args);
+					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setInterlacedBackground_arrayLcom_nulana_NChart_NChartBrush_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInterlacedBackground", "([Lcom/fenlemex/NChart/NChartBrush;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInterlacedBackground", "([Lcom/nulana/NChart/NChartBrush;)V"), __args);
 			} finally {
 				// The copy-back and the release are guarded together. A null argument therefore
 				// skips both, and nothing here is released for it.

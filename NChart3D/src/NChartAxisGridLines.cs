@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGridLines']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartAxisGridLines", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGridLines']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartAxisGridLines", DoNotGenerateAcw=true)]
 	public class NChartAxisGridLines : NChartObject {
 		/// <summary>
 		/// Global reference to the Java class. FindClass fills this cache on first use and reuses
@@ -13,7 +13,7 @@ namespace NChart3D_Android
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartAxisGridLines", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartAxisGridLines", ref java_class_handle);
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace NChart3D_Android
 
 		static IntPtr id_getColor;
 		static IntPtr id_setColor_I;
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGridLines']/property[@name='Color']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGridLines']/property[@name='Color']"
 		public virtual unsafe int Color {
 			[Register ("getColor", "()I", "GetGetColorHandler")]
 			get {
@@ -129,15 +129,15 @@ namespace NChart3D_Android
 			return JNIEnv.ToLocalJniHandle (__this.LineDash);
 		}
 
-		static Delegate cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
-		static Delegate GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler ()
+		static Delegate cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
+		static Delegate GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler ()
 		{
-			if (cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == null)
-				cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_);
-			return cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+			if (cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == null)
+				cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_);
+			return cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 		}
 
-		static void n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
+		static void n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
 		{
 			var __this = global::Java.Lang.Object.GetObject<NChartAxisGridLines> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The dash argument is wrapped without taking over the caller's reference.
@@ -146,35 +146,35 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_getLineDash;
-		static IntPtr id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGridLines']/property[@name='LineDash']"
+		static IntPtr id_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGridLines']/property[@name='LineDash']"
 		public virtual unsafe global::NChart3D_Android.NChartLineDash LineDash {
-			[Register ("getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;", "GetGetLineDashHandler")]
+			[Register ("getLineDash", "()Lcom/nulana/NChart/NChartLineDash;", "GetGetLineDashHandler")]
 			get {
 				if (id_getLineDash == IntPtr.Zero)
-					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;");
+					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;");
 				try {
 
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallObjectMethod  (Handle, id_getLineDash), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[Register ("setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler")]
+			[Register ("setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler")]
 			set {
-				if (id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == IntPtr.Zero)
-					id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V");
+				if (id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == IntPtr.Zero)
+					id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V");
 				// A null value is passed to Java as a null reference.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType) {
-					JNIEnv.CallVoidMethod  (Handle, id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLineDash_Lcom_nulana_NChart_NChartLineDash_, __args);
 					global::System.GC.KeepAlive (value);
 					return;
 				}
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V"), __args);
 				// KeepAlive keeps the managed wrapper, and with it its Java reference, reachable
 				// until the Java call has returned.
 				global::System.GC.KeepAlive (value);
@@ -211,7 +211,7 @@ namespace NChart3D_Android
 
 		static IntPtr id_getThickness;
 		static IntPtr id_setThickness_F;
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisGridLines']/property[@name='Thickness']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisGridLines']/property[@name='Thickness']"
 		public virtual unsafe float Thickness {
 			[Register ("getThickness", "()F", "GetGetThicknessHandler")]
 			get {

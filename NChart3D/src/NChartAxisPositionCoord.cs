@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoord']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartAxisPositionCoord", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoord']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartAxisPositionCoord", DoNotGenerateAcw=true)]
 	public class NChartAxisPositionCoord : global::Java.Lang.Object {
 		/// <summary>
 		/// Class reference cached on first use and shared by every member of
@@ -13,7 +13,7 @@ namespace NChart3D_Android
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartAxisPositionCoord", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartAxisPositionCoord", ref java_class_handle);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace NChart3D_Android
 
 		static IntPtr id_getHostsOnSAxis;
 		static IntPtr id_setHostsOnSAxis_Z;
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoord']/property[@name='HostsOnSAxis']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoord']/property[@name='HostsOnSAxis']"
 		public virtual unsafe bool HostsOnSAxis {
 			[Register ("getHostsOnSAxis", "()Z", "GetGetHostsOnSAxisHandler")]
 			get {
@@ -136,7 +136,7 @@ namespace NChart3D_Android
 
 		static IntPtr id_getValue;
 		static IntPtr id_setValue_D;
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoord']/property[@name='Value']"
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoord']/property[@name='Value']"
 		public virtual unsafe double Value {
 			[Register ("getValue", "()D", "GetGetValueHandler")]
 			get {
@@ -185,15 +185,15 @@ namespace NChart3D_Android
 			return JNIEnv.ToLocalJniHandle (__this.ValueType);
 		}
 
-		static Delegate cb_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_;
-		static Delegate GetSetValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_Handler ()
+		static Delegate cb_setValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_;
+		static Delegate GetSetValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_Handler ()
 		{
-			if (cb_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_ == null)
-				cb_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_);
-			return cb_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_;
+			if (cb_setValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_ == null)
+				cb_setValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_);
+			return cb_setValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_;
 		}
 
-		static void n_SetValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_valueType)
+		static void n_SetValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_valueType)
 		{
 			var __this = global::Java.Lang.Object.GetObject<NChartAxisPositionCoord> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The enum argument is wrapped without taking over the caller's reference.
@@ -202,13 +202,13 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_getValueType;
-		static IntPtr id_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_;
-		// Metadata.xml XPath property reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoord']/property[@name='ValueType']"
+		static IntPtr id_setValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_;
+		// Metadata.xml XPath property reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoord']/property[@name='ValueType']"
 		public virtual unsafe global::NChart3D_Android.NChartAxisPositionCoordValue ValueType {
-			[Register ("getValueType", "()Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;", "GetGetValueTypeHandler")]
+			[Register ("getValueType", "()Lcom/nulana/NChart/NChartAxisPositionCoordValue;", "GetGetValueTypeHandler")]
 			get {
 				if (id_getValueType == IntPtr.Zero)
-					id_getValueType = JNIEnv.GetMethodID (class_ref, "getValueType", "()Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;");
+					id_getValueType = JNIEnv.GetMethodID (class_ref, "getValueType", "()Lcom/nulana/NChart/NChartAxisPositionCoordValue;");
 				try {
 
 					// The getter takes ownership of the local reference to the returned enum
@@ -216,23 +216,23 @@ namespace NChart3D_Android
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoordValue> (JNIEnv.CallObjectMethod  (Handle, id_getValueType), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoordValue> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValueType", "()Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoordValue> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValueType", "()Lcom/nulana/NChart/NChartAxisPositionCoordValue;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			[Register ("setValueType", "(Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;)V", "GetSetValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_Handler")]
+			[Register ("setValueType", "(Lcom/nulana/NChart/NChartAxisPositionCoordValue;)V", "GetSetValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_Handler")]
 			set {
-				if (id_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_ == IntPtr.Zero)
-					id_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_ = JNIEnv.GetMethodID (class_ref, "setValueType", "(Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;)V");
+				if (id_setValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_ == IntPtr.Zero)
+					id_setValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_ = JNIEnv.GetMethodID (class_ref, "setValueType", "(Lcom/nulana/NChart/NChartAxisPositionCoordValue;)V");
 				// A null value is passed to Java as a null reference.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType) {
-					JNIEnv.CallVoidMethod  (Handle, id_setValueType_Lcom_fenlemex_NChart_NChartAxisPositionCoordValue_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setValueType_Lcom_nulana_NChart_NChartAxisPositionCoordValue_, __args);
 					global::System.GC.KeepAlive (value);
 					return;
 				}
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValueType", "(Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValueType", "(Lcom/nulana/NChart/NChartAxisPositionCoordValue;)V"), __args);
 				// KeepAlive keeps value, and its Java reference, reachable until the nonvirtual
 				// call has finished.
 				global::System.GC.KeepAlive (value);

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoordValue']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartAxisPositionCoordValue", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoordValue']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartAxisPositionCoordValue", DoNotGenerateAcw=true)]
 	public sealed class NChartAxisPositionCoordValue : global::Java.Lang.Enum {
 		/// <summary>
 		/// The field ID is cached on first read. Every read of Custom then fetches the Java enum
@@ -12,12 +12,12 @@ namespace NChart3D_Android
 		/// </summary>
 		static IntPtr Custom_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoordValue']/field[@name='Custom']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoordValue']/field[@name='Custom']"
 		[Register ("Custom")]
 		public static global::NChart3D_Android.NChartAxisPositionCoordValue Custom {
 			get {
 				if (Custom_jfieldId == IntPtr.Zero)
-					Custom_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Custom", "Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;");
+					Custom_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Custom", "Lcom/nulana/NChart/NChartAxisPositionCoordValue;");
 				// TransferLocalRef lets the wrapper release the local reference that
 				// GetStaticObjectField returned.
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoordValue> (JNIEnv.GetStaticObjectField (class_ref, Custom_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -26,24 +26,24 @@ namespace NChart3D_Android
 
 		static IntPtr Maximum_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoordValue']/field[@name='Maximum']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoordValue']/field[@name='Maximum']"
 		[Register ("Maximum")]
 		public static global::NChart3D_Android.NChartAxisPositionCoordValue Maximum {
 			get {
 				if (Maximum_jfieldId == IntPtr.Zero)
-					Maximum_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Maximum", "Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;");
+					Maximum_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Maximum", "Lcom/nulana/NChart/NChartAxisPositionCoordValue;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoordValue> (JNIEnv.GetStaticObjectField (class_ref, Maximum_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		static IntPtr Minimum_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoordValue']/field[@name='Minimum']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoordValue']/field[@name='Minimum']"
 		[Register ("Minimum")]
 		public static global::NChart3D_Android.NChartAxisPositionCoordValue Minimum {
 			get {
 				if (Minimum_jfieldId == IntPtr.Zero)
-					Minimum_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Minimum", "Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;");
+					Minimum_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Minimum", "Lcom/nulana/NChart/NChartAxisPositionCoordValue;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoordValue> (JNIEnv.GetStaticObjectField (class_ref, Minimum_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -54,7 +54,7 @@ namespace NChart3D_Android
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartAxisPositionCoordValue", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartAxisPositionCoordValue", ref java_class_handle);
 			}
 		}
 
@@ -75,12 +75,12 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoordValue']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoordValue']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartAxisPositionCoordValue;", "")]
 		public static unsafe global::NChart3D_Android.NChartAxisPositionCoordValue ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartAxisPositionCoordValue;");
 			// NewString creates a local reference that has to be deleted. The finally block
 			// releases it even when valueOf throws, for example with IllegalArgumentException when
 			// the name matches no constant.
@@ -97,12 +97,12 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisPositionCoordValue']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisPositionCoordValue']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/nulana/NChart/NChartAxisPositionCoordValue;", "")]
 		public static unsafe global::NChart3D_Android.NChartAxisPositionCoordValue[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartAxisPositionCoordValue;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartAxisPositionCoordValue;");
 			try {
 				// Java's values() builds a new array on each call. GetArray copies it into a
 				// managed array in declaration order and takes ownership of the local reference to

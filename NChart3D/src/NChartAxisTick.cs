@@ -8,7 +8,7 @@ namespace NChart3D_Android {
 	/// DoNotGenerateAcw: the Java class already exists in the engine library, so no Java callable
 	/// wrapper is generated for this type.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartAxisTick", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartAxisTick", DoNotGenerateAcw=true)]
 	public class NChartAxisTick : global::NChart3D_Android.NChartObject {
 		/// <summary>
 		/// Filled on first use of class_ref by FindClass and then reused; hides the base class's
@@ -17,7 +17,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartAxisTick", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartAxisTick", ref java_class_handle);
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace NChart3D_Android {
 		/// getColor.
 		/// </summary>
 		public unsafe virtual int Color {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTick']/method[@name='getColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTick']/method[@name='getColor' and count(parameter)=0]"
 			[Register ("getColor", "()I", "GetGetColorHandler")]
 			get {
 				// Method IDs are looked up lazily once and cached, since class_ref and the ID stay
@@ -106,7 +106,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColor", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTick']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTick']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setColor", "(I)V", "GetSetColor_IHandler")]
 			set {
 				if (id_setColor_I == IntPtr.Zero)
@@ -156,7 +156,7 @@ namespace NChart3D_Android {
 		/// Length goes to the engine unchanged as a Java float; no range is checked on this side.
 		/// </summary>
 		public unsafe virtual float Length {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTick']/method[@name='getLength' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTick']/method[@name='getLength' and count(parameter)=0]"
 			[Register ("getLength", "()F", "GetGetLengthHandler")]
 			get {
 				if (id_getLength == IntPtr.Zero)
@@ -166,7 +166,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLength", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTick']/method[@name='setLength' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTick']/method[@name='setLength' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setLength", "(F)V", "GetSetLength_FHandler")]
 			set {
 				if (id_setLength_F == IntPtr.Zero)
@@ -215,7 +215,7 @@ namespace NChart3D_Android {
 		/// side.
 		/// </summary>
 		public unsafe virtual float Thickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTick']/method[@name='getThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTick']/method[@name='getThickness' and count(parameter)=0]"
 			[Register ("getThickness", "()F", "GetGetThicknessHandler")]
 			get {
 				if (id_getThickness == IntPtr.Zero)
@@ -225,7 +225,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getThickness", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTick']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTick']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setThickness", "(F)V", "GetSetThickness_FHandler")]
 			set {
 				if (id_setThickness_F == IntPtr.Zero)
@@ -255,15 +255,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Type);
 		}
 
-		static Delegate cb_setType_Lcom_fenlemex_NChart_NChartAxisTickType_;
-		static Delegate GetSetType_Lcom_fenlemex_NChart_NChartAxisTickType_Handler ()
+		static Delegate cb_setType_Lcom_nulana_NChart_NChartAxisTickType_;
+		static Delegate GetSetType_Lcom_nulana_NChart_NChartAxisTickType_Handler ()
 		{
-			if (cb_setType_Lcom_fenlemex_NChart_NChartAxisTickType_ == null)
-				cb_setType_Lcom_fenlemex_NChart_NChartAxisTickType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetType_Lcom_fenlemex_NChart_NChartAxisTickType_);
-			return cb_setType_Lcom_fenlemex_NChart_NChartAxisTickType_;
+			if (cb_setType_Lcom_nulana_NChart_NChartAxisTickType_ == null)
+				cb_setType_Lcom_nulana_NChart_NChartAxisTickType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetType_Lcom_nulana_NChart_NChartAxisTickType_);
+			return cb_setType_Lcom_nulana_NChart_NChartAxisTickType_;
 		}
 
-		static void n_SetType_Lcom_fenlemex_NChart_NChartAxisTickType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_type)
+		static void n_SetType_Lcom_nulana_NChart_NChartAxisTickType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_type)
 		{
 			global::NChart3D_Android.NChartAxisTick __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer because the incoming argument reference belongs to the JNI caller; a
@@ -273,34 +273,34 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getType;
-		static IntPtr id_setType_Lcom_fenlemex_NChart_NChartAxisTickType_;
+		static IntPtr id_setType_Lcom_nulana_NChart_NChartAxisTickType_;
 		/// <summary>
 		/// Type is a Java object wrapped as NChartAxisTickType rather than a plain number.
 		/// </summary>
 		public unsafe virtual global::NChart3D_Android.NChartAxisTickType Type {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTick']/method[@name='getType' and count(parameter)=0]"
-			[Register ("getType", "()Lcom/fenlemex/NChart/NChartAxisTickType;", "GetGetTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTick']/method[@name='getType' and count(parameter)=0]"
+			[Register ("getType", "()Lcom/nulana/NChart/NChartAxisTickType;", "GetGetTypeHandler")]
 			get {
 				if (id_getType == IntPtr.Zero)
-					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/fenlemex/NChart/NChartAxisTickType;");
+					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/nulana/NChart/NChartAxisTickType;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTickType> (JNIEnv.CallObjectMethod (Handle, id_getType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTickType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/fenlemex/NChart/NChartAxisTickType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTickType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/nulana/NChart/NChartAxisTickType;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartAxisTick']/method[@name='setType' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartAxisTickType']]"
-			[Register ("setType", "(Lcom/fenlemex/NChart/NChartAxisTickType;)V", "GetSetType_Lcom_fenlemex_NChart_NChartAxisTickType_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartAxisTick']/method[@name='setType' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartAxisTickType']]"
+			[Register ("setType", "(Lcom/nulana/NChart/NChartAxisTickType;)V", "GetSetType_Lcom_nulana_NChart_NChartAxisTickType_Handler")]
 			set {
-				if (id_setType_Lcom_fenlemex_NChart_NChartAxisTickType_ == IntPtr.Zero)
-					id_setType_Lcom_fenlemex_NChart_NChartAxisTickType_ = JNIEnv.GetMethodID (class_ref, "setType", "(Lcom/fenlemex/NChart/NChartAxisTickType;)V");
+				if (id_setType_Lcom_nulana_NChart_NChartAxisTickType_ == IntPtr.Zero)
+					id_setType_Lcom_nulana_NChart_NChartAxisTickType_ = JNIEnv.GetMethodID (class_ref, "setType", "(Lcom/nulana/NChart/NChartAxisTickType;)V");
 				JValue* __args = stackalloc JValue [1];
 				// The value is passed as its Java handle; a null Type sends a null reference to
 				// setType.
 				__args [0] = new JValue ((global::Android.Runtime.IJavaObject)value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setType_Lcom_fenlemex_NChart_NChartAxisTickType_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setType_Lcom_nulana_NChart_NChartAxisTickType_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Lcom/fenlemex/NChart/NChartAxisTickType;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Lcom/nulana/NChart/NChartAxisTickType;)V"), __args);
 				// Keeps the managed wrapper alive until the Java call has returned, so the handle
 				// copied into __args is not released by a collection partway through the call.
 				GC.KeepAlive (value);

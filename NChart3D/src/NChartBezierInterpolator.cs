@@ -3,14 +3,14 @@ using System;
 
 namespace NChart3D_Android
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBezierInterpolator']"
-    [global::Android.Runtime.Register("com/fenlemex/NChart/NChartBezierInterpolator", DoNotGenerateAcw = true)]
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBezierInterpolator']"
+    [global::Android.Runtime.Register("com/nulana/NChart/NChartBezierInterpolator", DoNotGenerateAcw = true)]
     public sealed class NChartBezierInterpolator : global::NChart3D_Android.NChartInterpolator
     {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartBezierInterpolator", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartBezierInterpolator", ref java_class_handle);
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace NChart3D_Android
 		static IntPtr id_ctor_F;
 
 		static IntPtr id_getControlPoint;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBezierInterpolator']/method[@name='getControlPoint' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBezierInterpolator']/method[@name='getControlPoint' and count(parameter)=0]"
 		public unsafe float ControlPoint {
 			[Register ("getControlPoint", "()F", "GetGetControlPointHandler")]
 			get {

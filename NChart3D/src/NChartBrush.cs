@@ -4,8 +4,8 @@ using Android.Graphics;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrush']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartBrush", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrush']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartBrush", DoNotGenerateAcw=true)]
 	public abstract class NChartBrush : global::Java.Lang.Object {
 		/// <summary>
 		/// FindClass fills this cache on first use. The field hides the base member of the same
@@ -14,7 +14,7 @@ namespace NChart3D_Android
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartBrush", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartBrush", ref java_class_handle);
 			}
 		}
 
@@ -149,14 +149,14 @@ namespace NChart3D_Android
 		#pragma warning restore 0169
 
 		#pragma warning disable 0169
-		static Delegate GetSetShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_Handler ()
+		static Delegate GetSetShadingModel_Lcom_nulana_NChart_NChartShadingModel_Handler ()
 		{
-			if (cb_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ == null)
-				cb_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_);
-			return cb_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_;
+			if (cb_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_ == null)
+				cb_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetShadingModel_Lcom_nulana_NChart_NChartShadingModel_);
+			return cb_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_;
 		}
 
-		static void n_SetShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_shadingModel)
+		static void n_SetShadingModel_Lcom_nulana_NChart_NChartShadingModel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_shadingModel)
 		{
 			global::NChart3D_Android.NChartBrush __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The shading model argument is wrapped without taking ownership, because the Java
@@ -167,34 +167,34 @@ namespace NChart3D_Android
 		#pragma warning restore 0169
 
 		public virtual unsafe global::NChart3D_Android.NChartShadingModel ShadingModel {
-			[Register ("getShadingModel", "()Lcom/fenlemex/NChart/NChartShadingModel;", "GetGetShadingModelHandler")]
+			[Register ("getShadingModel", "()Lcom/nulana/NChart/NChartShadingModel;", "GetGetShadingModelHandler")]
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				if (id_getShadingModel == IntPtr.Zero)
-					id_getShadingModel = JNIEnv.GetMethodID (class_ref, "getShadingModel", "()Lcom/fenlemex/NChart/NChartShadingModel;");
+					id_getShadingModel = JNIEnv.GetMethodID (class_ref, "getShadingModel", "()Lcom/nulana/NChart/NChartShadingModel;");
 				// TransferLocalRef gives the returned local reference to the wrapper, so it is
 				// released once the wrapper owns it.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartShadingModel> (JNIEnv.CallObjectMethod (Handle, id_getShadingModel), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartShadingModel> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShadingModel", "()Lcom/fenlemex/NChart/NChartShadingModel;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartShadingModel> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShadingModel", "()Lcom/nulana/NChart/NChartShadingModel;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setShadingModel", "(Lcom/fenlemex/NChart/NChartShadingModel;)V", "GetSetShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_Handler")]
+			[Register ("setShadingModel", "(Lcom/nulana/NChart/NChartShadingModel;)V", "GetSetShadingModel_Lcom_nulana_NChart_NChartShadingModel_Handler")]
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
-				if (id_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ == IntPtr.Zero)
-					id_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_ = JNIEnv.GetMethodID (class_ref, "setShadingModel", "(Lcom/fenlemex/NChart/NChartShadingModel;)V");
+				if (id_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_ == IntPtr.Zero)
+					id_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_ = JNIEnv.GetMethodID (class_ref, "setShadingModel", "(Lcom/nulana/NChart/NChartShadingModel;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShadingModel", "(Lcom/fenlemex/NChart/NChartShadingModel;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShadingModel", "(Lcom/nulana/NChart/NChartShadingModel;)V"), __args);
 			}
 		}
-		static Delegate cb_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_;
+		static Delegate cb_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_;
 		static IntPtr id_getShadingModel;
-		static IntPtr id_setShadingModel_Lcom_fenlemex_NChart_NChartShadingModel_;
+		static IntPtr id_setShadingModel_Lcom_nulana_NChart_NChartShadingModel_;
 
 		static Delegate cb_copy;
 		#pragma warning disable 0169
@@ -212,8 +212,8 @@ namespace NChart3D_Android
 		}
 		#pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrush']/method[@name='copy' and count(parameter)=0]"
-		[Register ("copy", "()Lcom/fenlemex/NChart/NChartBrush;", "GetCopyHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrush']/method[@name='copy' and count(parameter)=0]"
+		[Register ("copy", "()Lcom/nulana/NChart/NChartBrush;", "GetCopyHandler")]
 		public abstract global::NChart3D_Android.NChartBrush Copy ();
 
 		static Delegate cb_scaleColorHSV_FFF;
@@ -232,7 +232,7 @@ namespace NChart3D_Android
 		}
 		#pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrush']/method[@name='scaleColorHSV' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrush']/method[@name='scaleColorHSV' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("scaleColorHSV", "(FFF)V", "GetScaleColorHSV_FFFHandler")]
 		public abstract void ScaleColorHSV (float hScale, float sScale, float vScale);
 
@@ -252,7 +252,7 @@ namespace NChart3D_Android
 		}
 		#pragma warning restore 0169
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrush']/method[@name='scaleColorRGB' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrush']/method[@name='scaleColorRGB' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("scaleColorRGB", "(FFF)V", "GetScaleColorRGB_FFFHandler")]
 		public abstract void ScaleColorRGB (float rScale, float gScale, float bScale);
 
@@ -263,7 +263,7 @@ namespace NChart3D_Android
 	/// wrapping Java brushes that have no managed subclass, such as those returned from Copy or
 	/// from NChartBrushScale. With DoNotGenerateAcw, no Java callable wrapper is produced for it.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartBrush", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartBrush", DoNotGenerateAcw=true)]
 	internal class NChartBrushInvoker : global::NChart3D_Android.NChartBrush {
 
 		public NChartBrushInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -278,19 +278,19 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_copy;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrush']/method[@name='copy' and count(parameter)=0]"
-		[Register ("copy", "()Lcom/fenlemex/NChart/NChartBrush;", "GetCopyHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrush']/method[@name='copy' and count(parameter)=0]"
+		[Register ("copy", "()Lcom/nulana/NChart/NChartBrush;", "GetCopyHandler")]
 		public override global::NChart3D_Android.NChartBrush Copy ()
 		{
 			// The ID is resolved on NChartBrush's class, and virtual dispatch picks the concrete
 			// Java subclass's implementation.
 			if (id_copy == IntPtr.Zero)
-				id_copy = JNIEnv.GetMethodID (class_ref, "copy", "()Lcom/fenlemex/NChart/NChartBrush;");
+				id_copy = JNIEnv.GetMethodID (class_ref, "copy", "()Lcom/nulana/NChart/NChartBrush;");
 			return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod  (Handle, id_copy), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_scaleColorHSV_FFF;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrush']/method[@name='scaleColorHSV' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrush']/method[@name='scaleColorHSV' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("scaleColorHSV", "(FFF)V", "GetScaleColorHSV_FFFHandler")]
 		public override unsafe void ScaleColorHSV (float hScale, float sScale, float vScale)
 		{
@@ -304,7 +304,7 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_scaleColorRGB_FFF;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrush']/method[@name='scaleColorRGB' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrush']/method[@name='scaleColorRGB' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("scaleColorRGB", "(FFF)V", "GetScaleColorRGB_FFFHandler")]
 		public override unsafe void ScaleColorRGB (float rScale, float gScale, float bScale)
 		{

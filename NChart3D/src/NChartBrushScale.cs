@@ -3,8 +3,8 @@ using System;
 
 namespace NChart3D_Android
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrushScale']"
-    [global::Android.Runtime.Register("com/fenlemex/NChart/NChartBrushScale", DoNotGenerateAcw = true)]
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrushScale']"
+    [global::Android.Runtime.Register("com/nulana/NChart/NChartBrushScale", DoNotGenerateAcw = true)]
     public class NChartBrushScale : global::Java.Lang.Object
     {
 		/// <summary>
@@ -14,7 +14,7 @@ namespace NChart3D_Android
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartBrushScale", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartBrushScale", ref java_class_handle);
 			}
 		}
 
@@ -33,7 +33,7 @@ namespace NChart3D_Android
 		protected NChartBrushScale (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		#pragma warning disable 0169
-		static IntPtr id_ctor_arrayLcom_fenlemex_NChart_NChartBrush_arrayLjava_lang_Number_;
+		static IntPtr id_ctor_arrayLcom_nulana_NChart_NChartBrush_arrayLjava_lang_Number_;
 		#pragma warning restore 0169
 
 		static Delegate cb_isGradient;
@@ -78,7 +78,7 @@ namespace NChart3D_Android
 		/// </summary>
 		static IntPtr id_isGradient;
 		static IntPtr id_setGradient_Z;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrushScale']/method[@name='isGradient' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrushScale']/method[@name='isGradient' and count(parameter)=0]"
 		public virtual unsafe bool Gradient {
 			// The Java side follows the boolean getter convention isGradient and setGradient. Both
 			// map onto the single Gradient property.
@@ -140,7 +140,7 @@ namespace NChart3D_Android
 
 		static IntPtr id_getGradientSharpness;
 		static IntPtr id_setGradientSharpness_F;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrushScale']/method[@name='getGradientSharpness' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrushScale']/method[@name='getGradientSharpness' and count(parameter)=0]"
 		public virtual unsafe float GradientSharpness {
 			[Register ("getGradientSharpness", "()F", "GetGetGradientSharpnessHandler")]
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -189,12 +189,12 @@ namespace NChart3D_Android
 		#pragma warning restore 0169
 
 		static IntPtr id_brushForValue_Ljava_lang_Number_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrushScale']/method[@name='brushForValue' and count(parameter)=1 and parameter[1][@type='java.lang.Number']]"
-		[Register ("brushForValue", "(Ljava/lang/Number;)Lcom/fenlemex/NChart/NChartBrush;", "GetBrushForValue_Ljava_lang_Number_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrushScale']/method[@name='brushForValue' and count(parameter)=1 and parameter[1][@type='java.lang.Number']]"
+		[Register ("brushForValue", "(Ljava/lang/Number;)Lcom/nulana/NChart/NChartBrush;", "GetBrushForValue_Ljava_lang_Number_Handler")]
 		public virtual unsafe global::NChart3D_Android.NChartBrush BrushForValue (global::Java.Lang.Number value)
 		{
 			if (id_brushForValue_Ljava_lang_Number_ == IntPtr.Zero)
-				id_brushForValue_Ljava_lang_Number_ = JNIEnv.GetMethodID (class_ref, "brushForValue", "(Ljava/lang/Number;)Lcom/fenlemex/NChart/NChartBrush;");
+				id_brushForValue_Ljava_lang_Number_ = JNIEnv.GetMethodID (class_ref, "brushForValue", "(Ljava/lang/Number;)Lcom/nulana/NChart/NChartBrush;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
 			// The result is held in a local so that KeepAlive runs after the Java call, not before
@@ -205,7 +205,7 @@ namespace NChart3D_Android
 			if (GetType () == ThresholdType)
 				__ret = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod  (Handle, id_brushForValue_Ljava_lang_Number_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "brushForValue", "(Ljava/lang/Number;)Lcom/fenlemex/NChart/NChartBrush;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "brushForValue", "(Ljava/lang/Number;)Lcom/nulana/NChart/NChartBrush;"), __args), JniHandleOwnership.TransferLocalRef);
 			// Keeps the managed Number wrapper reachable until the Java call has returned.
 			// Otherwise it could be collected, and its handle released, while Java is still
 			// reading the argument.
@@ -232,18 +232,18 @@ namespace NChart3D_Android
 		#pragma warning restore 0169
 
 		static IntPtr id_getBrushes;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrushScale']/method[@name='getBrushes' and count(parameter)=0]"
-		[Register ("getBrushes", "()[Lcom/fenlemex/NChart/NChartBrush;", "GetGetBrushesHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrushScale']/method[@name='getBrushes' and count(parameter)=0]"
+		[Register ("getBrushes", "()[Lcom/nulana/NChart/NChartBrush;", "GetGetBrushesHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartBrush[] GetBrushes ()
 		{
 			if (id_getBrushes == IntPtr.Zero)
-				id_getBrushes = JNIEnv.GetMethodID (class_ref, "getBrushes", "()[Lcom/fenlemex/NChart/NChartBrush;");
+				id_getBrushes = JNIEnv.GetMethodID (class_ref, "getBrushes", "()[Lcom/nulana/NChart/NChartBrush;");
 			// GetArray copies the Java array into a new managed array. Replacing elements in the
 			// returned array does not change the brushes held by the scale.
 			if (GetType () == ThresholdType)
 				return (global::NChart3D_Android.NChartBrush[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getBrushes), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartBrush));
 			else
-				return (global::NChart3D_Android.NChartBrush[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrushes", "()[Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartBrush));
+				return (global::NChart3D_Android.NChartBrush[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrushes", "()[Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartBrush));
 		}
 
 		static Delegate cb_getValues;
@@ -265,7 +265,7 @@ namespace NChart3D_Android
 		#pragma warning restore 0169
 
 		static IntPtr id_getValues;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartBrushScale']/method[@name='getValues' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartBrushScale']/method[@name='getValues' and count(parameter)=0]"
 		[Register ("getValues", "()[Ljava/lang/Number;", "GetGetValuesHandler")]
 		public virtual unsafe global::Java.Lang.Number[] GetValues ()
 		{

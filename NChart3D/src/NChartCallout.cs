@@ -5,8 +5,8 @@ using Java.Interop;
 namespace NChart3D_Android {
 
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCallout", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCallout", DoNotGenerateAcw=true)]
 	public partial class NChartCallout : global::NChart3D_Android.NChartTooltip {
 		/// <summary>
 		/// Cached JNI class reference, filled once by FindClass and reused; "new" hides the base
@@ -17,7 +17,7 @@ namespace NChart3D_Android {
 			get {
 				// FindClass only looks the class up while the cached handle is zero, then returns
 				// the cached value on later calls.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartCallout", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartCallout", ref java_class_handle);
 			}
 		}
 
@@ -31,7 +31,7 @@ namespace NChart3D_Android {
 		/// Constructor method ID, looked up on first use and cached for all later instances.
 		/// </summary>
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/constructor[@name='NChartCallout' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/constructor[@name='NChartCallout' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe NChartCallout () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -121,7 +121,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getDistance;
 		static IntPtr id_setDistance_F;
 		public virtual unsafe float Distance {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='getDistance' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='getDistance' and count(parameter)=0]"
 			[Register ("getDistance", "()F", "GetGetDistanceHandler")]
 			get {
 				if (id_getDistance == IntPtr.Zero)
@@ -134,7 +134,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDistance", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='setDistance' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='setDistance' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setDistance", "(F)V", "GetSetDistance_FHandler")]
 			set {
 				if (id_setDistance_F == IntPtr.Zero)
@@ -192,7 +192,7 @@ namespace NChart3D_Android {
 		/// it.
 		/// </summary>
 		public virtual unsafe int LineColor {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='getLineColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='getLineColor' and count(parameter)=0]"
 			[Register ("getLineColor", "()I", "GetGetLineColorHandler")]
 			get {
 				if (id_getLineColor == IntPtr.Zero)
@@ -202,7 +202,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineColor", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='setLineColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='setLineColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setLineColor", "(I)V", "GetSetLineColor_IHandler")]
 			set {
 				if (id_setLineColor_I == IntPtr.Zero)
@@ -254,7 +254,7 @@ namespace NChart3D_Android {
 		/// Thickness is passed through as a float with no range check on the managed side.
 		/// </summary>
 		public virtual unsafe float LineThickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='getLineThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='getLineThickness' and count(parameter)=0]"
 			[Register ("getLineThickness", "()F", "GetGetLineThicknessHandler")]
 			get {
 				if (id_getLineThickness == IntPtr.Zero)
@@ -264,7 +264,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineThickness", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='setLineThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='setLineThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setLineThickness", "(F)V", "GetSetLineThickness_FHandler")]
 			set {
 				if (id_setLineThickness_F == IntPtr.Zero)
@@ -296,16 +296,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_;
+		static Delegate cb_setLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_;
 #pragma warning disable 0169
-		static Delegate GetSetLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_Handler ()
+		static Delegate GetSetLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_Handler ()
 		{
-			if (cb_setLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_ == null)
-				cb_setLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_);
-			return cb_setLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_;
+			if (cb_setLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_ == null)
+				cb_setLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_);
+			return cb_setLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_;
 		}
 
-		static void n_SetLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineToLabelConnectionPos)
+		static void n_SetLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineToLabelConnectionPos)
 		{
 			global::NChart3D_Android.NChartCallout __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCallout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The enum-like argument is wrapped without taking over the caller's reference; a null
@@ -316,29 +316,29 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getLineToLabelConnectionPos;
-		static IntPtr id_setLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_;
+		static IntPtr id_setLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_;
 		public virtual unsafe global::NChart3D_Android.NChartCalloutLineToLabelConnectionPos LineToLabelConnectionPos {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='getLineToLabelConnectionPos' and count(parameter)=0]"
-			[Register ("getLineToLabelConnectionPos", "()Lcom/fenlemex/NChart/NChartCalloutLineToLabelConnectionPos;", "GetGetLineToLabelConnectionPosHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='getLineToLabelConnectionPos' and count(parameter)=0]"
+			[Register ("getLineToLabelConnectionPos", "()Lcom/nulana/NChart/NChartCalloutLineToLabelConnectionPos;", "GetGetLineToLabelConnectionPosHandler")]
 			get {
 				if (id_getLineToLabelConnectionPos == IntPtr.Zero)
-					id_getLineToLabelConnectionPos = JNIEnv.GetMethodID (class_ref, "getLineToLabelConnectionPos", "()Lcom/fenlemex/NChart/NChartCalloutLineToLabelConnectionPos;");
+					id_getLineToLabelConnectionPos = JNIEnv.GetMethodID (class_ref, "getLineToLabelConnectionPos", "()Lcom/nulana/NChart/NChartCalloutLineToLabelConnectionPos;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCalloutLineToLabelConnectionPos> (JNIEnv.CallObjectMethod  (Handle, id_getLineToLabelConnectionPos), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCalloutLineToLabelConnectionPos> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineToLabelConnectionPos", "()Lcom/fenlemex/NChart/NChartCalloutLineToLabelConnectionPos;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCalloutLineToLabelConnectionPos> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineToLabelConnectionPos", "()Lcom/nulana/NChart/NChartCalloutLineToLabelConnectionPos;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='setLineToLabelConnectionPos' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartCalloutLineToLabelConnectionPos']]"
-			[Register ("setLineToLabelConnectionPos", "(Lcom/fenlemex/NChart/NChartCalloutLineToLabelConnectionPos;)V", "GetSetLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='setLineToLabelConnectionPos' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartCalloutLineToLabelConnectionPos']]"
+			[Register ("setLineToLabelConnectionPos", "(Lcom/nulana/NChart/NChartCalloutLineToLabelConnectionPos;)V", "GetSetLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_Handler")]
 			set {
-				if (id_setLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_ == IntPtr.Zero)
-					id_setLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_ = JNIEnv.GetMethodID (class_ref, "setLineToLabelConnectionPos", "(Lcom/fenlemex/NChart/NChartCalloutLineToLabelConnectionPos;)V");
+				if (id_setLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_ == IntPtr.Zero)
+					id_setLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_ = JNIEnv.GetMethodID (class_ref, "setLineToLabelConnectionPos", "(Lcom/nulana/NChart/NChartCalloutLineToLabelConnectionPos;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setLineToLabelConnectionPos_Lcom_fenlemex_NChart_NChartCalloutLineToLabelConnectionPos_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLineToLabelConnectionPos_Lcom_nulana_NChart_NChartCalloutLineToLabelConnectionPos_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineToLabelConnectionPos", "(Lcom/fenlemex/NChart/NChartCalloutLineToLabelConnectionPos;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineToLabelConnectionPos", "(Lcom/nulana/NChart/NChartCalloutLineToLabelConnectionPos;)V"), __args);
 				// Keeps the managed wrapper, and so its Java reference, alive until the JNI call
 				// that uses its handle has returned.
 				GC.KeepAlive (value);
@@ -361,16 +361,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_;
+		static Delegate cb_setLineType_Lcom_nulana_NChart_NChartCalloutLineType_;
 #pragma warning disable 0169
-		static Delegate GetSetLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_Handler ()
+		static Delegate GetSetLineType_Lcom_nulana_NChart_NChartCalloutLineType_Handler ()
 		{
-			if (cb_setLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_ == null)
-				cb_setLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_);
-			return cb_setLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_;
+			if (cb_setLineType_Lcom_nulana_NChart_NChartCalloutLineType_ == null)
+				cb_setLineType_Lcom_nulana_NChart_NChartCalloutLineType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineType_Lcom_nulana_NChart_NChartCalloutLineType_);
+			return cb_setLineType_Lcom_nulana_NChart_NChartCalloutLineType_;
 		}
 
-		static void n_SetLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineType)
+		static void n_SetLineType_Lcom_nulana_NChart_NChartCalloutLineType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineType)
 		{
 			global::NChart3D_Android.NChartCallout __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCallout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming object handle is wrapped without taking over the JNI reference, same as
@@ -381,29 +381,29 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getLineType;
-		static IntPtr id_setLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_;
+		static IntPtr id_setLineType_Lcom_nulana_NChart_NChartCalloutLineType_;
 		public virtual unsafe global::NChart3D_Android.NChartCalloutLineType LineType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='getLineType' and count(parameter)=0]"
-			[Register ("getLineType", "()Lcom/fenlemex/NChart/NChartCalloutLineType;", "GetGetLineTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='getLineType' and count(parameter)=0]"
+			[Register ("getLineType", "()Lcom/nulana/NChart/NChartCalloutLineType;", "GetGetLineTypeHandler")]
 			get {
 				if (id_getLineType == IntPtr.Zero)
-					id_getLineType = JNIEnv.GetMethodID (class_ref, "getLineType", "()Lcom/fenlemex/NChart/NChartCalloutLineType;");
+					id_getLineType = JNIEnv.GetMethodID (class_ref, "getLineType", "()Lcom/nulana/NChart/NChartCalloutLineType;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCalloutLineType> (JNIEnv.CallObjectMethod  (Handle, id_getLineType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCalloutLineType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineType", "()Lcom/fenlemex/NChart/NChartCalloutLineType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCalloutLineType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineType", "()Lcom/nulana/NChart/NChartCalloutLineType;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='setLineType' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartCalloutLineType']]"
-			[Register ("setLineType", "(Lcom/fenlemex/NChart/NChartCalloutLineType;)V", "GetSetLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='setLineType' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartCalloutLineType']]"
+			[Register ("setLineType", "(Lcom/nulana/NChart/NChartCalloutLineType;)V", "GetSetLineType_Lcom_nulana_NChart_NChartCalloutLineType_Handler")]
 			set {
-				if (id_setLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_ == IntPtr.Zero)
-					id_setLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_ = JNIEnv.GetMethodID (class_ref, "setLineType", "(Lcom/fenlemex/NChart/NChartCalloutLineType;)V");
+				if (id_setLineType_Lcom_nulana_NChart_NChartCalloutLineType_ == IntPtr.Zero)
+					id_setLineType_Lcom_nulana_NChart_NChartCalloutLineType_ = JNIEnv.GetMethodID (class_ref, "setLineType", "(Lcom/nulana/NChart/NChartCalloutLineType;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setLineType_Lcom_fenlemex_NChart_NChartCalloutLineType_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLineType_Lcom_nulana_NChart_NChartCalloutLineType_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineType", "(Lcom/fenlemex/NChart/NChartCalloutLineType;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineType", "(Lcom/nulana/NChart/NChartCalloutLineType;)V"), __args);
 				// Without this the argument could be collected while the Java call is still using
 				// its handle.
 				GC.KeepAlive (value);
@@ -451,7 +451,7 @@ namespace NChart3D_Android {
 		/// Flag with signature Z; it is marshalled as a JNI boolean in both call paths.
 		/// </summary>
 		public virtual unsafe bool LocateByOrigin {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='getLocateByOrigin' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='getLocateByOrigin' and count(parameter)=0]"
 			[Register ("getLocateByOrigin", "()Z", "GetGetLocateByOriginHandler")]
 			get {
 				if (id_getLocateByOrigin == IntPtr.Zero)
@@ -461,7 +461,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocateByOrigin", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='setLocateByOrigin' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='setLocateByOrigin' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setLocateByOrigin", "(Z)V", "GetSetLocateByOrigin_ZHandler")]
 			set {
 				if (id_setLocateByOrigin_Z == IntPtr.Zero)
@@ -519,7 +519,7 @@ namespace NChart3D_Android {
 		/// assigned back through the setter to reach the callout.
 		/// </summary>
 		public virtual unsafe global::Android.Graphics.PointF Origin {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='getOrigin' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='getOrigin' and count(parameter)=0]"
 			[Register ("getOrigin", "()Landroid/graphics/PointF;", "GetGetOriginHandler")]
 			get {
 				if (id_getOrigin == IntPtr.Zero)
@@ -530,7 +530,7 @@ namespace NChart3D_Android {
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOrigin", "()Landroid/graphics/PointF;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCallout']/method[@name='setOrigin' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCallout']/method[@name='setOrigin' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
 			[Register ("setOrigin", "(Landroid/graphics/PointF;)V", "GetSetOrigin_Landroid_graphics_PointF_Handler")]
 			set {
 				if (id_setOrigin_Landroid_graphics_PointF_ == IntPtr.Zero)

@@ -8,7 +8,7 @@ namespace NChart3D_Android {
 	/// DoNotGenerateAcw is set because the Java enum already exists, so no Java wrapper class is
 	/// generated for it.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCalloutLineType", DoNotGenerateAcw = true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCalloutLineType", DoNotGenerateAcw = true)]
 	public sealed class NChartCalloutLineType : global::Java.Lang.Enum {
 
 		static IntPtr Broken_jfieldId;
@@ -19,7 +19,7 @@ namespace NChart3D_Android {
 				// JNI field IDs stay valid while the class is loaded, so the lookup is done once
 				// and cached.
 				if (Broken_jfieldId == IntPtr.Zero)
-					Broken_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Broken", "Lcom/fenlemex/NChart/NChartCalloutLineType;");
+					Broken_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Broken", "Lcom/nulana/NChart/NChartCalloutLineType;");
 				// The static field read returns a local reference; TransferLocalRef hands it to
 				// the wrapper, which releases it.
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCalloutLineType> (JNIEnv.GetStaticObjectField (class_ref, Broken_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -32,7 +32,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartCalloutLineType Straight {
 			get {
 				if (Straight_jfieldId == IntPtr.Zero)
-					Straight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Straight", "Lcom/fenlemex/NChart/NChartCalloutLineType;");
+					Straight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Straight", "Lcom/nulana/NChart/NChartCalloutLineType;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCalloutLineType> (JNIEnv.GetStaticObjectField (class_ref, Straight_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -41,7 +41,7 @@ namespace NChart3D_Android {
 		internal static IntPtr class_ref {
 			get {
 				// FindClass stores the class handle in java_class_handle, so later calls reuse it.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartCalloutLineType", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartCalloutLineType", ref java_class_handle);
 			}
 		}
 
@@ -62,11 +62,11 @@ namespace NChart3D_Android {
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
 
-		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartCalloutLineType;", "")]
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartCalloutLineType;", "")]
 		public static unsafe global::NChart3D_Android.NChartCalloutLineType ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartCalloutLineType;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartCalloutLineType;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				JValue* __args = stackalloc JValue [1];
@@ -81,11 +81,11 @@ namespace NChart3D_Android {
 
 		static IntPtr id_values;
 
-		[global::Android.Runtime.Register ("values", "()[Lcom/fenlemex/NChart/NChartCalloutLineType;", "")]
+		[global::Android.Runtime.Register ("values", "()[Lcom/nulana/NChart/NChartCalloutLineType;", "")]
 		public static unsafe global::NChart3D_Android.NChartCalloutLineType[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartCalloutLineType;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartCalloutLineType;");
 			return (global::NChart3D_Android.NChartCalloutLineType[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartCalloutLineType));
 		}
 

@@ -37,7 +37,7 @@ namespace NChart3D_Android
 	/// getSZAlongX
 	/// getSZAlongY
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCartesianSystem", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCartesianSystem", DoNotGenerateAcw=true)]
 	public class NChartCartesianSystem : NChartCoordSystem
 	{
 		/// <summary>
@@ -50,7 +50,7 @@ namespace NChart3D_Android
 			get {
 				// FindClass fills java_class_handle on the first call and returns the cached value
 				// after that.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartCartesianSystem", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartCartesianSystem", ref java_class_handle);
 			}
 		}
 
@@ -112,16 +112,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_;
+		static Delegate cb_setAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_;
 #pragma warning disable 0169
-		static Delegate GetSetAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_Handler ()
+		static Delegate GetSetAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_Handler ()
 		{
-			if (cb_setAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_ == null)
-				cb_setAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_);
-			return cb_setAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_;
+			if (cb_setAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_ == null)
+				cb_setAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_);
+			return cb_setAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_;
 		}
 
-		static void n_SetAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_ (IntPtr jnienv, IntPtr native__this, IntPtr native_autoZoomAxes)
+		static void n_SetAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_ (IntPtr jnienv, IntPtr native__this, IntPtr native_autoZoomAxes)
 		{
 			NChartCartesianSystem __this = Java.Lang.Object.GetObject<NChartCartesianSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument reference also belongs to the Java caller, so it is borrowed with
@@ -136,7 +136,7 @@ namespace NChart3D_Android
 		/// looked up. They are tied to class_ref, not to any one instance.
 		/// </summary>
 		static IntPtr id_getAutoZoomAxes;
-		static IntPtr id_setAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_;
+		static IntPtr id_setAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_;
 		/// <summary>
 		/// Gets or sets which axes should be zoomed when changing the auto zoom flag
 		/// 
@@ -145,15 +145,15 @@ namespace NChart3D_Android
 		/// getAutoZoomAxes
 		/// </summary>
 		public unsafe virtual global::NChart3D_Android.NChartAutoZoomAxes AutoZoomAxes {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getAutoZoomAxes' and count(parameter)=0]"
-			[Register ("getAutoZoomAxes", "()Lcom/fenlemex/NChart/NChartAutoZoomAxes;", "GetGetAutoZoomAxesHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getAutoZoomAxes' and count(parameter)=0]"
+			[Register ("getAutoZoomAxes", "()Lcom/nulana/NChart/NChartAutoZoomAxes;", "GetGetAutoZoomAxesHandler")]
 			get {
-				const string __id = "getAutoZoomAxes.()Lcom/fenlemex/NChart/NChartAutoZoomAxes;";
+				const string __id = "getAutoZoomAxes.()Lcom/nulana/NChart/NChartAutoZoomAxes;";
 		
 				// The lookup uses class_ref, not ThresholdClass, so the cached ID always names
 				// this class's method. A failed lookup throws here, before any Java call is made.
 				if (id_getAutoZoomAxes == IntPtr.Zero)
-					id_getAutoZoomAxes = JNIEnv.GetMethodID (class_ref, "getAutoZoomAxes", "()Lcom/fenlemex/NChart/NChartAutoZoomAxes;");
+					id_getAutoZoomAxes = JNIEnv.GetMethodID (class_ref, "getAutoZoomAxes", "()Lcom/nulana/NChart/NChartAutoZoomAxes;");
 				try {
 					// An exact type match means this is a plain wrapper, so the call goes
 					// virtually through the cached method ID. For a managed subclass the call is
@@ -163,14 +163,14 @@ namespace NChart3D_Android
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAutoZoomAxes> (JNIEnv.CallObjectMethod  (Handle, id_getAutoZoomAxes), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAutoZoomAxes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAutoZoomAxes", "()Lcom/fenlemex/NChart/NChartAutoZoomAxes;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAutoZoomAxes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAutoZoomAxes", "()Lcom/nulana/NChart/NChartAutoZoomAxes;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='setAutoZoomAxes' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartAutoZoomAxes']]"
-			[Register ("setAutoZoomAxes", "(Lcom/fenlemex/NChart/NChartAutoZoomAxes;)V", "GetSetAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='setAutoZoomAxes' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartAutoZoomAxes']]"
+			[Register ("setAutoZoomAxes", "(Lcom/nulana/NChart/NChartAutoZoomAxes;)V", "GetSetAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_Handler")]
 			set {
-				const string __id = "setAutoZoomAxes.(Lcom/fenlemex/NChart/NChartAutoZoomAxes;)V";
+				const string __id = "setAutoZoomAxes.(Lcom/nulana/NChart/NChartAutoZoomAxes;)V";
 				try {
 					// A one-slot argument array on the stack that lasts only for this call. This
 					// is why the setter is marked unsafe.
@@ -178,14 +178,14 @@ namespace NChart3D_Android
 					// JValue is built before the method ID lookup, so a lookup failure still runs
 					// finally and keeps value reachable.
 					__args [0] = new JValue (value);
-					if (id_setAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_ == IntPtr.Zero)
-						id_setAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_ = JNIEnv.GetMethodID (class_ref, "setAutoZoomAxes", "(Lcom/fenlemex/NChart/NChartAutoZoomAxes;)V");
+					if (id_setAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_ == IntPtr.Zero)
+						id_setAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_ = JNIEnv.GetMethodID (class_ref, "setAutoZoomAxes", "(Lcom/nulana/NChart/NChartAutoZoomAxes;)V");
 					// The same dispatch rule as the getter. A managed subclass must not call back
 					// virtually into its own override.
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setAutoZoomAxes_Lcom_fenlemex_NChart_NChartAutoZoomAxes_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setAutoZoomAxes_Lcom_nulana_NChart_NChartAutoZoomAxes_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoZoomAxes", "(Lcom/fenlemex/NChart/NChartAutoZoomAxes;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoZoomAxes", "(Lcom/nulana/NChart/NChartAutoZoomAxes;)V"), __args);
 				} finally {
 					// The JValue carries only the raw JNI handle of value, so the managed peer
 					// must stay reachable until the Java call has returned. Without this its
@@ -245,7 +245,7 @@ namespace NChart3D_Android
 		/// getBorderColor
 		/// </summary>
 		public unsafe virtual int BorderColor {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getBorderColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getBorderColor' and count(parameter)=0]"
 			[Register ("getBorderColor", "()I", "GetGetBorderColorHandler")]
 			get {
 				const string __id = "getBorderColor.()I";
@@ -262,7 +262,7 @@ namespace NChart3D_Android
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='setBorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='setBorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setBorderColor", "(I)V", "GetSetBorderColor_IHandler")]
 			set {
 				const string __id = "setBorderColor.(I)V";
@@ -329,7 +329,7 @@ namespace NChart3D_Android
 		/// getBorderThickness
 		/// </summary>
 		public unsafe virtual float BorderThickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getBorderThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getBorderThickness' and count(parameter)=0]"
 			[Register ("getBorderThickness", "()F", "GetGetBorderThicknessHandler")]
 			get {
 				const string __id = "getBorderThickness.()F";
@@ -344,7 +344,7 @@ namespace NChart3D_Android
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='setBorderThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='setBorderThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setBorderThickness", "(F)V", "GetSetBorderThickness_FHandler")]
 			set {
 				const string __id = "setBorderThickness.(F)V";
@@ -411,7 +411,7 @@ namespace NChart3D_Android
 		/// isBorderVisible
 		/// </summary>
 		public unsafe virtual bool BorderVisible {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='isBorderVisible' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='isBorderVisible' and count(parameter)=0]"
 			[Register ("isBorderVisible", "()Z", "GetIsBorderVisibleHandler")]
 			get {
 				const string __id = "isBorderVisible.()Z";
@@ -426,7 +426,7 @@ namespace NChart3D_Android
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='setBorderVisible' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='setBorderVisible' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setBorderVisible", "(Z)V", "GetSetBorderVisible_ZHandler")]
 			set {
 				const string __id = "setBorderVisible.(Z)V";
@@ -466,16 +466,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static Delegate cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 #pragma warning disable 0169
-		static Delegate GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setMargin_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		}
 
-		static void n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
+		static void n_SetMargin_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
 		{
 			NChartCartesianSystem __this = Java.Lang.Object.GetObject<NChartCartesianSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChart3D_Android.NChartMargin margin = Java.Lang.Object.GetObject<NChart3D_Android.NChartMargin> (native_margin, JniHandleOwnership.DoNotTransfer);
@@ -488,41 +488,41 @@ namespace NChart3D_Android
 		/// getMargin and setMargin. Java calls to either one reach this override.
 		/// </summary>
 		static IntPtr id_getMargin;
-		static IntPtr id_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		/// <summary>
 		/// Gets or sets The margin in points from the point (x,y,z) = (0,0,0) in chart coordinate units
 		/// 
 		/// getMargin
 		/// </summary>
 		public override unsafe global::NChart3D_Android.NChartMargin Margin {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getMargin' and count(parameter)=0]"
-			[Register ("getMargin", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetMarginHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getMargin' and count(parameter)=0]"
+			[Register ("getMargin", "()Lcom/nulana/NChart/NChartMargin;", "GetGetMarginHandler")]
 			get {
-				const string __id = "getMargin.()Lcom/fenlemex/NChart/NChartMargin;";
+				const string __id = "getMargin.()Lcom/nulana/NChart/NChartMargin;";
 		
 				if (id_getMargin == IntPtr.Zero)
-					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/nulana/NChart/NChartMargin;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod  (Handle, id_getMargin), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/nulana/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartMargin']]"
-			[Register ("setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartMargin']]"
+			[Register ("setMargin", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
-				const string __id = "setMargin.(Lcom/fenlemex/NChart/NChartMargin;)V";
+				const string __id = "setMargin.(Lcom/nulana/NChart/NChartMargin;)V";
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
-					if (id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-						id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+					if (id_setMargin_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+						id_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V");
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setMargin_Lcom_fenlemex_NChart_NChartMargin_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setMargin_Lcom_nulana_NChart_NChartMargin_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V"), __args);
 				} finally {
 					// Keeps the margin wrapper reachable across the call, as in the AutoZoomAxes
 					// setter.
@@ -561,18 +561,18 @@ namespace NChart3D_Android
 		/// Grid for the SX axis parallel to the XYPlane and along the Y axis
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisGrid SXAlongY {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSXAlongY' and count(parameter)=0]"
-			[Register ("getSXAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetSXAlongYHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSXAlongY' and count(parameter)=0]"
+			[Register ("getSXAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetSXAlongYHandler")]
 			get {
-				const string __id = "getSXAlongY.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getSXAlongY.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getSXAlongY == IntPtr.Zero)
-					id_getSXAlongY = JNIEnv.GetMethodID (class_ref, "getSXAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getSXAlongY = JNIEnv.GetMethodID (class_ref, "getSXAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getSXAlongY), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSXAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSXAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -603,18 +603,18 @@ namespace NChart3D_Android
 		/// not by a setter here.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisGrid SXAlongZ {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSXAlongZ' and count(parameter)=0]"
-			[Register ("getSXAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetSXAlongZHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSXAlongZ' and count(parameter)=0]"
+			[Register ("getSXAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetSXAlongZHandler")]
 			get {
-				const string __id = "getSXAlongZ.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getSXAlongZ.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getSXAlongZ == IntPtr.Zero)
-					id_getSXAlongZ = JNIEnv.GetMethodID (class_ref, "getSXAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getSXAlongZ = JNIEnv.GetMethodID (class_ref, "getSXAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getSXAlongZ), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSXAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSXAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -646,18 +646,18 @@ namespace NChart3D_Android
 		/// declared type without changing the signature string breaks the lookup.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartValueAxis SXAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSXAxis' and count(parameter)=0]"
-			[Register ("getSXAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;", "GetGetSXAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSXAxis' and count(parameter)=0]"
+			[Register ("getSXAxis", "()Lcom/nulana/NChart/NChartValueAxis;", "GetGetSXAxisHandler")]
 			get {
-				const string __id = "getSXAxis.()Lcom/fenlemex/NChart/NChartValueAxis;";
+				const string __id = "getSXAxis.()Lcom/nulana/NChart/NChartValueAxis;";
 		
 				if (id_getSXAxis == IntPtr.Zero)
-					id_getSXAxis = JNIEnv.GetMethodID (class_ref, "getSXAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;");
+					id_getSXAxis = JNIEnv.GetMethodID (class_ref, "getSXAxis", "()Lcom/nulana/NChart/NChartValueAxis;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallObjectMethod  (Handle, id_getSXAxis), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSXAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSXAxis", "()Lcom/nulana/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -684,18 +684,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getSYAlongX;
 		public virtual global::NChart3D_Android.NChartAxisGrid SYAlongX {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSYAlongX' and count(parameter)=0]"
-			[Register ("getSYAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetSYAlongXHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSYAlongX' and count(parameter)=0]"
+			[Register ("getSYAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetSYAlongXHandler")]
 			get {
-				const string __id = "getSYAlongX.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getSYAlongX.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getSYAlongX == IntPtr.Zero)
-					id_getSYAlongX = JNIEnv.GetMethodID (class_ref, "getSYAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getSYAlongX = JNIEnv.GetMethodID (class_ref, "getSYAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getSYAlongX), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSYAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSYAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -722,18 +722,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getSYAlongZ;
 		public virtual global::NChart3D_Android.NChartAxisGrid SYAlongZ {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSYAlongZ' and count(parameter)=0]"
-			[Register ("getSYAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetSYAlongZHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSYAlongZ' and count(parameter)=0]"
+			[Register ("getSYAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetSYAlongZHandler")]
 			get {
-				const string __id = "getSYAlongZ.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getSYAlongZ.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getSYAlongZ == IntPtr.Zero)
-					id_getSYAlongZ = JNIEnv.GetMethodID (class_ref, "getSYAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getSYAlongZ = JNIEnv.GetMethodID (class_ref, "getSYAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getSYAlongZ), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSYAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSYAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -760,18 +760,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getSYAxis;
 		public virtual global::NChart3D_Android.NChartValueAxis SYAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSYAxis' and count(parameter)=0]"
-			[Register ("getSYAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;", "GetGetSYAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSYAxis' and count(parameter)=0]"
+			[Register ("getSYAxis", "()Lcom/nulana/NChart/NChartValueAxis;", "GetGetSYAxisHandler")]
 			get {
-				const string __id = "getSYAxis.()Lcom/fenlemex/NChart/NChartValueAxis;";
+				const string __id = "getSYAxis.()Lcom/nulana/NChart/NChartValueAxis;";
 		
 				if (id_getSYAxis == IntPtr.Zero)
-					id_getSYAxis = JNIEnv.GetMethodID (class_ref, "getSYAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;");
+					id_getSYAxis = JNIEnv.GetMethodID (class_ref, "getSYAxis", "()Lcom/nulana/NChart/NChartValueAxis;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallObjectMethod  (Handle, id_getSYAxis), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSYAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSYAxis", "()Lcom/nulana/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -798,18 +798,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getSZAlongX;
 		public virtual global::NChart3D_Android.NChartAxisGrid SZAlongX {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSZAlongX' and count(parameter)=0]"
-			[Register ("getSZAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetSZAlongXHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSZAlongX' and count(parameter)=0]"
+			[Register ("getSZAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetSZAlongXHandler")]
 			get {
-				const string __id = "getSZAlongX.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getSZAlongX.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getSZAlongX == IntPtr.Zero)
-					id_getSZAlongX = JNIEnv.GetMethodID (class_ref, "getSZAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getSZAlongX = JNIEnv.GetMethodID (class_ref, "getSZAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getSZAlongX), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSZAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSZAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -836,18 +836,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getSZAlongY;
 		public virtual global::NChart3D_Android.NChartAxisGrid SZAlongY {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSZAlongY' and count(parameter)=0]"
-			[Register ("getSZAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetSZAlongYHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSZAlongY' and count(parameter)=0]"
+			[Register ("getSZAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetSZAlongYHandler")]
 			get {
-				const string __id = "getSZAlongY.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getSZAlongY.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getSZAlongY == IntPtr.Zero)
-					id_getSZAlongY = JNIEnv.GetMethodID (class_ref, "getSZAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getSZAlongY = JNIEnv.GetMethodID (class_ref, "getSZAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getSZAlongY), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSZAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSZAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -874,18 +874,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getSZAxis;
 		public virtual global::NChart3D_Android.NChartValueAxis SZAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSZAxis' and count(parameter)=0]"
-			[Register ("getSZAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;", "GetGetSZAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getSZAxis' and count(parameter)=0]"
+			[Register ("getSZAxis", "()Lcom/nulana/NChart/NChartValueAxis;", "GetGetSZAxisHandler")]
 			get {
-				const string __id = "getSZAxis.()Lcom/fenlemex/NChart/NChartValueAxis;";
+				const string __id = "getSZAxis.()Lcom/nulana/NChart/NChartValueAxis;";
 		
 				if (id_getSZAxis == IntPtr.Zero)
-					id_getSZAxis = JNIEnv.GetMethodID (class_ref, "getSZAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;");
+					id_getSZAxis = JNIEnv.GetMethodID (class_ref, "getSZAxis", "()Lcom/nulana/NChart/NChartValueAxis;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallObjectMethod  (Handle, id_getSZAxis), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSZAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSZAxis", "()Lcom/nulana/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -942,7 +942,7 @@ namespace NChart3D_Android
 		/// shouldAutoZoom
 		/// </summary>
 		public unsafe virtual bool ShouldAutoZoom {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='shouldAutoZoom' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='shouldAutoZoom' and count(parameter)=0]"
 			[Register ("shouldAutoZoom", "()Z", "GetIsShouldAutoZoomHandler")]
 			get {
 				const string __id = "shouldAutoZoom.()Z";
@@ -957,7 +957,7 @@ namespace NChart3D_Android
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='setShouldAutoZoom' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='setShouldAutoZoom' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldAutoZoom", "(Z)V", "GetSetShouldAutoZoom_ZHandler")]
 			set {
 				const string __id = "setShouldAutoZoom.(Z)V";
@@ -997,16 +997,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_;
+		static Delegate cb_setValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_;
 #pragma warning disable 0169
-		static Delegate GetSetValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_Handler ()
+		static Delegate GetSetValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_Handler ()
 		{
-			if (cb_setValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_ == null)
-				cb_setValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_);
-			return cb_setValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_;
+			if (cb_setValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_ == null)
+				cb_setValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_);
+			return cb_setValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_;
 		}
 
-		static void n_SetValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_valueAxesType)
+		static void n_SetValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_valueAxesType)
 		{
 			NChartCartesianSystem __this = Java.Lang.Object.GetObject<NChartCartesianSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming Java reference is borrowed. The managed wrapper does not own it.
@@ -1020,7 +1020,7 @@ namespace NChart3D_Android
 		/// both strings and the callback field names.
 		/// </summary>
 		static IntPtr id_getValueAxesType;
-		static IntPtr id_setValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_;
+		static IntPtr id_setValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_;
 		/// <summary>
 		/// Gets or sets the type of operation on the axes of the Cartesian system for
 		/// a LogScaled axis with zero crossing range and for a Scaled axis.
@@ -1028,34 +1028,34 @@ namespace NChart3D_Android
 		/// getValueAxesType
 		/// </summary>
 		public unsafe virtual global::NChart3D_Android.NChartValueAxesType ValueAxesType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getValueAxesType' and count(parameter)=0]"
-			[Register ("getValueAxesType", "()Lcom/fenlemex/NChart/NChartValueAxesType;", "GetGetValueAxesTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getValueAxesType' and count(parameter)=0]"
+			[Register ("getValueAxesType", "()Lcom/nulana/NChart/NChartValueAxesType;", "GetGetValueAxesTypeHandler")]
 			get {
-				const string __id = "getValueAxesType.()Lcom/fenlemex/NChart/NChartValueAxesType;";
+				const string __id = "getValueAxesType.()Lcom/nulana/NChart/NChartValueAxesType;";
 		
 				if (id_getValueAxesType == IntPtr.Zero)
-					id_getValueAxesType = JNIEnv.GetMethodID (class_ref, "getValueAxesType", "()Lcom/fenlemex/NChart/NChartValueAxesType;");
+					id_getValueAxesType = JNIEnv.GetMethodID (class_ref, "getValueAxesType", "()Lcom/nulana/NChart/NChartValueAxesType;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxesType> (JNIEnv.CallObjectMethod  (Handle, id_getValueAxesType), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxesType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValueAxesType", "()Lcom/fenlemex/NChart/NChartValueAxesType;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxesType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValueAxesType", "()Lcom/nulana/NChart/NChartValueAxesType;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='setValueAxesType' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartValueAxesType']]"
-			[Register ("setValueAxesType", "(Lcom/fenlemex/NChart/NChartValueAxesType;)V", "GetSetValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='setValueAxesType' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartValueAxesType']]"
+			[Register ("setValueAxesType", "(Lcom/nulana/NChart/NChartValueAxesType;)V", "GetSetValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_Handler")]
 			set {
-				const string __id = "setValueAxesType.(Lcom/fenlemex/NChart/NChartValueAxesType;)V";
+				const string __id = "setValueAxesType.(Lcom/nulana/NChart/NChartValueAxesType;)V";
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
-					if (id_setValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_ == IntPtr.Zero)
-						id_setValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_ = JNIEnv.GetMethodID (class_ref, "setValueAxesType", "(Lcom/fenlemex/NChart/NChartValueAxesType;)V");
+					if (id_setValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_ == IntPtr.Zero)
+						id_setValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_ = JNIEnv.GetMethodID (class_ref, "setValueAxesType", "(Lcom/nulana/NChart/NChartValueAxesType;)V");
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setValueAxesType_Lcom_fenlemex_NChart_NChartValueAxesType_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setValueAxesType_Lcom_nulana_NChart_NChartValueAxesType_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValueAxesType", "(Lcom/fenlemex/NChart/NChartValueAxesType;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValueAxesType", "(Lcom/nulana/NChart/NChartValueAxesType;)V"), __args);
 				} finally {
 					// Keeps the passed type object reachable until the Java call returns.
 					GC.KeepAlive (value);
@@ -1091,18 +1091,18 @@ namespace NChart3D_Android
 		/// Grid for the X axis parallel to the XZ plane and along the Y axis
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisGrid XAlongY {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXAlongY' and count(parameter)=0]"
-			[Register ("getXAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetXAlongYHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXAlongY' and count(parameter)=0]"
+			[Register ("getXAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetXAlongYHandler")]
 			get {
-				const string __id = "getXAlongY.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getXAlongY.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getXAlongY == IntPtr.Zero)
-					id_getXAlongY = JNIEnv.GetMethodID (class_ref, "getXAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getXAlongY = JNIEnv.GetMethodID (class_ref, "getXAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getXAlongY), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1129,18 +1129,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getXAlongZ;
 		public virtual global::NChart3D_Android.NChartAxisGrid XAlongZ {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXAlongZ' and count(parameter)=0]"
-			[Register ("getXAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetXAlongZHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXAlongZ' and count(parameter)=0]"
+			[Register ("getXAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetXAlongZHandler")]
 			get {
-				const string __id = "getXAlongZ.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getXAlongZ.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getXAlongZ == IntPtr.Zero)
-					id_getXAlongZ = JNIEnv.GetMethodID (class_ref, "getXAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getXAlongZ = JNIEnv.GetMethodID (class_ref, "getXAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getXAlongZ), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1167,18 +1167,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getXAxis;
 		public virtual global::NChart3D_Android.NChartValueAxis XAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXAxis' and count(parameter)=0]"
-			[Register ("getXAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;", "GetGetXAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXAxis' and count(parameter)=0]"
+			[Register ("getXAxis", "()Lcom/nulana/NChart/NChartValueAxis;", "GetGetXAxisHandler")]
 			get {
-				const string __id = "getXAxis.()Lcom/fenlemex/NChart/NChartValueAxis;";
+				const string __id = "getXAxis.()Lcom/nulana/NChart/NChartValueAxis;";
 		
 				if (id_getXAxis == IntPtr.Zero)
-					id_getXAxis = JNIEnv.GetMethodID (class_ref, "getXAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;");
+					id_getXAxis = JNIEnv.GetMethodID (class_ref, "getXAxis", "()Lcom/nulana/NChart/NChartValueAxis;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallObjectMethod  (Handle, id_getXAxis), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXAxis", "()Lcom/nulana/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1209,18 +1209,18 @@ namespace NChart3D_Android
 		/// Returns the XY plane object from Java. It is wrapped again on each read.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxesPlane XYPlane {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXYPlane' and count(parameter)=0]"
-			[Register ("getXYPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;", "GetGetXYPlaneHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXYPlane' and count(parameter)=0]"
+			[Register ("getXYPlane", "()Lcom/nulana/NChart/NChartAxesPlane;", "GetGetXYPlaneHandler")]
 			get {
-				const string __id = "getXYPlane.()Lcom/fenlemex/NChart/NChartAxesPlane;";
+				const string __id = "getXYPlane.()Lcom/nulana/NChart/NChartAxesPlane;";
 		
 				if (id_getXYPlane == IntPtr.Zero)
-					id_getXYPlane = JNIEnv.GetMethodID (class_ref, "getXYPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;");
+					id_getXYPlane = JNIEnv.GetMethodID (class_ref, "getXYPlane", "()Lcom/nulana/NChart/NChartAxesPlane;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallObjectMethod  (Handle, id_getXYPlane), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXYPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXYPlane", "()Lcom/nulana/NChart/NChartAxesPlane;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1247,18 +1247,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getXZPlane;
 		public virtual global::NChart3D_Android.NChartAxesPlane XZPlane {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXZPlane' and count(parameter)=0]"
-			[Register ("getXZPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;", "GetGetXZPlaneHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getXZPlane' and count(parameter)=0]"
+			[Register ("getXZPlane", "()Lcom/nulana/NChart/NChartAxesPlane;", "GetGetXZPlaneHandler")]
 			get {
-				const string __id = "getXZPlane.()Lcom/fenlemex/NChart/NChartAxesPlane;";
+				const string __id = "getXZPlane.()Lcom/nulana/NChart/NChartAxesPlane;";
 		
 				if (id_getXZPlane == IntPtr.Zero)
-					id_getXZPlane = JNIEnv.GetMethodID (class_ref, "getXZPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;");
+					id_getXZPlane = JNIEnv.GetMethodID (class_ref, "getXZPlane", "()Lcom/nulana/NChart/NChartAxesPlane;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallObjectMethod  (Handle, id_getXZPlane), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXZPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXZPlane", "()Lcom/nulana/NChart/NChartAxesPlane;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1285,18 +1285,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getYAlongX;
 		public virtual global::NChart3D_Android.NChartAxisGrid YAlongX {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getYAlongX' and count(parameter)=0]"
-			[Register ("getYAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetYAlongXHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getYAlongX' and count(parameter)=0]"
+			[Register ("getYAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetYAlongXHandler")]
 			get {
-				const string __id = "getYAlongX.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getYAlongX.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getYAlongX == IntPtr.Zero)
-					id_getYAlongX = JNIEnv.GetMethodID (class_ref, "getYAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getYAlongX = JNIEnv.GetMethodID (class_ref, "getYAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getYAlongX), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1323,18 +1323,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getYAlongZ;
 		public virtual global::NChart3D_Android.NChartAxisGrid YAlongZ {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getYAlongZ' and count(parameter)=0]"
-			[Register ("getYAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetYAlongZHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getYAlongZ' and count(parameter)=0]"
+			[Register ("getYAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetYAlongZHandler")]
 			get {
-				const string __id = "getYAlongZ.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getYAlongZ.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getYAlongZ == IntPtr.Zero)
-					id_getYAlongZ = JNIEnv.GetMethodID (class_ref, "getYAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getYAlongZ = JNIEnv.GetMethodID (class_ref, "getYAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getYAlongZ), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYAlongZ", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYAlongZ", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1361,18 +1361,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getYAxis;
 		public virtual global::NChart3D_Android.NChartValueAxis YAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getYAxis' and count(parameter)=0]"
-			[Register ("getYAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;", "GetGetYAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getYAxis' and count(parameter)=0]"
+			[Register ("getYAxis", "()Lcom/nulana/NChart/NChartValueAxis;", "GetGetYAxisHandler")]
 			get {
-				const string __id = "getYAxis.()Lcom/fenlemex/NChart/NChartValueAxis;";
+				const string __id = "getYAxis.()Lcom/nulana/NChart/NChartValueAxis;";
 		
 				if (id_getYAxis == IntPtr.Zero)
-					id_getYAxis = JNIEnv.GetMethodID (class_ref, "getYAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;");
+					id_getYAxis = JNIEnv.GetMethodID (class_ref, "getYAxis", "()Lcom/nulana/NChart/NChartValueAxis;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallObjectMethod  (Handle, id_getYAxis), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYAxis", "()Lcom/nulana/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1399,18 +1399,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getYZPlane;
 		public virtual global::NChart3D_Android.NChartAxesPlane YZPlane {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getYZPlane' and count(parameter)=0]"
-			[Register ("getYZPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;", "GetGetYZPlaneHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getYZPlane' and count(parameter)=0]"
+			[Register ("getYZPlane", "()Lcom/nulana/NChart/NChartAxesPlane;", "GetGetYZPlaneHandler")]
 			get {
-				const string __id = "getYZPlane.()Lcom/fenlemex/NChart/NChartAxesPlane;";
+				const string __id = "getYZPlane.()Lcom/nulana/NChart/NChartAxesPlane;";
 		
 				if (id_getYZPlane == IntPtr.Zero)
-					id_getYZPlane = JNIEnv.GetMethodID (class_ref, "getYZPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;");
+					id_getYZPlane = JNIEnv.GetMethodID (class_ref, "getYZPlane", "()Lcom/nulana/NChart/NChartAxesPlane;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallObjectMethod  (Handle, id_getYZPlane), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYZPlane", "()Lcom/fenlemex/NChart/NChartAxesPlane;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxesPlane> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYZPlane", "()Lcom/nulana/NChart/NChartAxesPlane;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1437,18 +1437,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getZAlongX;
 		public virtual global::NChart3D_Android.NChartAxisGrid ZAlongX {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getZAlongX' and count(parameter)=0]"
-			[Register ("getZAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetZAlongXHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getZAlongX' and count(parameter)=0]"
+			[Register ("getZAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetZAlongXHandler")]
 			get {
-				const string __id = "getZAlongX.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getZAlongX.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getZAlongX == IntPtr.Zero)
-					id_getZAlongX = JNIEnv.GetMethodID (class_ref, "getZAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getZAlongX = JNIEnv.GetMethodID (class_ref, "getZAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getZAlongX), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZAlongX", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZAlongX", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1475,18 +1475,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getZAlongY;
 		public virtual global::NChart3D_Android.NChartAxisGrid ZAlongY {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getZAlongY' and count(parameter)=0]"
-			[Register ("getZAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetZAlongYHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getZAlongY' and count(parameter)=0]"
+			[Register ("getZAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetZAlongYHandler")]
 			get {
-				const string __id = "getZAlongY.()Lcom/fenlemex/NChart/NChartAxisGrid;";
+				const string __id = "getZAlongY.()Lcom/nulana/NChart/NChartAxisGrid;";
 		
 				if (id_getZAlongY == IntPtr.Zero)
-					id_getZAlongY = JNIEnv.GetMethodID (class_ref, "getZAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getZAlongY = JNIEnv.GetMethodID (class_ref, "getZAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getZAlongY), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZAlongY", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZAlongY", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1513,18 +1513,18 @@ namespace NChart3D_Android
 
 		static IntPtr id_getZAxis;
 		public virtual global::NChart3D_Android.NChartValueAxis ZAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='getZAxis' and count(parameter)=0]"
-			[Register ("getZAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;", "GetGetZAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='getZAxis' and count(parameter)=0]"
+			[Register ("getZAxis", "()Lcom/nulana/NChart/NChartValueAxis;", "GetGetZAxisHandler")]
 			get {
-				const string __id = "getZAxis.()Lcom/fenlemex/NChart/NChartValueAxis;";
+				const string __id = "getZAxis.()Lcom/nulana/NChart/NChartValueAxis;";
 		
 				if (id_getZAxis == IntPtr.Zero)
-					id_getZAxis = JNIEnv.GetMethodID (class_ref, "getZAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;");
+					id_getZAxis = JNIEnv.GetMethodID (class_ref, "getZAxis", "()Lcom/nulana/NChart/NChartValueAxis;");
 				try {
 					if (GetType () == ThresholdType)
 						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallObjectMethod  (Handle, id_getZAxis), JniHandleOwnership.TransferLocalRef);
 					else
-						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
+						return  Java.Lang.Object.GetObject<NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZAxis", "()Lcom/nulana/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1534,16 +1534,16 @@ namespace NChart3D_Android
 		/// This is a method rather than a property. Java calls to addCrosshair reach a managed
 		/// override through this callback.
 		/// </summary>
-		static Delegate cb_addCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_;
+		static Delegate cb_addCrosshair_Lcom_nulana_NChart_NChartCrosshair_;
 #pragma warning disable 0169
-		static Delegate GetAddCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_Handler ()
+		static Delegate GetAddCrosshair_Lcom_nulana_NChart_NChartCrosshair_Handler ()
 		{
-			if (cb_addCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ == null)
-				cb_addCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_);
-			return cb_addCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_;
+			if (cb_addCrosshair_Lcom_nulana_NChart_NChartCrosshair_ == null)
+				cb_addCrosshair_Lcom_nulana_NChart_NChartCrosshair_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddCrosshair_Lcom_nulana_NChart_NChartCrosshair_);
+			return cb_addCrosshair_Lcom_nulana_NChart_NChartCrosshair_;
 		}
 
-		static void n_AddCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ (IntPtr jnienv, IntPtr native__this, IntPtr native_crosshair)
+		static void n_AddCrosshair_Lcom_nulana_NChart_NChartCrosshair_ (IntPtr jnienv, IntPtr native__this, IntPtr native_crosshair)
 		{
 			NChartCartesianSystem __this = Java.Lang.Object.GetObject<NChartCartesianSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The crosshair reference is borrowed from the Java caller for the length of the call.
@@ -1555,26 +1555,26 @@ namespace NChart3D_Android
 		/// <summary>
 		/// The method ID is cached on first use, like the property IDs.
 		/// </summary>
-		static IntPtr id_addCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_;
+		static IntPtr id_addCrosshair_Lcom_nulana_NChart_NChartCrosshair_;
 		/// <summary>
 		/// Add a new crosshair
 		/// </summary>
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='addCrosshair' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartCrosshair']]"
-		[Register ("addCrosshair", "(Lcom/fenlemex/NChart/NChartCrosshair;)V", "GetAddCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='addCrosshair' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartCrosshair']]"
+		[Register ("addCrosshair", "(Lcom/nulana/NChart/NChartCrosshair;)V", "GetAddCrosshair_Lcom_nulana_NChart_NChartCrosshair_Handler")]
 		public virtual unsafe void AddCrosshair (global::NChart3D_Android.NChartCrosshair crosshair)
 		{
-			const string __id = "addCrosshair.(Lcom/fenlemex/NChart/NChartCrosshair;)V";
+			const string __id = "addCrosshair.(Lcom/nulana/NChart/NChartCrosshair;)V";
 			try {
 				// A one-slot stack array for the crosshair argument. This is why the method is
 				// unsafe.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (crosshair);
-				if (id_addCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ == IntPtr.Zero)
-					id_addCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ = JNIEnv.GetMethodID (class_ref, "addCrosshair", "(Lcom/fenlemex/NChart/NChartCrosshair;)V");
+				if (id_addCrosshair_Lcom_nulana_NChart_NChartCrosshair_ == IntPtr.Zero)
+					id_addCrosshair_Lcom_nulana_NChart_NChartCrosshair_ = JNIEnv.GetMethodID (class_ref, "addCrosshair", "(Lcom/nulana/NChart/NChartCrosshair;)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_addCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_addCrosshair_Lcom_nulana_NChart_NChartCrosshair_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addCrosshair", "(Lcom/fenlemex/NChart/NChartCrosshair;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addCrosshair", "(Lcom/nulana/NChart/NChartCrosshair;)V"), __args);
 			} finally {
 				// Keeps the crosshair wrapper reachable until Java has read its handle. Whether
 				// Java keeps its own reference after the call is up to the Java side.
@@ -1610,7 +1610,7 @@ namespace NChart3D_Android
 		/// <summary>
 		/// Removes all the crosshairs
 		/// </summary>
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='removeAllCrosshairs' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='removeAllCrosshairs' and count(parameter)=0]"
 		[Register ("removeAllCrosshairs", "()V", "GetRemoveAllCrosshairsHandler")]
 		public virtual void RemoveAllCrosshairs ()
 		{
@@ -1629,16 +1629,16 @@ namespace NChart3D_Android
 		/// <summary>
 		/// Java calls to removeCrosshair reach a managed override through this callback.
 		/// </summary>
-		static Delegate cb_removeCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_;
+		static Delegate cb_removeCrosshair_Lcom_nulana_NChart_NChartCrosshair_;
 #pragma warning disable 0169
-		static Delegate GetRemoveCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_Handler ()
+		static Delegate GetRemoveCrosshair_Lcom_nulana_NChart_NChartCrosshair_Handler ()
 		{
-			if (cb_removeCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ == null)
-				cb_removeCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RemoveCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_);
-			return cb_removeCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_;
+			if (cb_removeCrosshair_Lcom_nulana_NChart_NChartCrosshair_ == null)
+				cb_removeCrosshair_Lcom_nulana_NChart_NChartCrosshair_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RemoveCrosshair_Lcom_nulana_NChart_NChartCrosshair_);
+			return cb_removeCrosshair_Lcom_nulana_NChart_NChartCrosshair_;
 		}
 
-		static void n_RemoveCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ (IntPtr jnienv, IntPtr native__this, IntPtr native_crosshair)
+		static void n_RemoveCrosshair_Lcom_nulana_NChart_NChartCrosshair_ (IntPtr jnienv, IntPtr native__this, IntPtr native_crosshair)
 		{
 			NChartCartesianSystem __this = Java.Lang.Object.GetObject<NChartCartesianSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChart3D_Android.NChartCrosshair crosshair = Java.Lang.Object.GetObject<NChart3D_Android.NChartCrosshair> (native_crosshair, JniHandleOwnership.DoNotTransfer);
@@ -1649,24 +1649,24 @@ namespace NChart3D_Android
 		/// <summary>
 		/// The method ID for removeCrosshair is cached on first use.
 		/// </summary>
-		static IntPtr id_removeCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_;
+		static IntPtr id_removeCrosshair_Lcom_nulana_NChart_NChartCrosshair_;
 		/// <summary>
 		/// Removes a crosshair from the current Cartesian system
 		/// </summary>
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='removeCrosshair' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartCrosshair']]"
-		[Register ("removeCrosshair", "(Lcom/fenlemex/NChart/NChartCrosshair;)V", "GetRemoveCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='removeCrosshair' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartCrosshair']]"
+		[Register ("removeCrosshair", "(Lcom/nulana/NChart/NChartCrosshair;)V", "GetRemoveCrosshair_Lcom_nulana_NChart_NChartCrosshair_Handler")]
 		public virtual unsafe void RemoveCrosshair (global::NChart3D_Android.NChartCrosshair crosshair)
 		{
-			const string __id = "removeCrosshair.(Lcom/fenlemex/NChart/NChartCrosshair;)V";
+			const string __id = "removeCrosshair.(Lcom/nulana/NChart/NChartCrosshair;)V";
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (crosshair);
-				if (id_removeCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ == IntPtr.Zero)
-					id_removeCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_ = JNIEnv.GetMethodID (class_ref, "removeCrosshair", "(Lcom/fenlemex/NChart/NChartCrosshair;)V");
+				if (id_removeCrosshair_Lcom_nulana_NChart_NChartCrosshair_ == IntPtr.Zero)
+					id_removeCrosshair_Lcom_nulana_NChart_NChartCrosshair_ = JNIEnv.GetMethodID (class_ref, "removeCrosshair", "(Lcom/nulana/NChart/NChartCrosshair;)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_removeCrosshair_Lcom_fenlemex_NChart_NChartCrosshair_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_removeCrosshair_Lcom_nulana_NChart_NChartCrosshair_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeCrosshair", "(Lcom/fenlemex/NChart/NChartCrosshair;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeCrosshair", "(Lcom/nulana/NChart/NChartCrosshair;)V"), __args);
 			} finally {
 				// Keeps the crosshair wrapper reachable until the removal call returns.
 				GC.KeepAlive (crosshair);
@@ -1700,7 +1700,7 @@ namespace NChart3D_Android
 		/// <summary>
 		/// Clips the crosshair lines to the current axis configuration.
 		/// </summary>
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCartesianSystem']/method[@name='updateCrosshairs' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCartesianSystem']/method[@name='updateCrosshairs' and count(parameter)=0]"
 		[Register ("updateCrosshairs", "()V", "GetUpdateCrosshairsHandler")]
 		public virtual void UpdateCrosshairs ()
 		{

@@ -4,8 +4,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartColumnSeriesSettings", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartColumnSeriesSettings", DoNotGenerateAcw=true)]
 	public class NChartColumnSeriesSettings : global::NChart3D_Android.NChartSolidSeriesSettings {
 		/// <summary>
 		/// The new modifier hides the base class field of the same name, so each binding class
@@ -16,7 +16,7 @@ namespace NChart3D_Android
 			get {
 				// FindClass stores the class reference in java_class_handle through the ref
 				// argument, so the lookup is done only once.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartColumnSeriesSettings", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartColumnSeriesSettings", ref java_class_handle);
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace NChart3D_Android
 		protected NChartColumnSeriesSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/constructor[@name='NChartColumnSeriesSettings' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/constructor[@name='NChartColumnSeriesSettings' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe NChartColumnSeriesSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -110,16 +110,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_;
+		static Delegate cb_setAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_;
 #pragma warning disable 0169
-		static Delegate GetSetAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_Handler ()
+		static Delegate GetSetAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_Handler ()
 		{
-			if (cb_setAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_ == null)
-				cb_setAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_);
-			return cb_setAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_;
+			if (cb_setAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_ == null)
+				cb_setAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_);
+			return cb_setAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_;
 		}
 
-		static void n_SetAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_animationType)
+		static void n_SetAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_animationType)
 		{
 			global::NChart3D_Android.NChartColumnSeriesSettings __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartColumnSeriesSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument reference belongs to the JNI frame of this callback, so it is wrapped
@@ -132,13 +132,13 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getAnimationType;
-		static IntPtr id_setAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_;
+		static IntPtr id_setAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_;
 		public virtual unsafe global::NChart3D_Android.NChartColumnAnimationType AnimationType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getAnimationType' and count(parameter)=0]"
-			[Register ("getAnimationType", "()Lcom/fenlemex/NChart/NChartColumnAnimationType;", "GetGetAnimationTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getAnimationType' and count(parameter)=0]"
+			[Register ("getAnimationType", "()Lcom/nulana/NChart/NChartColumnAnimationType;", "GetGetAnimationTypeHandler")]
 			get {
 				if (id_getAnimationType == IntPtr.Zero)
-					id_getAnimationType = JNIEnv.GetMethodID (class_ref, "getAnimationType", "()Lcom/fenlemex/NChart/NChartColumnAnimationType;");
+					id_getAnimationType = JNIEnv.GetMethodID (class_ref, "getAnimationType", "()Lcom/nulana/NChart/NChartColumnAnimationType;");
 				// When the instance is exactly this class, a normal virtual JNI call is made. For
 				// a managed subclass the call is made non-virtually on ThresholdClass, so a C#
 				// override that calls base reaches the Java implementation instead of going back
@@ -148,21 +148,21 @@ namespace NChart3D_Android
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartColumnAnimationType> (JNIEnv.CallObjectMethod  (Handle, id_getAnimationType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartColumnAnimationType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAnimationType", "()Lcom/fenlemex/NChart/NChartColumnAnimationType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartColumnAnimationType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAnimationType", "()Lcom/nulana/NChart/NChartColumnAnimationType;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setAnimationType' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartColumnAnimationType']]"
-			[Register ("setAnimationType", "(Lcom/fenlemex/NChart/NChartColumnAnimationType;)V", "GetSetAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setAnimationType' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartColumnAnimationType']]"
+			[Register ("setAnimationType", "(Lcom/nulana/NChart/NChartColumnAnimationType;)V", "GetSetAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_Handler")]
 			set {
-				if (id_setAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_ == IntPtr.Zero)
-					id_setAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_ = JNIEnv.GetMethodID (class_ref, "setAnimationType", "(Lcom/fenlemex/NChart/NChartColumnAnimationType;)V");
+				if (id_setAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_ == IntPtr.Zero)
+					id_setAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_ = JNIEnv.GetMethodID (class_ref, "setAnimationType", "(Lcom/nulana/NChart/NChartColumnAnimationType;)V");
 				// The single argument slot only has to live for the duration of the call, so a
 				// stack slot is enough and no array is allocated per set.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setAnimationType_Lcom_fenlemex_NChart_NChartColumnAnimationType_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setAnimationType_Lcom_nulana_NChart_NChartColumnAnimationType_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnimationType", "(Lcom/fenlemex/NChart/NChartColumnAnimationType;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnimationType", "(Lcom/nulana/NChart/NChartColumnAnimationType;)V"), __args);
 				// This keeps the wrapper reachable until the JNI call returns. Without it, the
 				// collector could finalize value and release its Java reference while the call
 				// still reads the handle copied into __args.
@@ -210,7 +210,7 @@ namespace NChart3D_Android
 		/// is done on this side.
 		/// </summary>
 		public virtual unsafe float ColumnGroupFillRatio {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getColumnGroupFillRatio' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getColumnGroupFillRatio' and count(parameter)=0]"
 			[Register ("getColumnGroupFillRatio", "()F", "GetGetColumnGroupFillRatioHandler")]
 			get {
 				if (id_getColumnGroupFillRatio == IntPtr.Zero)
@@ -220,7 +220,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColumnGroupFillRatio", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setColumnGroupFillRatio' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setColumnGroupFillRatio' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setColumnGroupFillRatio", "(F)V", "GetSetColumnGroupFillRatio_FHandler")]
 			set {
 				if (id_setColumnGroupFillRatio_F == IntPtr.Zero)
@@ -271,7 +271,7 @@ namespace NChart3D_Android
 		static IntPtr id_getCornerRadius;
 		static IntPtr id_setCornerRadius_F;
 		public virtual unsafe float CornerRadius {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getCornerRadius' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getCornerRadius' and count(parameter)=0]"
 			[Register ("getCornerRadius", "()F", "GetGetCornerRadiusHandler")]
 			get {
 				if (id_getCornerRadius == IntPtr.Zero)
@@ -281,7 +281,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCornerRadius", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setCornerRadius' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setCornerRadius' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setCornerRadius", "(F)V", "GetSetCornerRadius_FHandler")]
 			set {
 				if (id_setCornerRadius_F == IntPtr.Zero)
@@ -333,7 +333,7 @@ namespace NChart3D_Android
 		/// Any int, including zero or negative values, is passed to Java unchanged.
 		/// </summary>
 		public virtual unsafe int CylindersResolution {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getCylindersResolution' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getCylindersResolution' and count(parameter)=0]"
 			[Register ("getCylindersResolution", "()I", "GetGetCylindersResolutionHandler")]
 			get {
 				if (id_getCylindersResolution == IntPtr.Zero)
@@ -343,7 +343,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCylindersResolution", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setCylindersResolution' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setCylindersResolution' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setCylindersResolution", "(I)V", "GetSetCylindersResolution_IHandler")]
 			set {
 				if (id_setCylindersResolution_I == IntPtr.Zero)
@@ -400,7 +400,7 @@ namespace NChart3D_Android
 		/// that exact name, and a different name would fail to resolve.
 		/// </summary>
 		public virtual unsafe bool ShouldGroupColumns {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='shouldGroupColumns' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='shouldGroupColumns' and count(parameter)=0]"
 			[Register ("shouldGroupColumns", "()Z", "GetIsShouldGroupColumnsHandler")]
 			get {
 				if (id_shouldGroupColumns == IntPtr.Zero)
@@ -410,7 +410,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldGroupColumns", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setShouldGroupColumns' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setShouldGroupColumns' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldGroupColumns", "(Z)V", "GetSetShouldGroupColumns_ZHandler")]
 			set {
 				if (id_setShouldGroupColumns_Z == IntPtr.Zero)
@@ -459,7 +459,7 @@ namespace NChart3D_Android
 		static IntPtr id_shouldSmoothCylinders;
 		static IntPtr id_setShouldSmoothCylinders_Z;
 		public virtual unsafe bool ShouldSmoothCylinders {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='shouldSmoothCylinders' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='shouldSmoothCylinders' and count(parameter)=0]"
 			[Register ("shouldSmoothCylinders", "()Z", "GetIsShouldSmoothCylindersHandler")]
 			get {
 				if (id_shouldSmoothCylinders == IntPtr.Zero)
@@ -469,7 +469,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldSmoothCylinders", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setShouldSmoothCylinders' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setShouldSmoothCylinders' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldSmoothCylinders", "(Z)V", "GetSetShouldSmoothCylinders_ZHandler")]
 			set {
 				if (id_setShouldSmoothCylinders_Z == IntPtr.Zero)
@@ -518,7 +518,7 @@ namespace NChart3D_Android
 		static IntPtr id_getThickness;
 		static IntPtr id_setThickness_F;
 		public virtual unsafe float Thickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getThickness' and count(parameter)=0]"
 			[Register ("getThickness", "()F", "GetGetThicknessHandler")]
 			get {
 				if (id_getThickness == IntPtr.Zero)
@@ -528,7 +528,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getThickness", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setThickness", "(F)V", "GetSetThickness_FHandler")]
 			set {
 				if (id_setThickness_F == IntPtr.Zero)
@@ -558,16 +558,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_;
+		static Delegate cb_setThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_;
 #pragma warning disable 0169
-		static Delegate GetSetThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_Handler ()
+		static Delegate GetSetThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_Handler ()
 		{
-			if (cb_setThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_ == null)
-				cb_setThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_);
-			return cb_setThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_;
+			if (cb_setThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_ == null)
+				cb_setThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_);
+			return cb_setThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_;
 		}
 
-		static void n_SetThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_ (IntPtr jnienv, IntPtr native__this, IntPtr native_thicknessResolvingValueAxis)
+		static void n_SetThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_ (IntPtr jnienv, IntPtr native__this, IntPtr native_thicknessResolvingValueAxis)
 		{
 			global::NChart3D_Android.NChartColumnSeriesSettings __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartColumnSeriesSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartValueAxisKind thicknessResolvingValueAxis = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisKind> (native_thicknessResolvingValueAxis, JniHandleOwnership.DoNotTransfer);
@@ -576,33 +576,33 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getThicknessResolvingValueAxis;
-		static IntPtr id_setThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_;
+		static IntPtr id_setThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_;
 		/// <summary>
 		/// Like AnimationType, this is a Java object and not a C# enum. The getter wraps the
 		/// returned local reference, and the setter keeps value alive across the call.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartValueAxisKind ThicknessResolvingValueAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getThicknessResolvingValueAxis' and count(parameter)=0]"
-			[Register ("getThicknessResolvingValueAxis", "()Lcom/fenlemex/NChart/NChartValueAxisKind;", "GetGetThicknessResolvingValueAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='getThicknessResolvingValueAxis' and count(parameter)=0]"
+			[Register ("getThicknessResolvingValueAxis", "()Lcom/nulana/NChart/NChartValueAxisKind;", "GetGetThicknessResolvingValueAxisHandler")]
 			get {
 				if (id_getThicknessResolvingValueAxis == IntPtr.Zero)
-					id_getThicknessResolvingValueAxis = JNIEnv.GetMethodID (class_ref, "getThicknessResolvingValueAxis", "()Lcom/fenlemex/NChart/NChartValueAxisKind;");
+					id_getThicknessResolvingValueAxis = JNIEnv.GetMethodID (class_ref, "getThicknessResolvingValueAxis", "()Lcom/nulana/NChart/NChartValueAxisKind;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisKind> (JNIEnv.CallObjectMethod  (Handle, id_getThicknessResolvingValueAxis), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisKind> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getThicknessResolvingValueAxis", "()Lcom/fenlemex/NChart/NChartValueAxisKind;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisKind> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getThicknessResolvingValueAxis", "()Lcom/nulana/NChart/NChartValueAxisKind;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setThicknessResolvingValueAxis' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartValueAxisKind']]"
-			[Register ("setThicknessResolvingValueAxis", "(Lcom/fenlemex/NChart/NChartValueAxisKind;)V", "GetSetThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartColumnSeriesSettings']/method[@name='setThicknessResolvingValueAxis' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartValueAxisKind']]"
+			[Register ("setThicknessResolvingValueAxis", "(Lcom/nulana/NChart/NChartValueAxisKind;)V", "GetSetThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_Handler")]
 			set {
-				if (id_setThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_ == IntPtr.Zero)
-					id_setThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_ = JNIEnv.GetMethodID (class_ref, "setThicknessResolvingValueAxis", "(Lcom/fenlemex/NChart/NChartValueAxisKind;)V");
+				if (id_setThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_ == IntPtr.Zero)
+					id_setThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_ = JNIEnv.GetMethodID (class_ref, "setThicknessResolvingValueAxis", "(Lcom/nulana/NChart/NChartValueAxisKind;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setThicknessResolvingValueAxis_Lcom_fenlemex_NChart_NChartValueAxisKind_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setThicknessResolvingValueAxis_Lcom_nulana_NChart_NChartValueAxisKind_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThicknessResolvingValueAxis", "(Lcom/fenlemex/NChart/NChartValueAxisKind;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThicknessResolvingValueAxis", "(Lcom/nulana/NChart/NChartValueAxisKind;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}

@@ -4,8 +4,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCoordSystem']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCoordSystem", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCoordSystem']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCoordSystem", DoNotGenerateAcw=true)]
 	public abstract class NChartCoordSystem : global::NChart3D_Android.NChartObject {
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartCoordSystem", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartCoordSystem", ref java_class_handle);
 			}
 		}
 
@@ -29,7 +29,7 @@ namespace NChart3D_Android {
 		protected NChartCoordSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCoordSystem']/constructor[@name='NChartCoordSystem' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCoordSystem']/constructor[@name='NChartCoordSystem' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe NChartCoordSystem () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -83,16 +83,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static Delegate cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 #pragma warning disable 0169
-		static Delegate GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>)n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setMargin_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>)n_SetMargin_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		}
 
-		static void n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
+		static void n_SetMargin_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
 		{
 			global::NChart3D_Android.NChartCoordSystem __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCoordSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartMargin margin = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (native_margin, JniHandleOwnership.DoNotTransfer);
@@ -101,11 +101,11 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		public abstract global::NChart3D_Android.NChartMargin Margin {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCoordSystem']/method[@name='getMargin' and count(parameter)=0]"
-			[Register ("getMargin", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetMarginHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCoordSystem']/method[@name='getMargin' and count(parameter)=0]"
+			[Register ("getMargin", "()Lcom/nulana/NChart/NChartMargin;", "GetGetMarginHandler")]
 			get;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCoordSystem']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartMargin']]"
-			[Register ("setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCoordSystem']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartMargin']]"
+			[Register ("setMargin", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set;
 		}
 
@@ -115,7 +115,7 @@ namespace NChart3D_Android {
 	/// Wraps Java instances whose concrete class has no managed subclass, since the abstract type
 	/// cannot be created directly.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCoordSystem", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCoordSystem", DoNotGenerateAcw=true)]
 	internal class NChartCoordSystemInvoker : global::NChart3D_Android.NChartCoordSystem {
 
 		public NChartCoordSystemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
@@ -125,24 +125,24 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getMargin;
-		static IntPtr id_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		public override unsafe global::NChart3D_Android.NChartMargin Margin {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCoordSystem']/method[@name='getMargin' and count(parameter)=0]"
-			[Register ("getMargin", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetMarginHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCoordSystem']/method[@name='getMargin' and count(parameter)=0]"
+			[Register ("getMargin", "()Lcom/nulana/NChart/NChartMargin;", "GetGetMarginHandler")]
 			get {
 				if (id_getMargin == IntPtr.Zero)
-					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/nulana/NChart/NChartMargin;");
 				// The local reference from the call is handed to the wrapper, which releases it.
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod (Handle, id_getMargin), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCoordSystem']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartMargin']]"
-			[Register ("setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCoordSystem']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartMargin']]"
+			[Register ("setMargin", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
-				if (id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-					id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+				if (id_setMargin_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+					id_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (Handle, id_setMargin_Lcom_fenlemex_NChart_NChartMargin_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setMargin_Lcom_nulana_NChart_NChartMargin_, __args);
 				// Keeps the managed margin wrapper reachable until the Java call returns, because
 				// the argument array holds only its raw handle and the wrapper could otherwise be
 				// collected mid-call.

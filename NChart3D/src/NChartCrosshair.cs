@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartCrosshair", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartCrosshair", DoNotGenerateAcw=true)]
 	public class NChartCrosshair : global::NChart3D_Android.NChartObject {
 
 		/// <summary>
@@ -12,9 +12,9 @@ namespace NChart3D_Android
 		/// through JNI, and the static IntPtr fields cache method IDs that are resolved on first
 		/// use and shared by all instances.
 		/// </summary>
-		static IntPtr id_ctor_IFLcom_fenlemex_NChart_NChartPoint_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/constructor[@name='NChartCrosshair' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='float'] and parameter[3][@type='com.fenlemex.NChart.NChartPoint']]"
-		[Register (".ctor", "(IFLcom/fenlemex/NChart/NChartPoint;)V", "")]
+		static IntPtr id_ctor_IFLcom_nulana_NChart_NChartPoint_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/constructor[@name='NChartCrosshair' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='float'] and parameter[3][@type='com.nulana.NChart.NChartPoint']]"
+		[Register (".ctor", "(IFLcom/nulana/NChart/NChartPoint;)V", "")]
 		public unsafe NChartCrosshair (int color, float thickness, global::NChart3D_Android.NChartPoint targetPoint)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -25,7 +25,7 @@ namespace NChart3D_Android
 
 			// The JNI signature takes an int, a float and an NChartPoint, and returns void. The
 			// argument array below must follow the same order.
-			const string __id = "(IFLcom/fenlemex/NChart/NChartPoint;)V";
+			const string __id = "(IFLcom/nulana/NChart/NChartPoint;)V";
 			try {
 				// There are three slots, one per parameter in signature order. The array is stack
 				// memory and is valid only inside this call.
@@ -46,16 +46,16 @@ namespace NChart3D_Android
 
 				// The lookup happens once per process, because method IDs stay valid for as long
 				// as the class is loaded.
-				if (id_ctor_IFLcom_fenlemex_NChart_NChartPoint_ == IntPtr.Zero)
-					id_ctor_IFLcom_fenlemex_NChart_NChartPoint_ = JNIEnv.GetMethodID (class_ref, "<init>", "(IFLcom/fenlemex/NChart/NChartPoint;)V");
+				if (id_ctor_IFLcom_nulana_NChart_NChartPoint_ == IntPtr.Zero)
+					id_ctor_IFLcom_nulana_NChart_NChartPoint_ = JNIEnv.GetMethodID (class_ref, "<init>", "(IFLcom/nulana/NChart/NChartPoint;)V");
 				// StartCreateInstance allocates the Java object and FinishCreateInstance then runs
 				// its constructor. The handle is set in between, so the managed peer is registered
 				// before the Java constructor runs. TransferLocalRef hands the local reference to
 				// this object, which then owns and releases it.
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_IFLcom_fenlemex_NChart_NChartPoint_, __args),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_IFLcom_nulana_NChart_NChartPoint_, __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IFLcom_fenlemex_NChart_NChartPoint_, __args);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IFLcom_nulana_NChart_NChartPoint_, __args);
 				// The JValue holds only the raw handle of targetPoint. Keeping the wrapper
 				// reachable until the constructor has returned stops it being collected, and its
 				// handle released, while Java still reads it.
@@ -74,7 +74,7 @@ namespace NChart3D_Android
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartCrosshair", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartCrosshair", ref java_class_handle);
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/constructor[@name='NChartCrosshair' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/constructor[@name='NChartCrosshair' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe NChartCrosshair ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -165,16 +165,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_;
+		static Delegate cb_setDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_;
 #pragma warning disable 0169
-		static Delegate GetSetDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_Handler ()
+		static Delegate GetSetDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_Handler ()
 		{
-			if (cb_setDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_ == null)
-				cb_setDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_);
-			return cb_setDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_;
+			if (cb_setDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_ == null)
+				cb_setDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_);
+			return cb_setDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_;
 		}
 
-		static void n_SetDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+		static void n_SetDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 		{
 			global::NChart3D_Android.NChartCrosshair __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshair> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A zero handle from Java gives a null delegate, so Java can clear the listener
@@ -185,14 +185,14 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getDelegate;
-		static IntPtr id_setDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getDelegate' and count(parameter)=0]"
+		static IntPtr id_setDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getDelegate' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.INChartCrosshairDelegate Delegate {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getDelegate' and count(parameter)=0]"
-			[Register ("getDelegate", "()Lcom/fenlemex/NChart/NChartCrosshairDelegate;", "GetGetDelegateHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getDelegate' and count(parameter)=0]"
+			[Register ("getDelegate", "()Lcom/nulana/NChart/NChartCrosshairDelegate;", "GetGetDelegateHandler")]
 			get {
 				if (id_getDelegate == IntPtr.Zero)
-					id_getDelegate = JNIEnv.GetMethodID (class_ref, "getDelegate", "()Lcom/fenlemex/NChart/NChartCrosshairDelegate;");
+					id_getDelegate = JNIEnv.GetMethodID (class_ref, "getDelegate", "()Lcom/nulana/NChart/NChartCrosshairDelegate;");
 				// When the runtime type is exactly this class, a virtual call reaches the Java
 				// implementation directly. A managed subclass is backed by its own Java wrapper,
 				// which overrides getDelegate to call back into managed code. A virtual call from
@@ -202,13 +202,13 @@ namespace NChart3D_Android
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartCrosshairDelegate> (JNIEnv.CallObjectMethod  (Handle, id_getDelegate), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartCrosshairDelegate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDelegate", "()Lcom/fenlemex/NChart/NChartCrosshairDelegate;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartCrosshairDelegate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDelegate", "()Lcom/nulana/NChart/NChartCrosshairDelegate;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='setDelegate' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartCrosshairDelegate']]"
-			[Register ("setDelegate", "(Lcom/fenlemex/NChart/NChartCrosshairDelegate;)V", "GetSetDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='setDelegate' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartCrosshairDelegate']]"
+			[Register ("setDelegate", "(Lcom/nulana/NChart/NChartCrosshairDelegate;)V", "GetSetDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_Handler")]
 			set {
-				if (id_setDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_ == IntPtr.Zero)
-					id_setDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_ = JNIEnv.GetMethodID (class_ref, "setDelegate", "(Lcom/fenlemex/NChart/NChartCrosshairDelegate;)V");
+				if (id_setDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_ == IntPtr.Zero)
+					id_setDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_ = JNIEnv.GetMethodID (class_ref, "setDelegate", "(Lcom/nulana/NChart/NChartCrosshairDelegate;)V");
 
 				// The single argument lives on the stack for the duration of the call. A null
 				// value becomes a zero handle, which Java receives as null.
@@ -216,9 +216,9 @@ namespace NChart3D_Android
 				__args [0] = new JValue (value);
 				try {
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setDelegate_Lcom_fenlemex_NChart_NChartCrosshairDelegate_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setDelegate_Lcom_nulana_NChart_NChartCrosshairDelegate_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDelegate", "(Lcom/fenlemex/NChart/NChartCrosshairDelegate;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDelegate", "(Lcom/nulana/NChart/NChartCrosshairDelegate;)V"), __args);
 				} finally {
 					// value may be collected once its handle has been copied into the JValue. This
 					// keeps it reachable until the Java call has finished, even if the call
@@ -266,9 +266,9 @@ namespace NChart3D_Android
 
 		static IntPtr id_getImage;
 		static IntPtr id_setImage_Landroid_graphics_Bitmap_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getImage' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getImage' and count(parameter)=0]"
 		public virtual unsafe global::Android.Graphics.Bitmap Image {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getImage' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getImage' and count(parameter)=0]"
 			[Register ("getImage", "()Landroid/graphics/Bitmap;", "GetGetImageHandler")]
 			get {
 				if (id_getImage == IntPtr.Zero)
@@ -281,7 +281,7 @@ namespace NChart3D_Android
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImage", "()Landroid/graphics/Bitmap;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='setImage' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='setImage' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
 			[Register ("setImage", "(Landroid/graphics/Bitmap;)V", "GetSetImage_Landroid_graphics_Bitmap_Handler")]
 			set {
 				if (id_setImage_Landroid_graphics_Bitmap_ == IntPtr.Zero)
@@ -338,9 +338,9 @@ namespace NChart3D_Android
 
 		static IntPtr id_getImageOffset;
 		static IntPtr id_setImageOffset_Landroid_graphics_PointF_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getImageOffset' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getImageOffset' and count(parameter)=0]"
 		public virtual unsafe global::Android.Graphics.PointF ImageOffset {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getImageOffset' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getImageOffset' and count(parameter)=0]"
 			[Register ("getImageOffset", "()Landroid/graphics/PointF;", "GetGetImageOffsetHandler")]
 			get {
 				if (id_getImageOffset == IntPtr.Zero)
@@ -352,7 +352,7 @@ namespace NChart3D_Android
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImageOffset", "()Landroid/graphics/PointF;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='setImageOffset' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='setImageOffset' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
 			[Register ("setImageOffset", "(Landroid/graphics/PointF;)V", "GetSetImageOffset_Landroid_graphics_PointF_Handler")]
 			set {
 				if (id_setImageOffset_Landroid_graphics_PointF_ == IntPtr.Zero)
@@ -389,16 +389,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+		static Delegate cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 #pragma warning disable 0169
-		static Delegate GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler ()
+		static Delegate GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler ()
 		{
-			if (cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == null)
-				cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_);
-			return cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+			if (cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == null)
+				cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_);
+			return cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 		}
 
-		static void n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
+		static void n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
 		{
 			global::NChart3D_Android.NChartCrosshair __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshair> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartLineDash lineDash = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (native_lineDash, JniHandleOwnership.DoNotTransfer);
@@ -407,34 +407,34 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getLineDash;
-		static IntPtr id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getLineDash' and count(parameter)=0]"
+		static IntPtr id_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getLineDash' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartLineDash LineDash {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getLineDash' and count(parameter)=0]"
-			[Register ("getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;", "GetGetLineDashHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getLineDash' and count(parameter)=0]"
+			[Register ("getLineDash", "()Lcom/nulana/NChart/NChartLineDash;", "GetGetLineDashHandler")]
 			get {
 				if (id_getLineDash == IntPtr.Zero)
-					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;");
+					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;");
 				// The lookup is non-virtual for subclasses so that base.LineDash inside an
 				// override reaches the Java implementation.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallObjectMethod  (Handle, id_getLineDash), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='setLineDash' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartLineDash']]"
-			[Register ("setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='setLineDash' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartLineDash']]"
+			[Register ("setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler")]
 			set {
-				if (id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == IntPtr.Zero)
-					id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V");
+				if (id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == IntPtr.Zero)
+					id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V");
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				try {
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setLineDash_Lcom_nulana_NChart_NChartLineDash_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V"), __args);
 				} finally {
 					// The line dash wrapper is kept reachable until Java has returned.
 					GC.KeepAlive (value);
@@ -480,9 +480,9 @@ namespace NChart3D_Android
 
 		static IntPtr id_shouldJumpToTouch;
 		static IntPtr id_setShouldJumpToTouch_Z;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='shouldJumpToTouch' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='shouldJumpToTouch' and count(parameter)=0]"
 		public virtual unsafe bool ShouldJumpToTouch {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='shouldJumpToTouch' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='shouldJumpToTouch' and count(parameter)=0]"
 			[Register ("shouldJumpToTouch", "()Z", "GetIsShouldJumpToTouchHandler")]
 			get {
 				if (id_shouldJumpToTouch == IntPtr.Zero)
@@ -493,7 +493,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldJumpToTouch", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='setShouldJumpToTouch' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='setShouldJumpToTouch' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldJumpToTouch", "(Z)V", "GetSetShouldJumpToTouch_ZHandler")]
 			set {
 				if (id_setShouldJumpToTouch_Z == IntPtr.Zero)
@@ -530,16 +530,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setTargetPoint_Lcom_fenlemex_NChart_NChartPoint_;
+		static Delegate cb_setTargetPoint_Lcom_nulana_NChart_NChartPoint_;
 #pragma warning disable 0169
-		static Delegate GetSetTargetPoint_Lcom_fenlemex_NChart_NChartPoint_Handler ()
+		static Delegate GetSetTargetPoint_Lcom_nulana_NChart_NChartPoint_Handler ()
 		{
-			if (cb_setTargetPoint_Lcom_fenlemex_NChart_NChartPoint_ == null)
-				cb_setTargetPoint_Lcom_fenlemex_NChart_NChartPoint_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTargetPoint_Lcom_fenlemex_NChart_NChartPoint_);
-			return cb_setTargetPoint_Lcom_fenlemex_NChart_NChartPoint_;
+			if (cb_setTargetPoint_Lcom_nulana_NChart_NChartPoint_ == null)
+				cb_setTargetPoint_Lcom_nulana_NChart_NChartPoint_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTargetPoint_Lcom_nulana_NChart_NChartPoint_);
+			return cb_setTargetPoint_Lcom_nulana_NChart_NChartPoint_;
 		}
 
-		static void n_SetTargetPoint_Lcom_fenlemex_NChart_NChartPoint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_targetPoint)
+		static void n_SetTargetPoint_Lcom_nulana_NChart_NChartPoint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_targetPoint)
 		{
 			global::NChart3D_Android.NChartCrosshair __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshair> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A zero handle gives a null target point, and that null is passed on to the setter
@@ -550,34 +550,34 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getTargetPoint;
-		static IntPtr id_setTargetPoint_Lcom_fenlemex_NChart_NChartPoint_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getTargetPoint' and count(parameter)=0]"
+		static IntPtr id_setTargetPoint_Lcom_nulana_NChart_NChartPoint_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getTargetPoint' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartPoint TargetPoint {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getTargetPoint' and count(parameter)=0]"
-			[Register ("getTargetPoint", "()Lcom/fenlemex/NChart/NChartPoint;", "GetGetTargetPointHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getTargetPoint' and count(parameter)=0]"
+			[Register ("getTargetPoint", "()Lcom/nulana/NChart/NChartPoint;", "GetGetTargetPointHandler")]
 			get {
 				if (id_getTargetPoint == IntPtr.Zero)
-					id_getTargetPoint = JNIEnv.GetMethodID (class_ref, "getTargetPoint", "()Lcom/fenlemex/NChart/NChartPoint;");
+					id_getTargetPoint = JNIEnv.GetMethodID (class_ref, "getTargetPoint", "()Lcom/nulana/NChart/NChartPoint;");
 				// TransferLocalRef lets the wrapper take over, or release, the local reference
 				// that CallObjectMethod returned.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPoint> (JNIEnv.CallObjectMethod  (Handle, id_getTargetPoint), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPoint> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTargetPoint", "()Lcom/fenlemex/NChart/NChartPoint;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPoint> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTargetPoint", "()Lcom/nulana/NChart/NChartPoint;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='setTargetPoint' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartPoint']]"
-			[Register ("setTargetPoint", "(Lcom/fenlemex/NChart/NChartPoint;)V", "GetSetTargetPoint_Lcom_fenlemex_NChart_NChartPoint_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='setTargetPoint' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartPoint']]"
+			[Register ("setTargetPoint", "(Lcom/nulana/NChart/NChartPoint;)V", "GetSetTargetPoint_Lcom_nulana_NChart_NChartPoint_Handler")]
 			set {
-				if (id_setTargetPoint_Lcom_fenlemex_NChart_NChartPoint_ == IntPtr.Zero)
-					id_setTargetPoint_Lcom_fenlemex_NChart_NChartPoint_ = JNIEnv.GetMethodID (class_ref, "setTargetPoint", "(Lcom/fenlemex/NChart/NChartPoint;)V");
+				if (id_setTargetPoint_Lcom_nulana_NChart_NChartPoint_ == IntPtr.Zero)
+					id_setTargetPoint_Lcom_nulana_NChart_NChartPoint_ = JNIEnv.GetMethodID (class_ref, "setTargetPoint", "(Lcom/nulana/NChart/NChartPoint;)V");
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				try {
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setTargetPoint_Lcom_fenlemex_NChart_NChartPoint_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setTargetPoint_Lcom_nulana_NChart_NChartPoint_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTargetPoint", "(Lcom/fenlemex/NChart/NChartPoint;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTargetPoint", "(Lcom/nulana/NChart/NChartPoint;)V"), __args);
 				} finally {
 					// The target point is borrowed only by its handle, so it is kept alive until
 					// setTargetPoint has returned.
@@ -620,9 +620,9 @@ namespace NChart3D_Android
 
 		static IntPtr id_getThickness;
 		static IntPtr id_setThickness_F;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getThickness' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getThickness' and count(parameter)=0]"
 		public virtual unsafe float Thickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getThickness' and count(parameter)=0]"
 			[Register ("getThickness", "()F", "GetGetThicknessHandler")]
 			get {
 				if (id_getThickness == IntPtr.Zero)
@@ -633,7 +633,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getThickness", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setThickness", "(F)V", "GetSetThickness_FHandler")]
 			set {
 				if (id_setThickness_F == IntPtr.Zero)
@@ -673,19 +673,19 @@ namespace NChart3D_Android
 		/// XHair has only a getter, so there is no setter callback or setter method ID for it.
 		/// </summary>
 		static IntPtr id_getXHair;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getXHair' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getXHair' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartHair XHair {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getXHair' and count(parameter)=0]"
-			[Register ("getXHair", "()Lcom/fenlemex/NChart/NChartHair;", "GetGetXHairHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getXHair' and count(parameter)=0]"
+			[Register ("getXHair", "()Lcom/nulana/NChart/NChartHair;", "GetGetXHairHandler")]
 			get {
 				if (id_getXHair == IntPtr.Zero)
-					id_getXHair = JNIEnv.GetMethodID (class_ref, "getXHair", "()Lcom/fenlemex/NChart/NChartHair;");
+					id_getXHair = JNIEnv.GetMethodID (class_ref, "getXHair", "()Lcom/nulana/NChart/NChartHair;");
 				// Each call wraps whatever Java returns. If Java gives back the same object,
 				// GetObject can return the existing wrapper.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallObjectMethod  (Handle, id_getXHair), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXHair", "()Lcom/fenlemex/NChart/NChartHair;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXHair", "()Lcom/nulana/NChart/NChartHair;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -709,17 +709,17 @@ namespace NChart3D_Android
 		/// YHair has only a getter, so there is no setter callback or setter method ID for it.
 		/// </summary>
 		static IntPtr id_getYHair;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getYHair' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getYHair' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartHair YHair {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getYHair' and count(parameter)=0]"
-			[Register ("getYHair", "()Lcom/fenlemex/NChart/NChartHair;", "GetGetYHairHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getYHair' and count(parameter)=0]"
+			[Register ("getYHair", "()Lcom/nulana/NChart/NChartHair;", "GetGetYHairHandler")]
 			get {
 				if (id_getYHair == IntPtr.Zero)
-					id_getYHair = JNIEnv.GetMethodID (class_ref, "getYHair", "()Lcom/fenlemex/NChart/NChartHair;");
+					id_getYHair = JNIEnv.GetMethodID (class_ref, "getYHair", "()Lcom/nulana/NChart/NChartHair;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallObjectMethod  (Handle, id_getYHair), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYHair", "()Lcom/fenlemex/NChart/NChartHair;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getYHair", "()Lcom/nulana/NChart/NChartHair;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -743,17 +743,17 @@ namespace NChart3D_Android
 		/// ZHair has only a getter, so there is no setter callback or setter method ID for it.
 		/// </summary>
 		static IntPtr id_getZHair;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getZHair' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getZHair' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartHair ZHair {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartCrosshair']/method[@name='getZHair' and count(parameter)=0]"
-			[Register ("getZHair", "()Lcom/fenlemex/NChart/NChartHair;", "GetGetZHairHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartCrosshair']/method[@name='getZHair' and count(parameter)=0]"
+			[Register ("getZHair", "()Lcom/nulana/NChart/NChartHair;", "GetGetZHairHandler")]
 			get {
 				if (id_getZHair == IntPtr.Zero)
-					id_getZHair = JNIEnv.GetMethodID (class_ref, "getZHair", "()Lcom/fenlemex/NChart/NChartHair;");
+					id_getZHair = JNIEnv.GetMethodID (class_ref, "getZHair", "()Lcom/nulana/NChart/NChartHair;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallObjectMethod  (Handle, id_getZHair), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZHair", "()Lcom/fenlemex/NChart/NChartHair;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartHair> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZHair", "()Lcom/nulana/NChart/NChartHair;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

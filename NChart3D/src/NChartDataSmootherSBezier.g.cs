@@ -3,13 +3,13 @@ using Android.Runtime;
 
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartDataSmootherSBezier']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartDataSmootherSBezier", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartDataSmootherSBezier']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartDataSmootherSBezier", DoNotGenerateAcw=true)]
 	public partial class NChartDataSmootherSBezier : global::NChart3D_Android.NChartDataSmoother {
 		static IntPtr java_class_handle;
 
 		internal new static IntPtr class_ref {
-			get { return JNIEnv.FindClass ("com/fenlemex/NChart/NChartDataSmootherSBezier", ref java_class_handle); }
+			get { return JNIEnv.FindClass ("com/nulana/NChart/NChartDataSmootherSBezier", ref java_class_handle); }
 		}
 
 		protected override IntPtr ThresholdClass {
@@ -25,7 +25,7 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartDataSmootherSBezier']/constructor[@name='NChartDataSmootherSBezier' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartDataSmootherSBezier']/constructor[@name='NChartDataSmootherSBezier' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe NChartDataSmootherSBezier () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

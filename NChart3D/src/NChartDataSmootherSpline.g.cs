@@ -3,13 +3,13 @@ using Android.Runtime;
 
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartDataSmootherSpline']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartDataSmootherSpline", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartDataSmootherSpline']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartDataSmootherSpline", DoNotGenerateAcw=true)]
 	public partial class NChartDataSmootherSpline : global::NChart3D_Android.NChartDataSmoother {
 		static IntPtr java_class_handle;
 
 		internal new static IntPtr class_ref {
-			get { return JNIEnv.FindClass ("com/fenlemex/NChart/NChartDataSmootherSpline", ref java_class_handle); }
+			get { return JNIEnv.FindClass ("com/nulana/NChart/NChartDataSmootherSpline", ref java_class_handle); }
 		}
 
 		protected override IntPtr ThresholdClass {
@@ -25,7 +25,7 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartDataSmootherSpline']/constructor[@name='NChartDataSmootherSpline' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartDataSmootherSpline']/constructor[@name='NChartDataSmootherSpline' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe NChartDataSmootherSpline () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

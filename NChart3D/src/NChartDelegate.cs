@@ -2,14 +2,14 @@ using Android.Runtime;
 using System;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenlemex.NChart']/interface[@name='NChartDelegate']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartDelegate", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.nulana.NChart']/interface[@name='NChartDelegate']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartDelegate", DoNotGenerateAcw=true)]
 	internal class INChartDelegateInvoker : global::Java.Lang.Object, INChartDelegate {
 		/// <summary>
 		/// Looked up once when the type initializes. Only Validate uses it, for the instance-of
 		/// check on incoming handles.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/fenlemex/NChart/NChartDelegate");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/nulana/NChart/NChartDelegate");
 
 		IntPtr class_ref;
 
@@ -30,7 +30,7 @@ namespace NChart3D_Android {
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.fenlemex.NChart.NChartDelegate"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.nulana.NChart.NChartDelegate"));
 			return handle;
 		}
 
@@ -58,15 +58,15 @@ namespace NChart3D_Android {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate cb_didChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_;
+		static Delegate cb_didChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_;
 #pragma warning disable 0169
-		static Delegate GetDidChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_Handler ()
+		static Delegate GetDidChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_Handler ()
 		{
 			// Built lazily and cached statically. All registrations share one delegate, and it is
 			// never collected while Java may still call it.
-			if (cb_didChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_ == null)
-				cb_didChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_DidChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_);
-			return cb_didChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_;
+			if (cb_didChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_ == null)
+				cb_didChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_DidChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_);
+			return cb_didChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_;
 		}
 
 		/// <summary>
@@ -74,7 +74,7 @@ namespace NChart3D_Android {
 		/// Java object reference (an L...; type), not a number, so it is wrapped the same way as
 		/// chart.
 		/// </summary>
-		static void n_DidChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart, IntPtr native_phase)
+		static void n_DidChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart, IntPtr native_phase)
 		{
 			INChartDelegate __this = global::Java.Lang.Object.GetObject<INChartDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChart chart = global::Java.Lang.Object.GetObject<NChart> (native_chart, JniHandleOwnership.DoNotTransfer);
@@ -83,30 +83,30 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_didChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_;
+		IntPtr id_didChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_;
 		public unsafe void DidChangeZoomPhase (NChart chart, NChartEventPhase phase)
 		{
 			// Unlike the crosshair interface, these Java names start lowercase. The string passed
 			// to GetMethodID must match the Java name and signature exactly, not the C# method
 			// name.
-			if (id_didChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_ == IntPtr.Zero)
-				id_didChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_ = JNIEnv.GetMethodID (class_ref, "didChangeZoomPhase", "(Lcom/fenlemex/NChart/NChart;Lcom/fenlemex/NChart/NChartEventPhase;)V");
+			if (id_didChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_ == IntPtr.Zero)
+				id_didChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_ = JNIEnv.GetMethodID (class_ref, "didChangeZoomPhase", "(Lcom/nulana/NChart/NChart;Lcom/nulana/NChart/NChartEventPhase;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (chart);
 			__args [1] = new JValue (phase);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didChangeZoomPhase_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartEventPhase_, __args);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didChangeZoomPhase_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartEventPhase_, __args);
 		}
 
-		static Delegate cb_didEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_;
+		static Delegate cb_didEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_;
 #pragma warning disable 0169
-		static Delegate GetDidEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_Handler ()
+		static Delegate GetDidEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_Handler ()
 		{
 			// Env, this and three object references: the five IntPtr parameters must line up
 			// one-to-one with the parameters of n_DidEndAnimating. A mismatch breaks the native
 			// call.
-			if (cb_didEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_ == null)
-				cb_didEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_DidEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_);
-			return cb_didEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_;
+			if (cb_didEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_ == null)
+				cb_didEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_DidEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_);
+			return cb_didEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_;
 		}
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace NChart3D_Android {
 		/// It is wrapped only as Java.Lang.Object, and a handler that needs its concrete type has
 		/// to test for it.
 		/// </summary>
-		static void n_DidEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart, IntPtr native__object, IntPtr native_animation)
+		static void n_DidEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart, IntPtr native__object, IntPtr native_animation)
 		{
 			INChartDelegate __this = global::Java.Lang.Object.GetObject<INChartDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChart chart = global::Java.Lang.Object.GetObject<NChart> (native_chart, JniHandleOwnership.DoNotTransfer);
@@ -124,34 +124,34 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_didEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_;
+		IntPtr id_didEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_;
 		public unsafe void DidEndAnimating (NChart chart, global::Java.Lang.Object @object, NChartAnimationType animation)
 		{
-			if (id_didEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_ == IntPtr.Zero)
-				id_didEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_ = JNIEnv.GetMethodID (class_ref, "didEndAnimating", "(Lcom/fenlemex/NChart/NChart;Ljava/lang/Object;Lcom/fenlemex/NChart/NChartAnimationType;)V");
+			if (id_didEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_ == IntPtr.Zero)
+				id_didEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_ = JNIEnv.GetMethodID (class_ref, "didEndAnimating", "(Lcom/nulana/NChart/NChart;Ljava/lang/Object;Lcom/nulana/NChart/NChartAnimationType;)V");
 			// Three slots in signature order: chart, object, animation. Reordering the assignments
 			// passes values to the wrong Java parameters.
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (chart);
 			__args [1] = new JValue (@object);
 			__args [2] = new JValue (animation);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didEndAnimating_Lcom_fenlemex_NChart_NChart_Ljava_lang_Object_Lcom_fenlemex_NChart_NChartAnimationType_, __args);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didEndAnimating_Lcom_nulana_NChart_NChart_Ljava_lang_Object_Lcom_nulana_NChart_NChartAnimationType_, __args);
 		}
 
-		static Delegate cb_didMove_Lcom_fenlemex_NChart_NChart_;
+		static Delegate cb_didMove_Lcom_nulana_NChart_NChart_;
 #pragma warning disable 0169
-		static Delegate GetDidMove_Lcom_fenlemex_NChart_NChart_Handler ()
+		static Delegate GetDidMove_Lcom_nulana_NChart_NChart_Handler ()
 		{
-			if (cb_didMove_Lcom_fenlemex_NChart_NChart_ == null)
-				cb_didMove_Lcom_fenlemex_NChart_NChart_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_DidMove_Lcom_fenlemex_NChart_NChart_);
-			return cb_didMove_Lcom_fenlemex_NChart_NChart_;
+			if (cb_didMove_Lcom_nulana_NChart_NChart_ == null)
+				cb_didMove_Lcom_nulana_NChart_NChart_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_DidMove_Lcom_nulana_NChart_NChart_);
+			return cb_didMove_Lcom_nulana_NChart_NChart_;
 		}
 
 		/// <summary>
 		/// Java calls this with the chart reference still owned by the caller, so it is wrapped
 		/// without transfer and handed to the managed implementation.
 		/// </summary>
-		static void n_DidMove_Lcom_fenlemex_NChart_NChart_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart)
+		static void n_DidMove_Lcom_nulana_NChart_NChart_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart)
 		{
 			INChartDelegate __this = global::Java.Lang.Object.GetObject<INChartDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChart chart = global::Java.Lang.Object.GetObject<NChart> (native_chart, JniHandleOwnership.DoNotTransfer);
@@ -159,28 +159,28 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_didMove_Lcom_fenlemex_NChart_NChart_;
+		IntPtr id_didMove_Lcom_nulana_NChart_NChart_;
 		public unsafe void DidMove (NChart chart)
 		{
 			// Cached per instance after the first call. Later calls skip the lookup, which is
 			// valid only while class_ref is alive.
-			if (id_didMove_Lcom_fenlemex_NChart_NChart_ == IntPtr.Zero)
-				id_didMove_Lcom_fenlemex_NChart_NChart_ = JNIEnv.GetMethodID (class_ref, "didMove", "(Lcom/fenlemex/NChart/NChart;)V");
+			if (id_didMove_Lcom_nulana_NChart_NChart_ == IntPtr.Zero)
+				id_didMove_Lcom_nulana_NChart_NChart_ = JNIEnv.GetMethodID (class_ref, "didMove", "(Lcom/nulana/NChart/NChart;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (chart);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didMove_Lcom_fenlemex_NChart_NChart_, __args);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didMove_Lcom_nulana_NChart_NChart_, __args);
 		}
 
-		static Delegate cb_pointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_;
+		static Delegate cb_pointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_;
 #pragma warning disable 0169
-		static Delegate GetPointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_Handler ()
+		static Delegate GetPointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_Handler ()
 		{
-			if (cb_pointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_ == null)
-				cb_pointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_PointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_);
-			return cb_pointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_;
+			if (cb_pointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_ == null)
+				cb_pointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_PointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_);
+			return cb_pointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_;
 		}
 
-		static void n_PointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart, IntPtr native_point)
+		static void n_PointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart, IntPtr native_point)
 		{
 			INChartDelegate __this = global::Java.Lang.Object.GetObject<INChartDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChart chart = global::Java.Lang.Object.GetObject<NChart> (native_chart, JniHandleOwnership.DoNotTransfer);
@@ -189,27 +189,27 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_pointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_;
+		IntPtr id_pointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_;
 		public unsafe void PointSelected (NChart chart, NChartPoint point)
 		{
-			if (id_pointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_ == IntPtr.Zero)
-				id_pointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_ = JNIEnv.GetMethodID (class_ref, "pointSelected", "(Lcom/fenlemex/NChart/NChart;Lcom/fenlemex/NChart/NChartPoint;)V");
+			if (id_pointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_ == IntPtr.Zero)
+				id_pointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_ = JNIEnv.GetMethodID (class_ref, "pointSelected", "(Lcom/nulana/NChart/NChart;Lcom/nulana/NChart/NChartPoint;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (chart);
 			__args [1] = new JValue (point);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_pointSelected_Lcom_fenlemex_NChart_NChart_Lcom_fenlemex_NChart_NChartPoint_, __args);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_pointSelected_Lcom_nulana_NChart_NChart_Lcom_nulana_NChart_NChartPoint_, __args);
 		}
 
-		static Delegate cb_rangeChanged_Lcom_fenlemex_NChart_NChart_;
+		static Delegate cb_rangeChanged_Lcom_nulana_NChart_NChart_;
 #pragma warning disable 0169
-		static Delegate GetRangeChanged_Lcom_fenlemex_NChart_NChart_Handler ()
+		static Delegate GetRangeChanged_Lcom_nulana_NChart_NChart_Handler ()
 		{
-			if (cb_rangeChanged_Lcom_fenlemex_NChart_NChart_ == null)
-				cb_rangeChanged_Lcom_fenlemex_NChart_NChart_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RangeChanged_Lcom_fenlemex_NChart_NChart_);
-			return cb_rangeChanged_Lcom_fenlemex_NChart_NChart_;
+			if (cb_rangeChanged_Lcom_nulana_NChart_NChart_ == null)
+				cb_rangeChanged_Lcom_nulana_NChart_NChart_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RangeChanged_Lcom_nulana_NChart_NChart_);
+			return cb_rangeChanged_Lcom_nulana_NChart_NChart_;
 		}
 
-		static void n_RangeChanged_Lcom_fenlemex_NChart_NChart_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart)
+		static void n_RangeChanged_Lcom_nulana_NChart_NChart_ (IntPtr jnienv, IntPtr native__this, IntPtr native_chart)
 		{
 			INChartDelegate __this = global::Java.Lang.Object.GetObject<INChartDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChart chart = global::Java.Lang.Object.GetObject<NChart> (native_chart, JniHandleOwnership.DoNotTransfer);
@@ -217,30 +217,30 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_rangeChanged_Lcom_fenlemex_NChart_NChart_;
+		IntPtr id_rangeChanged_Lcom_nulana_NChart_NChart_;
 		public unsafe void RangeChanged (NChart chart)
 		{
-			if (id_rangeChanged_Lcom_fenlemex_NChart_NChart_ == IntPtr.Zero)
-				id_rangeChanged_Lcom_fenlemex_NChart_NChart_ = JNIEnv.GetMethodID (class_ref, "rangeChanged", "(Lcom/fenlemex/NChart/NChart;)V");
+			if (id_rangeChanged_Lcom_nulana_NChart_NChart_ == IntPtr.Zero)
+				id_rangeChanged_Lcom_nulana_NChart_NChart_ = JNIEnv.GetMethodID (class_ref, "rangeChanged", "(Lcom/nulana/NChart/NChart;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (chart);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_rangeChanged_Lcom_fenlemex_NChart_NChart_, __args);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_rangeChanged_Lcom_nulana_NChart_NChart_, __args);
 		}
 
-		static Delegate cb_timeIndexChanged_Lcom_fenlemex_NChart_NChart_D;
+		static Delegate cb_timeIndexChanged_Lcom_nulana_NChart_NChart_D;
 #pragma warning disable 0169
-		static Delegate GetTimeIndexChanged_Lcom_fenlemex_NChart_NChart_DHandler ()
+		static Delegate GetTimeIndexChanged_Lcom_nulana_NChart_NChart_DHandler ()
 		{
-			if (cb_timeIndexChanged_Lcom_fenlemex_NChart_NChart_D == null)
-				cb_timeIndexChanged_Lcom_fenlemex_NChart_NChart_D = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, double>) n_TimeIndexChanged_Lcom_fenlemex_NChart_NChart_D);
-			return cb_timeIndexChanged_Lcom_fenlemex_NChart_NChart_D;
+			if (cb_timeIndexChanged_Lcom_nulana_NChart_NChart_D == null)
+				cb_timeIndexChanged_Lcom_nulana_NChart_NChart_D = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, double>) n_TimeIndexChanged_Lcom_nulana_NChart_NChart_D);
+			return cb_timeIndexChanged_Lcom_nulana_NChart_NChart_D;
 		}
 
 		/// <summary>
 		/// timeIndex is a primitive double (D in the signature). Unlike the reference parameters,
 		/// it is passed straight to the handler with no GetObject wrapping.
 		/// </summary>
-		static void n_TimeIndexChanged_Lcom_fenlemex_NChart_NChart_D (IntPtr jnienv, IntPtr native__this, IntPtr native_chart, double timeIndex)
+		static void n_TimeIndexChanged_Lcom_nulana_NChart_NChart_D (IntPtr jnienv, IntPtr native__this, IntPtr native_chart, double timeIndex)
 		{
 			INChartDelegate __this = global::Java.Lang.Object.GetObject<INChartDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChart chart = global::Java.Lang.Object.GetObject<NChart> (native_chart, JniHandleOwnership.DoNotTransfer);
@@ -248,16 +248,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_timeIndexChanged_Lcom_fenlemex_NChart_NChart_D;
+		IntPtr id_timeIndexChanged_Lcom_nulana_NChart_NChart_D;
 		public unsafe void TimeIndexChanged (NChart chart, double timeIndex)
 		{
-			if (id_timeIndexChanged_Lcom_fenlemex_NChart_NChart_D == IntPtr.Zero)
-				id_timeIndexChanged_Lcom_fenlemex_NChart_NChart_D = JNIEnv.GetMethodID (class_ref, "timeIndexChanged", "(Lcom/fenlemex/NChart/NChart;D)V");
+			if (id_timeIndexChanged_Lcom_nulana_NChart_NChart_D == IntPtr.Zero)
+				id_timeIndexChanged_Lcom_nulana_NChart_NChart_D = JNIEnv.GetMethodID (class_ref, "timeIndexChanged", "(Lcom/nulana/NChart/NChart;D)V");
 			// The second slot carries the double by value; only chart is an object reference.
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (chart);
 			__args [1] = new JValue (timeIndex);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_timeIndexChanged_Lcom_fenlemex_NChart_NChart_D, __args);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_timeIndexChanged_Lcom_nulana_NChart_NChart_D, __args);
 		}
 
 	}

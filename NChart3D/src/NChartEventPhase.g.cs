@@ -3,13 +3,13 @@ using Android.Runtime;
 
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartEventPhase']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartEventPhase", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartEventPhase']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartEventPhase", DoNotGenerateAcw=true)]
 	public sealed partial class NChartEventPhase : global::Java.Lang.Enum {
 		static IntPtr java_class_handle;
 
 		internal new static IntPtr class_ref {
-			get { return JNIEnv.FindClass ("com/fenlemex/NChart/NChartEventPhase", ref java_class_handle); }
+			get { return JNIEnv.FindClass ("com/nulana/NChart/NChartEventPhase", ref java_class_handle); }
 		}
 
 		protected override IntPtr ThresholdClass {
@@ -25,12 +25,12 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartEventPhase']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartEventPhase;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartEventPhase']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartEventPhase;", "")]
 		public static unsafe global::NChart3D_Android.NChartEventPhase ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartEventPhase;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartEventPhase;");
 
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 			try {
@@ -44,47 +44,47 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartEventPhase']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/fenlemex/NChart/NChartEventPhase;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartEventPhase']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/nulana/NChart/NChartEventPhase;", "")]
 		public static unsafe global::NChart3D_Android.NChartEventPhase[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartEventPhase;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartEventPhase;");
 			return (global::NChart3D_Android.NChartEventPhase[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartEventPhase));
 		}
 
 		static IntPtr Began_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartEventPhase']/field[@name='Began']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartEventPhase']/field[@name='Began']"
 		[Register ("Began")]
 		public static global::NChart3D_Android.NChartEventPhase Began {
 			get {
 				if (Began_jfieldId == IntPtr.Zero)
-					Began_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Began", "Lcom/fenlemex/NChart/NChartEventPhase;");
+					Began_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Began", "Lcom/nulana/NChart/NChartEventPhase;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartEventPhase> (JNIEnv.GetStaticObjectField (class_ref, Began_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		static IntPtr Changed_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartEventPhase']/field[@name='Changed']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartEventPhase']/field[@name='Changed']"
 		[Register ("Changed")]
 		public static global::NChart3D_Android.NChartEventPhase Changed {
 			get {
 				if (Changed_jfieldId == IntPtr.Zero)
-					Changed_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Changed", "Lcom/fenlemex/NChart/NChartEventPhase;");
+					Changed_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Changed", "Lcom/nulana/NChart/NChartEventPhase;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartEventPhase> (JNIEnv.GetStaticObjectField (class_ref, Changed_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		static IntPtr Ended_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartEventPhase']/field[@name='Ended']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartEventPhase']/field[@name='Ended']"
 		[Register ("Ended")]
 		public static global::NChart3D_Android.NChartEventPhase Ended {
 			get {
 				if (Ended_jfieldId == IntPtr.Zero)
-					Ended_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Ended", "Lcom/fenlemex/NChart/NChartEventPhase;");
+					Ended_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Ended", "Lcom/nulana/NChart/NChartEventPhase;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartEventPhase> (JNIEnv.GetStaticObjectField (class_ref, Ended_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}

@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeriesSettings']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartFunnelSeriesSettings", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeriesSettings']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartFunnelSeriesSettings", DoNotGenerateAcw=true)]
 	public class NChartFunnelSeriesSettings : global::NChart3D_Android.NChartSeriesSettings {
 		/// <summary>
 		/// Hides the base class's cached handle so that this type resolves and caches its own Java
@@ -12,7 +12,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartFunnelSeriesSettings", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartFunnelSeriesSettings", ref java_class_handle);
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace NChart3D_Android {
 		protected NChartFunnelSeriesSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeriesSettings']/constructor[@name='NChartFunnelSeriesSettings' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeriesSettings']/constructor[@name='NChartFunnelSeriesSettings' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public NChartFunnelSeriesSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -112,7 +112,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getGapSum;
 		static IntPtr id_setGapSum_F;
 		public virtual unsafe float GapSum {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='getGapSum' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='getGapSum' and count(parameter)=0]"
 			[Register ("getGapSum", "()F", "GetGetGapSumHandler")]
 			get {
 				if (id_getGapSum == IntPtr.Zero)
@@ -126,7 +126,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGapSum", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='setGapSum' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='setGapSum' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setGapSum", "(F)V", "GetSetGapSum_FHandler")]
 			set {
 				// This uses the same split as the getter. The float goes in as a single JValue to
@@ -175,7 +175,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getResolution;
 		static IntPtr id_setResolution_I;
 		public virtual unsafe int Resolution {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='getResolution' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='getResolution' and count(parameter)=0]"
 			[Register ("getResolution", "()I", "GetGetResolutionHandler")]
 			get {
 				if (id_getResolution == IntPtr.Zero)
@@ -186,7 +186,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getResolution", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='setResolution' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='setResolution' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setResolution", "(I)V", "GetSetResolution_IHandler")]
 			set {
 				if (id_setResolution_I == IntPtr.Zero)
@@ -237,7 +237,7 @@ namespace NChart3D_Android {
 		/// shouldSmooth, which is why the handler is called GetIsShouldSmoothHandler.
 		/// </summary>
 		public virtual unsafe bool ShouldSmooth {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='shouldSmooth' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='shouldSmooth' and count(parameter)=0]"
 			[Register ("shouldSmooth", "()Z", "GetIsShouldSmoothHandler")]
 			get {
 				if (id_shouldSmooth == IntPtr.Zero)
@@ -247,7 +247,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldSmooth", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='setShouldSmooth' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartFunnelSeriesSettings']/method[@name='setShouldSmooth' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldSmooth", "(Z)V", "GetSetShouldSmooth_ZHandler")]
 			set {
 				if (id_setShouldSmooth_Z == IntPtr.Zero)

@@ -2,13 +2,13 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrush']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartGradientBrush", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrush']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartGradientBrush", DoNotGenerateAcw=true)]
 	public abstract class NChartGradientBrush : global::NChart3D_Android.NChartBrush {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartGradientBrush", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartGradientBrush", ref java_class_handle);
 			}
 		}
 

@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrush']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartGradientBrush", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrush']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartGradientBrush", DoNotGenerateAcw=true)]
 	internal class NChartGradientBrushInvoker : global::NChart3D_Android.NChartGradientBrush {
 
 		/// <summary>
@@ -23,19 +23,19 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_copy;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrush']/method[@name='copy' and count(parameter)=0]"
-		[Register ("copy", "()Lcom/fenlemex/NChart/NChartBrush;", "GetCopyHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrush']/method[@name='copy' and count(parameter)=0]"
+		[Register ("copy", "()Lcom/nulana/NChart/NChartBrush;", "GetCopyHandler")]
 		public override global::NChart3D_Android.NChartBrush Copy ()
 		{
 			if (id_copy == IntPtr.Zero)
-				id_copy = JNIEnv.GetMethodID (class_ref, "copy", "()Lcom/fenlemex/NChart/NChartBrush;");
+				id_copy = JNIEnv.GetMethodID (class_ref, "copy", "()Lcom/nulana/NChart/NChartBrush;");
 			// CallObjectMethod returns a local reference. TransferLocalRef lets the wrapper take
 			// it over so that it does not leak.
 			return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod  (Handle, id_copy), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_scaleColorHSV_FFF;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrush']/method[@name='scaleColorHSV' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrush']/method[@name='scaleColorHSV' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("scaleColorHSV", "(FFF)V", "GetScaleColorHSV_FFFHandler")]
 		public override unsafe void ScaleColorHSV (float hScale, float sScale, float vScale)
 		{
@@ -51,7 +51,7 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_scaleColorRGB_FFF;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrush']/method[@name='scaleColorRGB' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrush']/method[@name='scaleColorRGB' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("scaleColorRGB", "(FFF)V", "GetScaleColorRGB_FFFHandler")]
 		public override unsafe void ScaleColorRGB (float rScale, float gScale, float bScale)
 		{

@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrushStop']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartGradientBrushStop", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrushStop']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartGradientBrushStop", DoNotGenerateAcw=true)]
 	public class NChartGradientBrushStop : global::Java.Lang.Object {
 		/// <summary>
 		/// This caches the handle of this class's Java type. FindClass fills it on first access.
@@ -11,7 +11,7 @@ namespace NChart3D_Android {
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartGradientBrushStop", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartGradientBrushStop", ref java_class_handle);
 			}
 		}
 
@@ -30,7 +30,7 @@ namespace NChart3D_Android {
 		protected NChartGradientBrushStop (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_ID;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrushStop']/constructor[@name='NChartGradientBrushStop' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='double']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrushStop']/constructor[@name='NChartGradientBrushStop' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='double']]"
 		[Register (".ctor", "(ID)V", "")]
 		public unsafe NChartGradientBrushStop (int color, double offset) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -107,7 +107,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getColor;
 		static IntPtr id_setColor_I;
 		public virtual unsafe int Color {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrushStop']/method[@name='getColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrushStop']/method[@name='getColor' and count(parameter)=0]"
 			[Register ("getColor", "()I", "GetGetColorHandler")]
 			get {
 				if (id_getColor == IntPtr.Zero)
@@ -119,7 +119,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColor", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrushStop']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrushStop']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setColor", "(I)V", "GetSetColor_IHandler")]
 			set {
 				if (id_setColor_I == IntPtr.Zero)
@@ -166,7 +166,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getOffset;
 		static IntPtr id_setOffset_D;
 		public virtual unsafe double Offset {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrushStop']/method[@name='getOffset' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrushStop']/method[@name='getOffset' and count(parameter)=0]"
 			[Register ("getOffset", "()D", "GetGetOffsetHandler")]
 			get {
 				if (id_getOffset == IntPtr.Zero)
@@ -177,7 +177,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOffset", "()D"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartGradientBrushStop']/method[@name='setOffset' and count(parameter)=1 and parameter[1][@type='double']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartGradientBrushStop']/method[@name='setOffset' and count(parameter)=1 and parameter[1][@type='double']]"
 			[Register ("setOffset", "(D)V", "GetSetOffset_DHandler")]
 			set {
 				if (id_setOffset_D == IntPtr.Zero)

@@ -5,8 +5,8 @@ using Java.Interop;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartHair", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartHair", DoNotGenerateAcw=true)]
 	public partial class NChartHair : global::Java.Lang.Object {
 		/// <summary>
 		/// Cache for the Java class handle, filled on first use. new hides the member of the same
@@ -18,7 +18,7 @@ namespace NChart3D_Android
 			get {
 				// FindClass only performs the lookup while java_class_handle is still zero and
 				// stores the result there, so later calls reuse the cached handle.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartHair", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartHair", ref java_class_handle);
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace NChart3D_Android
 		static IntPtr id_isDraggable;
 		static IntPtr id_setDraggable_Z;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='isDraggable' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='isDraggable' and count(parameter)=0]"
 		public virtual unsafe bool Draggable {
 			// The Java name, the JNI signature "()Z" (no arguments, returns boolean) and the
 			// connector name must match the Java method and the handler method exactly. The
@@ -135,7 +135,7 @@ namespace NChart3D_Android
 		static IntPtr id_getFirstHalfColor;
 		static IntPtr id_setFirstHalfColor_I;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='getFirstHalfColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='getFirstHalfColor' and count(parameter)=0]"
 		public virtual unsafe int FirstHalfColor {
 			[Register ("getFirstHalfColor", "()I", "GetGetFirstHalfColorHandler")]
 			get {
@@ -190,7 +190,7 @@ namespace NChart3D_Android
 		static IntPtr id_isHostsOnSAxis;
 		static IntPtr id_setHostsOnSAxis_Z;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='isHostsOnSAxis' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='isHostsOnSAxis' and count(parameter)=0]"
 		public virtual unsafe bool HostsOnSAxis {
 			[Register ("isHostsOnSAxis", "()Z", "GetIsHostsOnSAxisHandler")]
 			get {
@@ -245,7 +245,7 @@ namespace NChart3D_Android
 		static IntPtr id_getSecondHalfColor;
 		static IntPtr id_setSecondHalfColor_I;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='getSecondHalfColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='getSecondHalfColor' and count(parameter)=0]"
 		public virtual unsafe int SecondHalfColor {
 			[Register ("getSecondHalfColor", "()I", "GetGetSecondHalfColorHandler")]
 			get {
@@ -300,7 +300,7 @@ namespace NChart3D_Android
 		static IntPtr id_isSnapToMajorTicks;
 		static IntPtr id_setSnapToMajorTicks_Z;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='isSnapToMajorTicks' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='isSnapToMajorTicks' and count(parameter)=0]"
 		public virtual unsafe bool SnapToMajorTicks {
 			[Register ("isSnapToMajorTicks", "()Z", "GetIsSnapToMajorTicksHandler")]
 			get {
@@ -355,7 +355,7 @@ namespace NChart3D_Android
 		static IntPtr id_isSnapToMinorTicks;
 		static IntPtr id_setSnapToMinorTicks_Z;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='isSnapToMinorTicks' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='isSnapToMinorTicks' and count(parameter)=0]"
 		public virtual unsafe bool SnapToMinorTicks {
 			[Register ("isSnapToMinorTicks", "()Z", "GetIsSnapToMinorTicksHandler")]
 			get {
@@ -406,35 +406,35 @@ namespace NChart3D_Android
 		}
 
 		static Delegate cb_getTooltip;
-		static Delegate cb_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_;
+		static Delegate cb_setTooltip_Lcom_nulana_NChart_NChartTooltip_;
 		static IntPtr id_getTooltip;
-		static IntPtr id_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_;
+		static IntPtr id_setTooltip_Lcom_nulana_NChart_NChartTooltip_;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='getTooltip' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='getTooltip' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartTooltip Tooltip {
-			[Register ("getTooltip", "()Lcom/fenlemex/NChart/NChartTooltip;", "GetGetTooltipHandler")]
+			[Register ("getTooltip", "()Lcom/nulana/NChart/NChartTooltip;", "GetGetTooltipHandler")]
 			get {
 				if (id_getTooltip == IntPtr.Zero)
-					id_getTooltip = JNIEnv.GetMethodID (class_ref, "getTooltip", "()Lcom/fenlemex/NChart/NChartTooltip;");
+					id_getTooltip = JNIEnv.GetMethodID (class_ref, "getTooltip", "()Lcom/nulana/NChart/NChartTooltip;");
 				// TransferLocalRef hands the local reference returned by JNI to GetObject, which
 				// releases it, so nothing is left for the caller to free.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallObjectMethod (Handle, id_getTooltip), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTooltip", "()Lcom/fenlemex/NChart/NChartTooltip;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTooltip", "()Lcom/nulana/NChart/NChartTooltip;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register("setTooltip", "(Lcom/fenlemex/NChart/NChartTooltip;)V", "GetSetTooltip_Lcom_fenlemex_NChart_NChartTooltip_Handler")]
+			[Register("setTooltip", "(Lcom/nulana/NChart/NChartTooltip;)V", "GetSetTooltip_Lcom_nulana_NChart_NChartTooltip_Handler")]
 			set {
 				var __args = stackalloc JValue [1];
 				// The JValue carries only the raw JNI handle of value, not a reference the garbage
 				// collector can see.
 				__args [0] = new JValue (value);
-				if (id_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_ == IntPtr.Zero)
-					id_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_ = JNIEnv.GetMethodID (class_ref, "setTooltip", "(Lcom/fenlemex/NChart/NChartTooltip;)V");
+				if (id_setTooltip_Lcom_nulana_NChart_NChartTooltip_ == IntPtr.Zero)
+					id_setTooltip_Lcom_nulana_NChart_NChartTooltip_ = JNIEnv.GetMethodID (class_ref, "setTooltip", "(Lcom/nulana/NChart/NChartTooltip;)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setTooltip_Lcom_nulana_NChart_NChartTooltip_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTooltip", "(Lcom/fenlemex/NChart/NChartTooltip;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTooltip", "(Lcom/nulana/NChart/NChartTooltip;)V"), __args);
 				// Keeps value reachable until the Java call has returned. Without it, the wrapper
 				// could be collected, and its handle released, after the raw handle was copied
 				// into __args but before Java used it.
@@ -457,14 +457,14 @@ namespace NChart3D_Android
 			return JNIEnv.ToLocalJniHandle (__this.Tooltip);
 		}
 
-		static Delegate GetSetTooltip_Lcom_fenlemex_NChart_NChartTooltip_Handler ()
+		static Delegate GetSetTooltip_Lcom_nulana_NChart_NChartTooltip_Handler ()
 		{
-			if (cb_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_ == null)
-				cb_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTooltip_Lcom_fenlemex_NChart_NChartTooltip_);
-			return cb_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_;
+			if (cb_setTooltip_Lcom_nulana_NChart_NChartTooltip_ == null)
+				cb_setTooltip_Lcom_nulana_NChart_NChartTooltip_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTooltip_Lcom_nulana_NChart_NChartTooltip_);
+			return cb_setTooltip_Lcom_nulana_NChart_NChartTooltip_;
 		}
 
-		static void n_SetTooltip_Lcom_fenlemex_NChart_NChartTooltip_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tooltip)
+		static void n_SetTooltip_Lcom_nulana_NChart_NChartTooltip_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tooltip)
 		{
 			NChartHair __this = global::Java.Lang.Object.GetObject<NChartHair> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// native_tooltip may be a null reference from Java; tooltip is then null and is passed
@@ -474,31 +474,31 @@ namespace NChart3D_Android
 		}
 
 		static Delegate cb_getTooltipPosition;
-		static Delegate cb_setTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_;
+		static Delegate cb_setTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_;
 		static IntPtr id_getTooltipPosition;
-		static IntPtr id_setTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_;
+		static IntPtr id_setTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='getTooltipPosition' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='getTooltipPosition' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartCrosshairTooltipPosition TooltipPosition {
-			[Register ("getTooltipPosition", "()Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;", "GetGetTooltipPositionHandler")]
+			[Register ("getTooltipPosition", "()Lcom/nulana/NChart/NChartCrosshairTooltipPosition;", "GetGetTooltipPositionHandler")]
 			get {
 				if (id_getTooltipPosition == IntPtr.Zero)
-					id_getTooltipPosition = JNIEnv.GetMethodID (class_ref, "getTooltipPosition", "()Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;");
+					id_getTooltipPosition = JNIEnv.GetMethodID (class_ref, "getTooltipPosition", "()Lcom/nulana/NChart/NChartCrosshairTooltipPosition;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshairTooltipPosition> (JNIEnv.CallObjectMethod (Handle, id_getTooltipPosition), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshairTooltipPosition> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTooltipPosition", "()Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshairTooltipPosition> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTooltipPosition", "()Lcom/nulana/NChart/NChartCrosshairTooltipPosition;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register("setTooltipPosition", "(Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;)V", "GetSetTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_Handler")]
+			[Register("setTooltipPosition", "(Lcom/nulana/NChart/NChartCrosshairTooltipPosition;)V", "GetSetTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_Handler")]
 			set {
 				var __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				if (id_setTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_ == IntPtr.Zero)
-					id_setTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_ = JNIEnv.GetMethodID (class_ref, "setTooltipPosition", "(Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;)V");
+				if (id_setTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_ == IntPtr.Zero)
+					id_setTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_ = JNIEnv.GetMethodID (class_ref, "setTooltipPosition", "(Lcom/nulana/NChart/NChartCrosshairTooltipPosition;)V");
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTooltipPosition", "(Lcom/fenlemex/NChart/NChartCrosshairTooltipPosition;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTooltipPosition", "(Lcom/nulana/NChart/NChartCrosshairTooltipPosition;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
@@ -516,14 +516,14 @@ namespace NChart3D_Android
 			return JNIEnv.ToLocalJniHandle (__this.TooltipPosition);
 		}
 
-		static Delegate GetSetTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_Handler ()
+		static Delegate GetSetTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_Handler ()
 		{
-			if (cb_setTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_ == null)
-				cb_setTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_);
-			return cb_setTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_;
+			if (cb_setTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_ == null)
+				cb_setTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_);
+			return cb_setTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_;
 		}
 
-		static void n_SetTooltipPosition_Lcom_fenlemex_NChart_NChartCrosshairTooltipPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tooltipPosition)
+		static void n_SetTooltipPosition_Lcom_nulana_NChart_NChartCrosshairTooltipPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tooltipPosition)
 		{
 			NChartHair __this = global::Java.Lang.Object.GetObject<NChartHair> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartCrosshairTooltipPosition tooltipPosition = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartCrosshairTooltipPosition> (native_tooltipPosition, JniHandleOwnership.DoNotTransfer);
@@ -535,7 +535,7 @@ namespace NChart3D_Android
 		static IntPtr id_getValue;
 		static IntPtr id_setValue_D;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='getValue' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='getValue' and count(parameter)=0]"
 		public virtual unsafe double Value {
 			[Register ("getValue", "()D", "GetGetValueHandler")]
 			get {
@@ -590,7 +590,7 @@ namespace NChart3D_Android
 		static IntPtr id_isVisible;
 		static IntPtr id_setVisible_Z;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='isVisible' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='isVisible' and count(parameter)=0]"
 		public virtual unsafe bool Visible {
 			[Register ("isVisible", "()Z", "GetIsVisibleHandler")]
 			get {
@@ -643,7 +643,7 @@ namespace NChart3D_Android
 		static Delegate cb_setColor_I;
 		static IntPtr id_setColor_I;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartHair']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartHair']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setColor", "(I)V", "GetSetColor_IHandler")]
 		public virtual unsafe void SetColor (int color)
 		{

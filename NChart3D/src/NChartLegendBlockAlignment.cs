@@ -3,8 +3,8 @@ using System;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath enum reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendBlockAlignment']"
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartLegendBlockAlignment", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath enum reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendBlockAlignment']"
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartLegendBlockAlignment", DoNotGenerateAcw=true)]
 	public sealed class NChartLegendBlockAlignment : global::Java.Lang.Enum {
 
 
@@ -20,7 +20,7 @@ namespace NChart3D_Android {
 				// The name and the type signature must match the Java declaration exactly. If
 				// either differs, the lookup raises NoSuchFieldError instead of returning an ID.
 				if (Bottom_jfieldId == IntPtr.Zero)
-					Bottom_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Bottom", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					Bottom_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Bottom", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				// GetStaticObjectField yields a JNI local reference, and TransferLocalRef hands it
 				// to the wrapper, so no DeleteLocalRef follows. Each read fetches the field from
 				// Java again.
@@ -33,7 +33,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment BottomCenter {
 			get {
 				if (BottomCenter_jfieldId == IntPtr.Zero)
-					BottomCenter_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BottomCenter", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					BottomCenter_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BottomCenter", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, BottomCenter_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -43,7 +43,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment BottomLeft {
 			get {
 				if (BottomLeft_jfieldId == IntPtr.Zero)
-					BottomLeft_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BottomLeft", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					BottomLeft_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BottomLeft", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, BottomLeft_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -53,7 +53,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment BottomRight {
 			get {
 				if (BottomRight_jfieldId == IntPtr.Zero)
-					BottomRight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BottomRight", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					BottomRight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BottomRight", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, BottomRight_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -63,7 +63,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment CenterCenter {
 			get {
 				if (CenterCenter_jfieldId == IntPtr.Zero)
-					CenterCenter_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CenterCenter", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					CenterCenter_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CenterCenter", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, CenterCenter_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -73,7 +73,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment CenterLeft {
 			get {
 				if (CenterLeft_jfieldId == IntPtr.Zero)
-					CenterLeft_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CenterLeft", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					CenterLeft_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CenterLeft", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, CenterLeft_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -83,7 +83,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment CenterRight {
 			get {
 				if (CenterRight_jfieldId == IntPtr.Zero)
-					CenterRight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CenterRight", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					CenterRight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CenterRight", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, CenterRight_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -93,7 +93,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment Left {
 			get {
 				if (Left_jfieldId == IntPtr.Zero)
-					Left_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Left", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					Left_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Left", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, Left_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -103,7 +103,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment Right {
 			get {
 				if (Right_jfieldId == IntPtr.Zero)
-					Right_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Right", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					Right_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Right", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, Right_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -113,7 +113,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment Top {
 			get {
 				if (Top_jfieldId == IntPtr.Zero)
-					Top_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Top", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					Top_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Top", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, Top_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -123,7 +123,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment TopCenter {
 			get {
 				if (TopCenter_jfieldId == IntPtr.Zero)
-					TopCenter_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TopCenter", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					TopCenter_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TopCenter", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, TopCenter_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -133,7 +133,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment TopLeft {
 			get {
 				if (TopLeft_jfieldId == IntPtr.Zero)
-					TopLeft_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TopLeft", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					TopLeft_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TopLeft", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, TopLeft_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -143,7 +143,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendBlockAlignment TopRight {
 			get {
 				if (TopRight_jfieldId == IntPtr.Zero)
-					TopRight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TopRight", "Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+					TopRight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TopRight", "Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendBlockAlignment> (JNIEnv.GetStaticObjectField (class_ref, TopRight_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -155,7 +155,7 @@ namespace NChart3D_Android {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLegendBlockAlignment", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLegendBlockAlignment", ref java_class_handle);
 			}
 		}
 
@@ -179,12 +179,12 @@ namespace NChart3D_Android {
 		internal NChartLegendBlockAlignment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendBlockAlignment']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartLegendBlockAlignment;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendBlockAlignment']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartLegendBlockAlignment;", "")]
 		public static unsafe global::NChart3D_Android.NChartLegendBlockAlignment ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 			// This is a local reference that must be freed. The finally block releases it even
 			// when valueOf throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -203,12 +203,12 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendBlockAlignment']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/fenlemex/NChart/NChartLegendBlockAlignment;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendBlockAlignment']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/nulana/NChart/NChartLegendBlockAlignment;", "")]
 		public static global::NChart3D_Android.NChartLegendBlockAlignment[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartLegendBlockAlignment;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartLegendBlockAlignment;");
 			// Java's values() returns a new array on every call. GetArray copies it into a managed
 			// array, and TransferLocalRef releases the Java array reference.
 			return (global::NChart3D_Android.NChartLegendBlockAlignment[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartLegendBlockAlignment));

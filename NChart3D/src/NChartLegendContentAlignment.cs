@@ -3,8 +3,8 @@ using System;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath enum reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendContentAlignment']"
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartLegendContentAlignment", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath enum reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendContentAlignment']"
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartLegendContentAlignment", DoNotGenerateAcw=true)]
 	public sealed class NChartLegendContentAlignment : global::Java.Lang.Enum {
 
 
@@ -18,7 +18,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendContentAlignment Center {
 			get {
 				if (Center_jfieldId == IntPtr.Zero)
-					Center_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Center", "Lcom/fenlemex/NChart/NChartLegendContentAlignment;");
+					Center_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Center", "Lcom/nulana/NChart/NChartLegendContentAlignment;");
 				// The local reference from GetStaticObjectField passes to the wrapper through
 				// TransferLocalRef, so it is not deleted here.
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendContentAlignment> (JNIEnv.GetStaticObjectField (class_ref, Center_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -30,7 +30,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendContentAlignment Justified {
 			get {
 				if (Justified_jfieldId == IntPtr.Zero)
-					Justified_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Justified", "Lcom/fenlemex/NChart/NChartLegendContentAlignment;");
+					Justified_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Justified", "Lcom/nulana/NChart/NChartLegendContentAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendContentAlignment> (JNIEnv.GetStaticObjectField (class_ref, Justified_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -40,7 +40,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendContentAlignment Left {
 			get {
 				if (Left_jfieldId == IntPtr.Zero)
-					Left_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Left", "Lcom/fenlemex/NChart/NChartLegendContentAlignment;");
+					Left_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Left", "Lcom/nulana/NChart/NChartLegendContentAlignment;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendContentAlignment> (JNIEnv.GetStaticObjectField (class_ref, Left_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -52,7 +52,7 @@ namespace NChart3D_Android {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLegendContentAlignment", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLegendContentAlignment", ref java_class_handle);
 			}
 		}
 
@@ -67,12 +67,12 @@ namespace NChart3D_Android {
 		internal NChartLegendContentAlignment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendContentAlignment']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartLegendContentAlignment;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendContentAlignment']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartLegendContentAlignment;", "")]
 		public static unsafe global::NChart3D_Android.NChartLegendContentAlignment ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartLegendContentAlignment;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartLegendContentAlignment;");
 			// The Java string is freed in the finally block below, whether the call returns or
 			// throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -89,12 +89,12 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendContentAlignment']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/fenlemex/NChart/NChartLegendContentAlignment;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendContentAlignment']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/nulana/NChart/NChartLegendContentAlignment;", "")]
 		public static global::NChart3D_Android.NChartLegendContentAlignment[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartLegendContentAlignment;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartLegendContentAlignment;");
 			// Each call gets a fresh Java array, which is copied into a new managed array. The
 			// Java reference is then released.
 			return (global::NChart3D_Android.NChartLegendContentAlignment[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartLegendContentAlignment));

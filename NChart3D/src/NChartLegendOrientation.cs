@@ -3,8 +3,8 @@ using System;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath enum reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendOrientation']"
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartLegendOrientation", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath enum reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendOrientation']"
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartLegendOrientation", DoNotGenerateAcw=true)]
 	public sealed class NChartLegendOrientation : global::Java.Lang.Enum {
 
 
@@ -19,7 +19,7 @@ namespace NChart3D_Android {
 				// The field name and the "L...;" type signature must match the Java enum exactly.
 				// A mismatch raises NoSuchFieldError on the first read.
 				if (Fixed_jfieldId == IntPtr.Zero)
-					Fixed_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Fixed", "Lcom/fenlemex/NChart/NChartLegendOrientation;");
+					Fixed_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Fixed", "Lcom/nulana/NChart/NChartLegendOrientation;");
 				// TransferLocalRef lets the wrapper own and release the local reference returned
 				// by GetStaticObjectField.
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendOrientation> (JNIEnv.GetStaticObjectField (class_ref, Fixed_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -31,7 +31,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendOrientation FreeFloat {
 			get {
 				if (FreeFloat_jfieldId == IntPtr.Zero)
-					FreeFloat_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FreeFloat", "Lcom/fenlemex/NChart/NChartLegendOrientation;");
+					FreeFloat_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FreeFloat", "Lcom/nulana/NChart/NChartLegendOrientation;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendOrientation> (JNIEnv.GetStaticObjectField (class_ref, FreeFloat_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -41,7 +41,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendOrientation FreeHorizontal {
 			get {
 				if (FreeHorizontal_jfieldId == IntPtr.Zero)
-					FreeHorizontal_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FreeHorizontal", "Lcom/fenlemex/NChart/NChartLegendOrientation;");
+					FreeHorizontal_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FreeHorizontal", "Lcom/nulana/NChart/NChartLegendOrientation;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendOrientation> (JNIEnv.GetStaticObjectField (class_ref, FreeHorizontal_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -51,7 +51,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLegendOrientation FreeVertical {
 			get {
 				if (FreeVertical_jfieldId == IntPtr.Zero)
-					FreeVertical_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FreeVertical", "Lcom/fenlemex/NChart/NChartLegendOrientation;");
+					FreeVertical_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FreeVertical", "Lcom/nulana/NChart/NChartLegendOrientation;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLegendOrientation> (JNIEnv.GetStaticObjectField (class_ref, FreeVertical_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -63,7 +63,7 @@ namespace NChart3D_Android {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLegendOrientation", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLegendOrientation", ref java_class_handle);
 			}
 		}
 
@@ -82,12 +82,12 @@ namespace NChart3D_Android {
 		internal NChartLegendOrientation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendOrientation']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartLegendOrientation;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendOrientation']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartLegendOrientation;", "")]
 		public static unsafe global::NChart3D_Android.NChartLegendOrientation ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartLegendOrientation;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartLegendOrientation;");
 			// This creates a local reference that the finally block deletes, even when valueOf
 			// throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -104,12 +104,12 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLegendOrientation']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/fenlemex/NChart/NChartLegendOrientation;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLegendOrientation']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/nulana/NChart/NChartLegendOrientation;", "")]
 		public static global::NChart3D_Android.NChartLegendOrientation[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartLegendOrientation;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartLegendOrientation;");
 			// Java hands back a new array on every call, and it is copied into a managed array.
 			// TransferLocalRef then releases the Java array.
 			return (global::NChart3D_Android.NChartLegendOrientation[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartLegendOrientation));

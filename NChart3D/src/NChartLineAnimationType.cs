@@ -3,8 +3,8 @@ using System;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath enum reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLineAnimationType']"
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartLineAnimationType", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath enum reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLineAnimationType']"
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartLineAnimationType", DoNotGenerateAcw=true)]
 	public sealed class NChartLineAnimationType : global::Java.Lang.Enum {
 
 
@@ -19,7 +19,7 @@ namespace NChart3D_Android {
 				// The field name and signature must match the Java declaration exactly, or
 				// GetStaticFieldID raises NoSuchFieldError.
 				if (GrowRight_jfieldId == IntPtr.Zero)
-					GrowRight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "GrowRight", "Lcom/fenlemex/NChart/NChartLineAnimationType;");
+					GrowRight_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "GrowRight", "Lcom/nulana/NChart/NChartLineAnimationType;");
 				// The returned local reference is owned by the wrapper through TransferLocalRef,
 				// so no explicit delete follows.
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineAnimationType> (JNIEnv.GetStaticObjectField (class_ref, GrowRight_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -31,7 +31,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartLineAnimationType GrowUp {
 			get {
 				if (GrowUp_jfieldId == IntPtr.Zero)
-					GrowUp_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "GrowUp", "Lcom/fenlemex/NChart/NChartLineAnimationType;");
+					GrowUp_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "GrowUp", "Lcom/nulana/NChart/NChartLineAnimationType;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineAnimationType> (JNIEnv.GetStaticObjectField (class_ref, GrowUp_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -43,7 +43,7 @@ namespace NChart3D_Android {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLineAnimationType", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLineAnimationType", ref java_class_handle);
 			}
 		}
 
@@ -58,12 +58,12 @@ namespace NChart3D_Android {
 		internal NChartLineAnimationType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLineAnimationType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartLineAnimationType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLineAnimationType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartLineAnimationType;", "")]
 		public static unsafe global::NChart3D_Android.NChartLineAnimationType ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartLineAnimationType;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartLineAnimationType;");
 			// The finally block frees this local reference on both the normal path and the
 			// exception path.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -80,12 +80,12 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/enum[@name='NChartLineAnimationType']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/fenlemex/NChart/NChartLineAnimationType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/enum[@name='NChartLineAnimationType']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/nulana/NChart/NChartLineAnimationType;", "")]
 		public static global::NChart3D_Android.NChartLineAnimationType[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartLineAnimationType;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartLineAnimationType;");
 			// Each call copies a fresh Java array into a new managed array and then releases the
 			// Java reference.
 			return (global::NChart3D_Android.NChartLineAnimationType[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartLineAnimationType));

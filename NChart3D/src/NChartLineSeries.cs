@@ -3,8 +3,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartLineSeries", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartLineSeries", DoNotGenerateAcw=true)]
 	public class NChartLineSeries : global::NChart3D_Android.NChartSolidSeries {
 		/// <summary>
 		/// Holds the global class reference that FindClass fills in on first use. Later reads
@@ -13,7 +13,7 @@ namespace NChart3D_Android {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLineSeries", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLineSeries", ref java_class_handle);
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace NChart3D_Android {
 		protected NChartLineSeries (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/constructor[@name='NChartLineSeries' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/constructor[@name='NChartLineSeries' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public NChartLineSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -88,16 +88,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+		static Delegate cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 #pragma warning disable 0169
-		static Delegate GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler ()
+		static Delegate GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler ()
 		{
-			if (cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == null)
-				cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_);
-			return cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+			if (cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == null)
+				cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_);
+			return cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 		}
 
-		static void n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
+		static void n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
 		{
 			global::NChart3D_Android.NChartLineSeries __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartLineDash lineDash = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (native_lineDash, JniHandleOwnership.DoNotTransfer);
@@ -106,36 +106,36 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getLineDash;
-		static IntPtr id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/method[@name='getLineDash' and count(parameter)=0]"
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/method[@name='setLineDash' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartLineDash']]"
+		static IntPtr id_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/method[@name='getLineDash' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/method[@name='setLineDash' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartLineDash']]"
 		public virtual unsafe global::NChart3D_Android.NChartLineDash LineDash {
 			// The signature string here must match the Java method exactly, since GetMethodID uses
 			// the same text; a mismatch fails on first access.
-			[Register ("getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;", "GetGetLineDashHandler")]
+			[Register ("getLineDash", "()Lcom/nulana/NChart/NChartLineDash;", "GetGetLineDashHandler")]
 			get {
 				if (id_getLineDash == IntPtr.Zero)
-					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;");
+					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;");
 				// The returned local reference goes to GetObject with TransferLocalRef, so the
 				// wrapper takes it over and no separate delete is needed. A null Java result gives
 				// null.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallObjectMethod (Handle, id_getLineDash), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler")]
+			[Register ("setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler")]
 			set {
-				if (id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == IntPtr.Zero)
-					id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V");
+				if (id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == IntPtr.Zero)
+					id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V");
 				// The single argument lives on the stack. JValue carries only the raw handle of
 				// value, not the managed wrapper.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setLineDash_Lcom_nulana_NChart_NChartLineDash_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V"), __args);
 				// Keeps value's wrapper reachable until the Java call returns. Without this the GC
 				// could finalize it and release the handle still sitting in __args.
 				GC.KeepAlive (value);
@@ -176,8 +176,8 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getLineThickness;
 		static IntPtr id_setLineThickness_F;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/method[@name='getLineThickness' and count(parameter)=0]"
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/method[@name='setLineThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/method[@name='getLineThickness' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/method[@name='setLineThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 		public virtual unsafe float LineThickness {
 			[Register ("getLineThickness", "()F", "GetGetLineThicknessHandler")]
 			get {
@@ -219,16 +219,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setMarker_Lcom_fenlemex_NChart_NChartMarker_;
+		static Delegate cb_setMarker_Lcom_nulana_NChart_NChartMarker_;
 #pragma warning disable 0169
-		static Delegate GetSetMarker_Lcom_fenlemex_NChart_NChartMarker_Handler ()
+		static Delegate GetSetMarker_Lcom_nulana_NChart_NChartMarker_Handler ()
 		{
-			if (cb_setMarker_Lcom_fenlemex_NChart_NChartMarker_ == null)
-				cb_setMarker_Lcom_fenlemex_NChart_NChartMarker_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMarker_Lcom_fenlemex_NChart_NChartMarker_);
-			return cb_setMarker_Lcom_fenlemex_NChart_NChartMarker_;
+			if (cb_setMarker_Lcom_nulana_NChart_NChartMarker_ == null)
+				cb_setMarker_Lcom_nulana_NChart_NChartMarker_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMarker_Lcom_nulana_NChart_NChartMarker_);
+			return cb_setMarker_Lcom_nulana_NChart_NChartMarker_;
 		}
 
-		static void n_SetMarker_Lcom_fenlemex_NChart_NChartMarker_ (IntPtr jnienv, IntPtr native__this, IntPtr native_marker)
+		static void n_SetMarker_Lcom_nulana_NChart_NChartMarker_ (IntPtr jnienv, IntPtr native__this, IntPtr native_marker)
 		{
 			global::NChart3D_Android.NChartLineSeries __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartMarker marker = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (native_marker, JniHandleOwnership.DoNotTransfer);
@@ -237,29 +237,29 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getMarker;
-		static IntPtr id_setMarker_Lcom_fenlemex_NChart_NChartMarker_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/method[@name='getMarker' and count(parameter)=0]"
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/method[@name='setMarker' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartMarker']]"
+		static IntPtr id_setMarker_Lcom_nulana_NChart_NChartMarker_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/method[@name='getMarker' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/method[@name='setMarker' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartMarker']]"
 		public virtual unsafe global::NChart3D_Android.NChartMarker Marker {
-			[Register ("getMarker", "()Lcom/fenlemex/NChart/NChartMarker;", "GetGetMarkerHandler")]
+			[Register ("getMarker", "()Lcom/nulana/NChart/NChartMarker;", "GetGetMarkerHandler")]
 			get {
 				if (id_getMarker == IntPtr.Zero)
-					id_getMarker = JNIEnv.GetMethodID (class_ref, "getMarker", "()Lcom/fenlemex/NChart/NChartMarker;");
+					id_getMarker = JNIEnv.GetMethodID (class_ref, "getMarker", "()Lcom/nulana/NChart/NChartMarker;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (JNIEnv.CallObjectMethod (Handle, id_getMarker), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMarker", "()Lcom/fenlemex/NChart/NChartMarker;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMarker", "()Lcom/nulana/NChart/NChartMarker;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setMarker", "(Lcom/fenlemex/NChart/NChartMarker;)V", "GetSetMarker_Lcom_fenlemex_NChart_NChartMarker_Handler")]
+			[Register ("setMarker", "(Lcom/nulana/NChart/NChartMarker;)V", "GetSetMarker_Lcom_nulana_NChart_NChartMarker_Handler")]
 			set {
-				if (id_setMarker_Lcom_fenlemex_NChart_NChartMarker_ == IntPtr.Zero)
-					id_setMarker_Lcom_fenlemex_NChart_NChartMarker_ = JNIEnv.GetMethodID (class_ref, "setMarker", "(Lcom/fenlemex/NChart/NChartMarker;)V");
+				if (id_setMarker_Lcom_nulana_NChart_NChartMarker_ == IntPtr.Zero)
+					id_setMarker_Lcom_nulana_NChart_NChartMarker_ = JNIEnv.GetMethodID (class_ref, "setMarker", "(Lcom/nulana/NChart/NChartMarker;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setMarker_Lcom_fenlemex_NChart_NChartMarker_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setMarker_Lcom_nulana_NChart_NChartMarker_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMarker", "(Lcom/fenlemex/NChart/NChartMarker;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMarker", "(Lcom/nulana/NChart/NChartMarker;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
@@ -303,8 +303,8 @@ namespace NChart3D_Android {
 		/// </summary>
 		static IntPtr id_getNoDataColor;
 		static IntPtr id_setNoDataColor_I;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/method[@name='getNoDataColor' and count(parameter)=0]"
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeries']/method[@name='setNoDataColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/method[@name='getNoDataColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeries']/method[@name='setNoDataColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		public virtual unsafe int NoDataColor {
 			[Register ("getNoDataColor", "()I", "GetGetNoDataColorHandler")]
 			get {

@@ -3,8 +3,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeriesSettings']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartLineSeriesSettings", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeriesSettings']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartLineSeriesSettings", DoNotGenerateAcw=true)]
 	public class NChartLineSeriesSettings : global::NChart3D_Android.NChartSeriesSettings {
 		/// <summary>
 		/// Each binding class caches its own Java class. This is what ThresholdClass returns for
@@ -13,7 +13,7 @@ namespace NChart3D_Android {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLineSeriesSettings", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLineSeriesSettings", ref java_class_handle);
 			}
 		}
 
@@ -28,7 +28,7 @@ namespace NChart3D_Android {
 		protected NChartLineSeriesSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeriesSettings']/constructor[@name='NChartLineSeriesSettings' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeriesSettings']/constructor[@name='NChartLineSeriesSettings' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public NChartLineSeriesSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -70,16 +70,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_;
+		static Delegate cb_setAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_;
 #pragma warning disable 0169
-		static Delegate GetSetAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_Handler ()
+		static Delegate GetSetAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_Handler ()
 		{
-			if (cb_setAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_ == null)
-				cb_setAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_);
-			return cb_setAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_;
+			if (cb_setAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_ == null)
+				cb_setAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_);
+			return cb_setAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_;
 		}
 
-		static void n_SetAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_animationType)
+		static void n_SetAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_animationType)
 		{
 			global::NChart3D_Android.NChartLineSeriesSettings __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineSeriesSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Java passes the animation type as a reference it still owns. DoNotTransfer leaves
@@ -90,31 +90,31 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getAnimationType;
-		static IntPtr id_setAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeriesSettings']/method[@name='getAnimationType' and count(parameter)=0]"
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLineSeriesSettings']/method[@name='setAnimationType' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartLineAnimationType']]"
+		static IntPtr id_setAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeriesSettings']/method[@name='getAnimationType' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLineSeriesSettings']/method[@name='setAnimationType' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartLineAnimationType']]"
 		public virtual unsafe global::NChart3D_Android.NChartLineAnimationType AnimationType {
-			[Register ("getAnimationType", "()Lcom/fenlemex/NChart/NChartLineAnimationType;", "GetGetAnimationTypeHandler")]
+			[Register ("getAnimationType", "()Lcom/nulana/NChart/NChartLineAnimationType;", "GetGetAnimationTypeHandler")]
 			get {
 				if (id_getAnimationType == IntPtr.Zero)
-					id_getAnimationType = JNIEnv.GetMethodID (class_ref, "getAnimationType", "()Lcom/fenlemex/NChart/NChartLineAnimationType;");
+					id_getAnimationType = JNIEnv.GetMethodID (class_ref, "getAnimationType", "()Lcom/nulana/NChart/NChartLineAnimationType;");
 				// An AnimationType is an object, not a primitive, so it comes back as a local
 				// reference that the wrapper takes over through TransferLocalRef.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineAnimationType> (JNIEnv.CallObjectMethod (Handle, id_getAnimationType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineAnimationType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAnimationType", "()Lcom/fenlemex/NChart/NChartLineAnimationType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineAnimationType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAnimationType", "()Lcom/nulana/NChart/NChartLineAnimationType;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setAnimationType", "(Lcom/fenlemex/NChart/NChartLineAnimationType;)V", "GetSetAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_Handler")]
+			[Register ("setAnimationType", "(Lcom/nulana/NChart/NChartLineAnimationType;)V", "GetSetAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_Handler")]
 			set {
-				if (id_setAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_ == IntPtr.Zero)
-					id_setAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_ = JNIEnv.GetMethodID (class_ref, "setAnimationType", "(Lcom/fenlemex/NChart/NChartLineAnimationType;)V");
+				if (id_setAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_ == IntPtr.Zero)
+					id_setAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_ = JNIEnv.GetMethodID (class_ref, "setAnimationType", "(Lcom/nulana/NChart/NChartLineAnimationType;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setAnimationType_Lcom_fenlemex_NChart_NChartLineAnimationType_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setAnimationType_Lcom_nulana_NChart_NChartLineAnimationType_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnimationType", "(Lcom/fenlemex/NChart/NChartLineAnimationType;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAnimationType", "(Lcom/nulana/NChart/NChartLineAnimationType;)V"), __args);
 				// The animation type object must stay reachable until Java has read its handle
 				// from __args. Dropping this call lets the GC release it mid-call.
 				GC.KeepAlive (value);

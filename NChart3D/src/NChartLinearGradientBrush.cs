@@ -3,13 +3,13 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLinearGradientBrush']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartLinearGradientBrush", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLinearGradientBrush']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartLinearGradientBrush", DoNotGenerateAcw=true)]
 	public class NChartLinearGradientBrush : global::NChart3D_Android.NChartGradientBrush {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartLinearGradientBrush", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartLinearGradientBrush", ref java_class_handle);
 			}
 		}
 
@@ -28,7 +28,7 @@ namespace NChart3D_Android {
 		/// constructor.
 		/// </summary>
 		static IntPtr id_ctor_II;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLinearGradientBrush']/constructor[@name='NChartLinearGradientBrush' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLinearGradientBrush']/constructor[@name='NChartLinearGradientBrush' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register (".ctor", "(II)V", "")]
 		public unsafe NChartLinearGradientBrush (int color1, int color2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -73,18 +73,18 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_copy;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLinearGradientBrush']/method[@name='copy' and count(parameter)=0]"
-		[Register ("copy", "()Lcom/fenlemex/NChart/NChartBrush;", "GetCopyHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLinearGradientBrush']/method[@name='copy' and count(parameter)=0]"
+		[Register ("copy", "()Lcom/nulana/NChart/NChartBrush;", "GetCopyHandler")]
 		public override global::NChart3D_Android.NChartBrush Copy ()
 		{
 			// The Java method is declared to return the base brush type, so the managed override
 			// keeps NChartBrush as its return type. Callers receive the copy typed that way.
 			if (id_copy == IntPtr.Zero)
-				id_copy = JNIEnv.GetMethodID (class_ref, "copy", "()Lcom/fenlemex/NChart/NChartBrush;");
+				id_copy = JNIEnv.GetMethodID (class_ref, "copy", "()Lcom/nulana/NChart/NChartBrush;");
 			if (GetType () == ThresholdType)
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod (Handle, id_copy), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy", "()Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy", "()Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_scaleColorHSV_FFF;
@@ -104,7 +104,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_scaleColorHSV_FFF;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLinearGradientBrush']/method[@name='scaleColorHSV' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLinearGradientBrush']/method[@name='scaleColorHSV' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("scaleColorHSV", "(FFF)V", "GetScaleColorHSV_FFFHandler")]
 		public override unsafe void ScaleColorHSV (float hScale, float sScale, float vScale)
 		{
@@ -142,7 +142,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_scaleColorRGB_FFF;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartLinearGradientBrush']/method[@name='scaleColorRGB' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartLinearGradientBrush']/method[@name='scaleColorRGB' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("scaleColorRGB", "(FFF)V", "GetScaleColorRGB_FFFHandler")]
 		public override unsafe void ScaleColorRGB (float rScale, float gScale, float bScale)
 		{

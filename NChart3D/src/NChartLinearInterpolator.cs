@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-    [Register("com/fenlemex/NChart/NChartLinearInterpolator", DoNotGenerateAcw = true)]
+    [Register("com/nulana/NChart/NChartLinearInterpolator", DoNotGenerateAcw = true)]
     public sealed class NChartLinearInterpolator : NChartInterpolator
     {
         /// <summary>
@@ -14,7 +14,7 @@ namespace NChart3D_Android
 
         internal static nint class_ref
         {
-            get { return JNIEnv.FindClass("com/fenlemex/NChart/NChartLinearInterpolator", ref java_class_handle); }
+            get { return JNIEnv.FindClass("com/nulana/NChart/NChartLinearInterpolator", ref java_class_handle); }
         }
 
         protected override nint ThresholdClass

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-    [Register("com/fenlemex/NChart/NChartMargin", DoNotGenerateAcw = true)]
+    [Register("com/nulana/NChart/NChartMargin", DoNotGenerateAcw = true)]
 	public class NChartMargin : Java.Lang.Object
 	{
         /// <summary>
@@ -77,7 +77,7 @@ namespace NChart3D_Android
         }
 
         internal static nint class_ref {
-            get { return JNIEnv.FindClass ("com/fenlemex/NChart/NChartMargin", ref java_class_handle); }
+            get { return JNIEnv.FindClass ("com/nulana/NChart/NChartMargin", ref java_class_handle); }
         }
 
         protected override nint ThresholdClass {

@@ -6,7 +6,7 @@ namespace NChart3D_Android {
 	/// Binds this type to the existing Java class of the engine. DoNotGenerateAcw stops the build
 	/// from generating a Java wrapper class for it, since the Java class already exists.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartMarker", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartMarker", DoNotGenerateAcw=true)]
 	public class NChartMarker : global::Java.Lang.Object {
 		/// <summary>
 		/// Global class reference filled in by FindClass on the first use of class_ref and reused
@@ -15,7 +15,7 @@ namespace NChart3D_Android {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartMarker", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartMarker", ref java_class_handle);
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace NChart3D_Android {
 				// A managed subclass needs a Java instance of its own generated Java class, so
 				// that Java calls to overridden accessors come back to managed code.
 				// StartCreateInstance with GetType() builds that instance instead of a plain
-				// com/fenlemex/NChart/NChartMarker.
+				// com/nulana/NChart/NChartMarker.
 				if (GetType () != typeof (NChartMarker)) {
 					// TransferLocalRef hands the local reference from StartCreateInstance to this
 					// wrapper, which then owns it.
@@ -300,16 +300,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_;
+		static Delegate cb_setBorderBrush_Lcom_nulana_NChart_NChartBrush_;
 #pragma warning disable 0169
-		static Delegate GetSetBorderBrush_Lcom_fenlemex_NChart_NChartBrush_Handler ()
+		static Delegate GetSetBorderBrush_Lcom_nulana_NChart_NChartBrush_Handler ()
 		{
-			if (cb_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ == null)
-				cb_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBorderBrush_Lcom_fenlemex_NChart_NChartBrush_);
-			return cb_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_;
+			if (cb_setBorderBrush_Lcom_nulana_NChart_NChartBrush_ == null)
+				cb_setBorderBrush_Lcom_nulana_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBorderBrush_Lcom_nulana_NChart_NChartBrush_);
+			return cb_setBorderBrush_Lcom_nulana_NChart_NChartBrush_;
 		}
 
-		static void n_SetBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_borderBrush)
+		static void n_SetBorderBrush_Lcom_nulana_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_borderBrush)
 		{
 			global::NChart3D_Android.NChartMarker __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Like native__this, the brush reference belongs to the Java caller, so the wrapper
@@ -320,29 +320,29 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getBorderBrush;
-		static IntPtr id_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_;
+		static IntPtr id_setBorderBrush_Lcom_nulana_NChart_NChartBrush_;
 		public virtual unsafe global::NChart3D_Android.NChartBrush BorderBrush {
-			[Register ("getBorderBrush", "()Lcom/fenlemex/NChart/NChartBrush;", "GetGetBorderBrushHandler")]
+			[Register ("getBorderBrush", "()Lcom/nulana/NChart/NChartBrush;", "GetGetBorderBrushHandler")]
 			get {
 				if (id_getBorderBrush == IntPtr.Zero)
-					id_getBorderBrush = JNIEnv.GetMethodID (class_ref, "getBorderBrush", "()Lcom/fenlemex/NChart/NChartBrush;");
+					id_getBorderBrush = JNIEnv.GetMethodID (class_ref, "getBorderBrush", "()Lcom/nulana/NChart/NChartBrush;");
 				// The local reference returned by getBorderBrush is handed to the resulting
 				// wrapper with TransferLocalRef, so the wrapper owns it from here on.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod  (Handle, id_getBorderBrush), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBorderBrush", "()Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBorderBrush", "()Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setBorderBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V", "GetSetBorderBrush_Lcom_fenlemex_NChart_NChartBrush_Handler")]
+			[Register ("setBorderBrush", "(Lcom/nulana/NChart/NChartBrush;)V", "GetSetBorderBrush_Lcom_nulana_NChart_NChartBrush_Handler")]
 			set {
-				if (id_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ == IntPtr.Zero)
-					id_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBorderBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V");
+				if (id_setBorderBrush_Lcom_nulana_NChart_NChartBrush_ == IntPtr.Zero)
+					id_setBorderBrush_Lcom_nulana_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBorderBrush", "(Lcom/nulana/NChart/NChartBrush;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setBorderBrush_Lcom_nulana_NChart_NChartBrush_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBorderBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBorderBrush", "(Lcom/nulana/NChart/NChartBrush;)V"), __args);
 				// Keeps the managed brush, and with it its Java handle, reachable until
 				// setBorderBrush has returned. Without this, the wrapper could be collected after
 				// its handle was copied into __args and before the Java side read it.
@@ -427,16 +427,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
+		static Delegate cb_setBrush_Lcom_nulana_NChart_NChartBrush_;
 #pragma warning disable 0169
-		static Delegate GetSetBrush_Lcom_fenlemex_NChart_NChartBrush_Handler ()
+		static Delegate GetSetBrush_Lcom_nulana_NChart_NChartBrush_Handler ()
 		{
-			if (cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_ == null)
-				cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBrush_Lcom_fenlemex_NChart_NChartBrush_);
-			return cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
+			if (cb_setBrush_Lcom_nulana_NChart_NChartBrush_ == null)
+				cb_setBrush_Lcom_nulana_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBrush_Lcom_nulana_NChart_NChartBrush_);
+			return cb_setBrush_Lcom_nulana_NChart_NChartBrush_;
 		}
 
-		static void n_SetBrush_Lcom_fenlemex_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_brush)
+		static void n_SetBrush_Lcom_nulana_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_brush)
 		{
 			global::NChart3D_Android.NChartMarker __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartBrush brush = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (native_brush, JniHandleOwnership.DoNotTransfer);
@@ -445,31 +445,31 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getBrush;
-		static IntPtr id_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
+		static IntPtr id_setBrush_Lcom_nulana_NChart_NChartBrush_;
 		/// <summary>
 		/// The fill brush. It is set and read the same way as BorderBrush, including keeping the
 		/// value alive across the set call.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartBrush Brush {
-			[Register ("getBrush", "()Lcom/fenlemex/NChart/NChartBrush;", "GetGetBrushHandler")]
+			[Register ("getBrush", "()Lcom/nulana/NChart/NChartBrush;", "GetGetBrushHandler")]
 			get {
 				if (id_getBrush == IntPtr.Zero)
-					id_getBrush = JNIEnv.GetMethodID (class_ref, "getBrush", "()Lcom/fenlemex/NChart/NChartBrush;");
+					id_getBrush = JNIEnv.GetMethodID (class_ref, "getBrush", "()Lcom/nulana/NChart/NChartBrush;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod  (Handle, id_getBrush), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrush", "()Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrush", "()Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V", "GetSetBrush_Lcom_fenlemex_NChart_NChartBrush_Handler")]
+			[Register ("setBrush", "(Lcom/nulana/NChart/NChartBrush;)V", "GetSetBrush_Lcom_nulana_NChart_NChartBrush_Handler")]
 			set {
-				if (id_setBrush_Lcom_fenlemex_NChart_NChartBrush_ == IntPtr.Zero)
-					id_setBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V");
+				if (id_setBrush_Lcom_nulana_NChart_NChartBrush_ == IntPtr.Zero)
+					id_setBrush_Lcom_nulana_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBrush", "(Lcom/nulana/NChart/NChartBrush;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setBrush_Lcom_fenlemex_NChart_NChartBrush_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setBrush_Lcom_nulana_NChart_NChartBrush_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrush", "(Lcom/nulana/NChart/NChartBrush;)V"), __args);
 				// Keeps the brush wrapper and its handle alive until setBrush has returned, as for
 				// BorderBrush.
 				GC.KeepAlive (value);
@@ -492,16 +492,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setModel_Lcom_fenlemex_NChart_NChartModel_;
+		static Delegate cb_setModel_Lcom_nulana_NChart_NChartModel_;
 #pragma warning disable 0169
-		static Delegate GetSetModel_Lcom_fenlemex_NChart_NChartModel_Handler ()
+		static Delegate GetSetModel_Lcom_nulana_NChart_NChartModel_Handler ()
 		{
-			if (cb_setModel_Lcom_fenlemex_NChart_NChartModel_ == null)
-				cb_setModel_Lcom_fenlemex_NChart_NChartModel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetModel_Lcom_fenlemex_NChart_NChartModel_);
-			return cb_setModel_Lcom_fenlemex_NChart_NChartModel_;
+			if (cb_setModel_Lcom_nulana_NChart_NChartModel_ == null)
+				cb_setModel_Lcom_nulana_NChart_NChartModel_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetModel_Lcom_nulana_NChart_NChartModel_);
+			return cb_setModel_Lcom_nulana_NChart_NChartModel_;
 		}
 
-		static void n_SetModel_Lcom_fenlemex_NChart_NChartModel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_model)
+		static void n_SetModel_Lcom_nulana_NChart_NChartModel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_model)
 		{
 			global::NChart3D_Android.NChartMarker __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartModel model = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartModel> (native_model, JniHandleOwnership.DoNotTransfer);
@@ -510,31 +510,31 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getModel;
-		static IntPtr id_setModel_Lcom_fenlemex_NChart_NChartModel_;
+		static IntPtr id_setModel_Lcom_nulana_NChart_NChartModel_;
 		/// <summary>
 		/// A value read back is a wrapper for whatever Java object getModel returns, not
 		/// necessarily the instance that was set.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartModel Model {
-			[Register ("getModel", "()Lcom/fenlemex/NChart/NChartModel;", "GetGetModelHandler")]
+			[Register ("getModel", "()Lcom/nulana/NChart/NChartModel;", "GetGetModelHandler")]
 			get {
 				if (id_getModel == IntPtr.Zero)
-					id_getModel = JNIEnv.GetMethodID (class_ref, "getModel", "()Lcom/fenlemex/NChart/NChartModel;");
+					id_getModel = JNIEnv.GetMethodID (class_ref, "getModel", "()Lcom/nulana/NChart/NChartModel;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartModel> (JNIEnv.CallObjectMethod  (Handle, id_getModel), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartModel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getModel", "()Lcom/fenlemex/NChart/NChartModel;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartModel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getModel", "()Lcom/nulana/NChart/NChartModel;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setModel", "(Lcom/fenlemex/NChart/NChartModel;)V", "GetSetModel_Lcom_fenlemex_NChart_NChartModel_Handler")]
+			[Register ("setModel", "(Lcom/nulana/NChart/NChartModel;)V", "GetSetModel_Lcom_nulana_NChart_NChartModel_Handler")]
 			set {
-				if (id_setModel_Lcom_fenlemex_NChart_NChartModel_ == IntPtr.Zero)
-					id_setModel_Lcom_fenlemex_NChart_NChartModel_ = JNIEnv.GetMethodID (class_ref, "setModel", "(Lcom/fenlemex/NChart/NChartModel;)V");
+				if (id_setModel_Lcom_nulana_NChart_NChartModel_ == IntPtr.Zero)
+					id_setModel_Lcom_nulana_NChart_NChartModel_ = JNIEnv.GetMethodID (class_ref, "setModel", "(Lcom/nulana/NChart/NChartModel;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setModel_Lcom_fenlemex_NChart_NChartModel_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setModel_Lcom_nulana_NChart_NChartModel_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setModel", "(Lcom/fenlemex/NChart/NChartModel;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setModel", "(Lcom/nulana/NChart/NChartModel;)V"), __args);
 				// Keeps the model wrapper and its handle alive until setModel has returned. Only
 				// the object-typed setters need this; float and int values are copied into the
 				// JValue.
@@ -680,16 +680,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setShape_Lcom_fenlemex_NChart_NChartMarkerShape_;
+		static Delegate cb_setShape_Lcom_nulana_NChart_NChartMarkerShape_;
 #pragma warning disable 0169
-		static Delegate GetSetShape_Lcom_fenlemex_NChart_NChartMarkerShape_Handler ()
+		static Delegate GetSetShape_Lcom_nulana_NChart_NChartMarkerShape_Handler ()
 		{
-			if (cb_setShape_Lcom_fenlemex_NChart_NChartMarkerShape_ == null)
-				cb_setShape_Lcom_fenlemex_NChart_NChartMarkerShape_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetShape_Lcom_fenlemex_NChart_NChartMarkerShape_);
-			return cb_setShape_Lcom_fenlemex_NChart_NChartMarkerShape_;
+			if (cb_setShape_Lcom_nulana_NChart_NChartMarkerShape_ == null)
+				cb_setShape_Lcom_nulana_NChart_NChartMarkerShape_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetShape_Lcom_nulana_NChart_NChartMarkerShape_);
+			return cb_setShape_Lcom_nulana_NChart_NChartMarkerShape_;
 		}
 
-		static void n_SetShape_Lcom_fenlemex_NChart_NChartMarkerShape_ (IntPtr jnienv, IntPtr native__this, IntPtr native_shape)
+		static void n_SetShape_Lcom_nulana_NChart_NChartMarkerShape_ (IntPtr jnienv, IntPtr native__this, IntPtr native_shape)
 		{
 			global::NChart3D_Android.NChartMarker __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartMarkerShape shape = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarkerShape> (native_shape, JniHandleOwnership.DoNotTransfer);
@@ -698,31 +698,31 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getShape;
-		static IntPtr id_setShape_Lcom_fenlemex_NChart_NChartMarkerShape_;
+		static IntPtr id_setShape_Lcom_nulana_NChart_NChartMarkerShape_;
 		/// <summary>
 		/// The shape is itself a Java-backed object, so it carries the same ownership rules as the
 		/// brushes.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartMarkerShape Shape {
-			[Register ("getShape", "()Lcom/fenlemex/NChart/NChartMarkerShape;", "GetGetShapeHandler")]
+			[Register ("getShape", "()Lcom/nulana/NChart/NChartMarkerShape;", "GetGetShapeHandler")]
 			get {
 				if (id_getShape == IntPtr.Zero)
-					id_getShape = JNIEnv.GetMethodID (class_ref, "getShape", "()Lcom/fenlemex/NChart/NChartMarkerShape;");
+					id_getShape = JNIEnv.GetMethodID (class_ref, "getShape", "()Lcom/nulana/NChart/NChartMarkerShape;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarkerShape> (JNIEnv.CallObjectMethod  (Handle, id_getShape), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarkerShape> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShape", "()Lcom/fenlemex/NChart/NChartMarkerShape;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarkerShape> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShape", "()Lcom/nulana/NChart/NChartMarkerShape;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setShape", "(Lcom/fenlemex/NChart/NChartMarkerShape;)V", "GetSetShape_Lcom_fenlemex_NChart_NChartMarkerShape_Handler")]
+			[Register ("setShape", "(Lcom/nulana/NChart/NChartMarkerShape;)V", "GetSetShape_Lcom_nulana_NChart_NChartMarkerShape_Handler")]
 			set {
-				if (id_setShape_Lcom_fenlemex_NChart_NChartMarkerShape_ == IntPtr.Zero)
-					id_setShape_Lcom_fenlemex_NChart_NChartMarkerShape_ = JNIEnv.GetMethodID (class_ref, "setShape", "(Lcom/fenlemex/NChart/NChartMarkerShape;)V");
+				if (id_setShape_Lcom_nulana_NChart_NChartMarkerShape_ == IntPtr.Zero)
+					id_setShape_Lcom_nulana_NChart_NChartMarkerShape_ = JNIEnv.GetMethodID (class_ref, "setShape", "(Lcom/nulana/NChart/NChartMarkerShape;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setShape_Lcom_fenlemex_NChart_NChartMarkerShape_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setShape_Lcom_nulana_NChart_NChartMarkerShape_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShape", "(Lcom/fenlemex/NChart/NChartMarkerShape;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShape", "(Lcom/nulana/NChart/NChartMarkerShape;)V"), __args);
 				// Keeps the shape wrapper and its handle alive until setShape has returned.
 				GC.KeepAlive (value);
 			}

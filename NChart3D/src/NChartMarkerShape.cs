@@ -4,8 +4,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMarkerShape']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartMarkerShape", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMarkerShape']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartMarkerShape", DoNotGenerateAcw=true)]
 	public sealed class NChartMarkerShape : global::Java.Lang.Enum {
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace NChart3D_Android
 		public static NChartMarkerShape Circle {
 			get {
 				if (Circle_jfieldId == IntPtr.Zero)
-					Circle_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Circle", "Lcom/fenlemex/NChart/NChartMarkerShape;");
+					Circle_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Circle", "Lcom/nulana/NChart/NChartMarkerShape;");
 				// TransferLocalRef hands the local reference from GetStaticObjectField to the
 				// returned wrapper, so it is not deleted here.
 				return global::Java.Lang.Object.GetObject<NChartMarkerShape> (JNIEnv.GetStaticObjectField (class_ref, Circle_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -35,7 +35,7 @@ namespace NChart3D_Android
 		public static NChartMarkerShape Model {
 			get {
 				if (Model_jfieldId == IntPtr.Zero)
-					Model_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Model", "Lcom/fenlemex/NChart/NChartMarkerShape;");
+					Model_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Model", "Lcom/nulana/NChart/NChartMarkerShape;");
 				return global::Java.Lang.Object.GetObject<NChartMarkerShape> (JNIEnv.GetStaticObjectField (class_ref, Model_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -44,7 +44,7 @@ namespace NChart3D_Android
 		public static NChartMarkerShape None {
 			get {
 				if (None_jfieldId == IntPtr.Zero)
-					None_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "None", "Lcom/fenlemex/NChart/NChartMarkerShape;");
+					None_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "None", "Lcom/nulana/NChart/NChartMarkerShape;");
 				return global::Java.Lang.Object.GetObject<NChartMarkerShape> (JNIEnv.GetStaticObjectField (class_ref, None_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -53,7 +53,7 @@ namespace NChart3D_Android
 		public static NChartMarkerShape Sphere {
 			get {
 				if (Sphere_jfieldId == IntPtr.Zero)
-					Sphere_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Sphere", "Lcom/fenlemex/NChart/NChartMarkerShape;");
+					Sphere_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Sphere", "Lcom/nulana/NChart/NChartMarkerShape;");
 				return global::Java.Lang.Object.GetObject<NChartMarkerShape> (JNIEnv.GetStaticObjectField (class_ref, Sphere_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -64,7 +64,7 @@ namespace NChart3D_Android
 		/// </summary>
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartMarkerShape", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartMarkerShape", ref java_class_handle);
 			}
 		}
 
@@ -80,12 +80,12 @@ namespace NChart3D_Android
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMarkerShape']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartMarkerShape;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMarkerShape']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartMarkerShape;", "")]
 		public static unsafe NChartMarkerShape ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartMarkerShape;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartMarkerShape;");
 			// This Java string is a local reference owned by this method. The finally deletes it
 			// even when valueOf throws, for instance for a name that matches no constant.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -98,12 +98,12 @@ namespace NChart3D_Android
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMarkerShape']/method[@name='values' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("values", "()[Lcom/fenlemex/NChart/NChartMarkerShape;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMarkerShape']/method[@name='values' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("values", "()[Lcom/nulana/NChart/NChartMarkerShape;", "")]
 		public static NChartMarkerShape[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartMarkerShape;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartMarkerShape;");
 			// GetArray builds a managed array of wrappers. TransferLocalRef lets it release the
 			// Java array reference once the elements are read.
 			return (NChart3D_Android.NChartMarkerShape[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartMarkerShape));

@@ -3,8 +3,8 @@ using System;
 using Android.Runtime;
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMasterDetailView']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartMasterDetailView", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMasterDetailView']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartMasterDetailView", DoNotGenerateAcw=true)]
     public class NChartMasterDetailView : NChartTextureView {
 		/// <summary>
 		/// These members are declared new so that this type resolves its own Java class instead of
@@ -13,7 +13,7 @@ namespace NChart3D_Android
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartMasterDetailView", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartMasterDetailView", ref java_class_handle);
 			}
 		}
 
@@ -34,7 +34,7 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMasterDetailView']/constructor[@name='NChartMasterDetailView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMasterDetailView']/constructor[@name='NChartMasterDetailView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public unsafe NChartMasterDetailView (global::Android.Content.Context context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -69,7 +69,7 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMasterDetailView']/constructor[@name='NChartMasterDetailView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMasterDetailView']/constructor[@name='NChartMasterDetailView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public unsafe NChartMasterDetailView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -122,11 +122,11 @@ namespace NChart3D_Android
 
 		static IntPtr id_getDetailChart;
 		public virtual unsafe global::NChart3D_Android.NChart DetailChart {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMasterDetailView']/method[@name='getDetailChart' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getDetailChart", "()Lcom/fenlemex/NChart/NChart;", "GetGetDetailChartHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMasterDetailView']/method[@name='getDetailChart' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getDetailChart", "()Lcom/nulana/NChart/NChart;", "GetGetDetailChartHandler")]
 			get {
 				if (id_getDetailChart == IntPtr.Zero)
-					id_getDetailChart = JNIEnv.GetMethodID (class_ref, "getDetailChart", "()Lcom/fenlemex/NChart/NChart;");
+					id_getDetailChart = JNIEnv.GetMethodID (class_ref, "getDetailChart", "()Lcom/nulana/NChart/NChart;");
 
 				// For the exact type, a normal virtual call is made. For a subclass, the Java
 				// implementation is called nonvirtually, so a managed override that calls base
@@ -135,7 +135,7 @@ namespace NChart3D_Android
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallObjectMethod (Handle, id_getDetailChart), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDetailChart", "()Lcom/fenlemex/NChart/NChart;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDetailChart", "()Lcom/nulana/NChart/NChart;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -157,16 +157,16 @@ namespace NChart3D_Android
 
 		static IntPtr id_getMasterChart;
 		public virtual unsafe global::NChart3D_Android.NChart MasterChart {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMasterDetailView']/method[@name='getMasterChart' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getMasterChart", "()Lcom/fenlemex/NChart/NChart;", "GetGetMasterChartHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMasterDetailView']/method[@name='getMasterChart' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getMasterChart", "()Lcom/nulana/NChart/NChart;", "GetGetMasterChartHandler")]
 			get {
 				if (id_getMasterChart == IntPtr.Zero)
-					id_getMasterChart = JNIEnv.GetMethodID (class_ref, "getMasterChart", "()Lcom/fenlemex/NChart/NChart;");
+					id_getMasterChart = JNIEnv.GetMethodID (class_ref, "getMasterChart", "()Lcom/nulana/NChart/NChart;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallObjectMethod (Handle, id_getMasterChart), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMasterChart", "()Lcom/fenlemex/NChart/NChart;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMasterChart", "()Lcom/nulana/NChart/NChart;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace NChart3D_Android
 		/// The ratio is passed straight to Java. No range is checked on this side.
 		/// </summary>
 		public virtual unsafe float MasterChartHeightRatio {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMasterDetailView']/method[@name='getMasterChartHeightRatio' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMasterDetailView']/method[@name='getMasterChartHeightRatio' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getMasterChartHeightRatio", "()F", "GetGetMasterChartHeightRatioHandler")]
 			get {
 				if (id_getMasterChartHeightRatio == IntPtr.Zero)
@@ -219,7 +219,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMasterChartHeightRatio", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMasterDetailView']/method[@name='setMasterChartHeightRatio' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMasterDetailView']/method[@name='setMasterChartHeightRatio' and count(parameter)=1 and parameter[1][@type='float']]"
 			[global::Android.Runtime.Register ("setMasterChartHeightRatio", "(F)V", "GetSetMasterChartHeightRatio_FHandler")]
 			set {
 				if (id_setMasterChartHeightRatio_F == IntPtr.Zero)
@@ -254,16 +254,16 @@ namespace NChart3D_Android
 
 		static IntPtr id_getRange;
 		public virtual unsafe global::NChart3D_Android.NChartRange Range {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartMasterDetailView']/method[@name='getRange' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getRange", "()Lcom/fenlemex/NChart/NChartRange;", "GetGetRangeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartMasterDetailView']/method[@name='getRange' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getRange", "()Lcom/nulana/NChart/NChartRange;", "GetGetRangeHandler")]
 			get {
 				if (id_getRange == IntPtr.Zero)
-					id_getRange = JNIEnv.GetMethodID (class_ref, "getRange", "()Lcom/fenlemex/NChart/NChartRange;");
+					id_getRange = JNIEnv.GetMethodID (class_ref, "getRange", "()Lcom/nulana/NChart/NChartRange;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartRange> (JNIEnv.CallObjectMethod (Handle, id_getRange), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartRange> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRange", "()Lcom/fenlemex/NChart/NChartRange;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartRange> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRange", "()Lcom/nulana/NChart/NChartRange;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

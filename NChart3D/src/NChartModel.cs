@@ -7,13 +7,13 @@ namespace NChart3D_Android
 	/// This wraps a Java model built from binary or text data. Only its triangle and vertex counts
 	/// are exposed here.
 	/// </summary>
-	[Register ("com/fenlemex/NChart/NChartModel", DoNotGenerateAcw=true)]
+	[Register ("com/nulana/NChart/NChartModel", DoNotGenerateAcw=true)]
 	public class NChartModel : Java.Lang.Object
 	{
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartModel", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartModel", ref java_class_handle);
 			}
 		}
 
@@ -34,7 +34,7 @@ namespace NChart3D_Android
 		/// separate IDs.
 		/// </summary>
 		static IntPtr id_ctor_arrayB;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartModel']/constructor[@name='NChartModel' and count(parameter)=1 and parameter[1][@type='byte[]']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartModel']/constructor[@name='NChartModel' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[Register (".ctor", "([B)V", "")]
 		public unsafe NChartModel (byte[] data)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -77,7 +77,7 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_ctor_Ljava_lang_String_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartModel']/constructor[@name='NChartModel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartModel']/constructor[@name='NChartModel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe NChartModel (string data)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -130,7 +130,7 @@ namespace NChart3D_Android
 		/// Each read asks the Java object, and nothing is cached on the managed side.
 		/// </summary>
 		public virtual unsafe int TrianglesCount {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartModel']/method[@name='getTrianglesCount' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartModel']/method[@name='getTrianglesCount' and count(parameter)=0]"
 			[Register ("getTrianglesCount", "()I", "GetGetTrianglesCountHandler")]
 			get {
 				if (id_getTrianglesCount == IntPtr.Zero)
@@ -164,7 +164,7 @@ namespace NChart3D_Android
 
 		static IntPtr id_getVertexCount;
 		public virtual unsafe int VertexCount {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartModel']/method[@name='getVertexCount' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartModel']/method[@name='getVertexCount' and count(parameter)=0]"
 			[Register ("getVertexCount", "()I", "GetGetVertexCountHandler")]
 			get {
 				if (id_getVertexCount == IntPtr.Zero)

@@ -7,7 +7,7 @@ namespace NChart3D_Android
     /// The Java class already exists in the library, so no Java wrapper is generated for this type
     /// itself.
     /// </summary>
-    [global::Android.Runtime.Register("com/fenlemex/NChart/NChartPieSeriesSettings", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/nulana/NChart/NChartPieSeriesSettings", DoNotGenerateAcw = true)]
     public class NChartPieSeriesSettings : global::NChart3D_Android.NChartSolidSeriesSettings
     {
         internal new static IntPtr java_class_handle;
@@ -15,7 +15,7 @@ namespace NChart3D_Android
         /// Looked up once and cached in java_class_handle. The field is declared new so this class
         /// keeps its own Java class rather than the base one.
         /// </summary>
-        internal new static IntPtr class_ref { get { return JNIEnv.FindClass("com/fenlemex/NChart/NChartPieSeriesSettings", ref java_class_handle); } }
+        internal new static IntPtr class_ref { get { return JNIEnv.FindClass("com/nulana/NChart/NChartPieSeriesSettings", ref java_class_handle); } }
 
         /// <summary>
         /// ThresholdClass and ThresholdType decide when a call must bypass Java virtual dispatch.
@@ -31,7 +31,7 @@ namespace NChart3D_Android
         protected NChartPieSeriesSettings(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         static IntPtr id_ctor;
-        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPieSeriesSettings']/constructor[@name='NChartPieSeriesSettings' and count(parameter)=0]"
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPieSeriesSettings']/constructor[@name='NChartPieSeriesSettings' and count(parameter)=0]"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
         public unsafe NChartPieSeriesSettings() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
@@ -99,7 +99,7 @@ namespace NChart3D_Android
         static IntPtr id_setBevelRatio_F;
         public virtual unsafe float BevelRatio
         {
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='getBevelRatio' and count(parameter)=0]"
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='getBevelRatio' and count(parameter)=0]"
             [global::Android.Runtime.Register("getBevelRatio", "()F", "GetGetBevelRatioHandler")]
             get
             {
@@ -114,7 +114,7 @@ namespace NChart3D_Android
                     return JNIEnv.CallNonvirtualFloatMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getBevelRatio", "()F"));
             }
 
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='setBevelRatio' and count(parameter)=1 and parameter[1][@type='float']]"
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='setBevelRatio' and count(parameter)=1 and parameter[1][@type='float']]"
             [global::Android.Runtime.Register("setBevelRatio", "(F)V", "GetSetBevelRatio_FHandler")]
             set
             {
@@ -151,16 +151,16 @@ namespace NChart3D_Android
             return JNIEnv.ToLocalJniHandle(__this.CenterCaption);
         }
 
-        static Delegate cb_setCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_;
+        static Delegate cb_setCenterCaption_Lcom_nulana_NChart_NChartTooltip_;
 #pragma warning disable 0169
-        static Delegate GetSetCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_Handler()
+        static Delegate GetSetCenterCaption_Lcom_nulana_NChart_NChartTooltip_Handler()
         {
-            if (cb_setCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_ == null)
-                cb_setCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_ = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr, IntPtr>)n_SetCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_);
-            return cb_setCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_;
+            if (cb_setCenterCaption_Lcom_nulana_NChart_NChartTooltip_ == null)
+                cb_setCenterCaption_Lcom_nulana_NChart_NChartTooltip_ = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr, IntPtr>)n_SetCenterCaption_Lcom_nulana_NChart_NChartTooltip_);
+            return cb_setCenterCaption_Lcom_nulana_NChart_NChartTooltip_;
         }
 
-        static void n_SetCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_(IntPtr jnienv, IntPtr native__this, IntPtr native_centerCaption)
+        static void n_SetCenterCaption_Lcom_nulana_NChart_NChartTooltip_(IntPtr jnienv, IntPtr native__this, IntPtr native_centerCaption)
         {
             global::NChart3D_Android.NChartPieSeriesSettings __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPieSeriesSettings>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The caption reference belongs to the calling frame as well, so it is wrapped without
@@ -171,33 +171,33 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
         static IntPtr id_getCenterCaption;
-        static IntPtr id_setCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_;
+        static IntPtr id_setCenterCaption_Lcom_nulana_NChart_NChartTooltip_;
         public virtual unsafe global::NChart3D_Android.NChartTooltip CenterCaption
         {
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='getCenterCaption' and count(parameter)=0]"
-            [global::Android.Runtime.Register("getCenterCaption", "()Lcom/fenlemex/NChart/NChartTooltip;", "GetGetCenterCaptionHandler")]
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='getCenterCaption' and count(parameter)=0]"
+            [global::Android.Runtime.Register("getCenterCaption", "()Lcom/nulana/NChart/NChartTooltip;", "GetGetCenterCaptionHandler")]
             get
             {
                 if (id_getCenterCaption == IntPtr.Zero)
-                    id_getCenterCaption = JNIEnv.GetMethodID(class_ref, "getCenterCaption", "()Lcom/fenlemex/NChart/NChartTooltip;");
+                    id_getCenterCaption = JNIEnv.GetMethodID(class_ref, "getCenterCaption", "()Lcom/nulana/NChart/NChartTooltip;");
                 if (GetType() == ThresholdType)
                     return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip>(JNIEnv.CallObjectMethod(Handle, id_getCenterCaption), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getCenterCaption", "()Lcom/fenlemex/NChart/NChartTooltip;")), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getCenterCaption", "()Lcom/nulana/NChart/NChartTooltip;")), JniHandleOwnership.TransferLocalRef);
             }
 
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='setCenterCaption' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartTooltip']]"
-            [global::Android.Runtime.Register("setCenterCaption", "(Lcom/fenlemex/NChart/NChartTooltip;)V", "GetSetCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_Handler")]
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='setCenterCaption' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartTooltip']]"
+            [global::Android.Runtime.Register("setCenterCaption", "(Lcom/nulana/NChart/NChartTooltip;)V", "GetSetCenterCaption_Lcom_nulana_NChart_NChartTooltip_Handler")]
             set
             {
-                if (id_setCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_ == IntPtr.Zero)
-                    id_setCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_ = JNIEnv.GetMethodID(class_ref, "setCenterCaption", "(Lcom/fenlemex/NChart/NChartTooltip;)V");
+                if (id_setCenterCaption_Lcom_nulana_NChart_NChartTooltip_ == IntPtr.Zero)
+                    id_setCenterCaption_Lcom_nulana_NChart_NChartTooltip_ = JNIEnv.GetMethodID(class_ref, "setCenterCaption", "(Lcom/nulana/NChart/NChartTooltip;)V");
                 JValue* __args = stackalloc JValue[1];
                 __args[0] = new JValue(value);
                 if (GetType() == ThresholdType)
-                    JNIEnv.CallVoidMethod(Handle, id_setCenterCaption_Lcom_fenlemex_NChart_NChartTooltip_, __args);
+                    JNIEnv.CallVoidMethod(Handle, id_setCenterCaption_Lcom_nulana_NChart_NChartTooltip_, __args);
                 else
-                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCenterCaption", "(Lcom/fenlemex/NChart/NChartTooltip;)V"), __args);
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCenterCaption", "(Lcom/nulana/NChart/NChartTooltip;)V"), __args);
                 // Keeps the managed wrapper reachable until the Java call has returned, so its
                 // handle stays valid while it is being passed as an argument.
                 GC.KeepAlive(value);
@@ -239,7 +239,7 @@ namespace NChart3D_Android
         static IntPtr id_setHoleRatio_F;
         public virtual unsafe float HoleRatio
         {
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='getHoleRatio' and count(parameter)=0]"
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='getHoleRatio' and count(parameter)=0]"
             [global::Android.Runtime.Register("getHoleRatio", "()F", "GetGetHoleRatioHandler")]
             get
             {
@@ -251,7 +251,7 @@ namespace NChart3D_Android
                     return JNIEnv.CallNonvirtualFloatMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getHoleRatio", "()F"));
             }
 
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='setHoleRatio' and count(parameter)=1 and parameter[1][@type='float']]"
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPieSeriesSettings']/method[@name='setHoleRatio' and count(parameter)=1 and parameter[1][@type='float']]"
             [global::Android.Runtime.Register("setHoleRatio", "(F)V", "GetSetHoleRatio_FHandler")]
             set
             {

@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartPoint", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartPoint", DoNotGenerateAcw=true)]
 	public class NChartPoint : global::Java.Lang.Object {
 		/// <summary>
 		/// Cached JNI ID of the public Java field tag, filled lazily by whichever accessor runs
@@ -12,7 +12,7 @@ namespace NChart3D_Android {
 		/// </summary>
 		static IntPtr tag_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/field[@name='tag']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/field[@name='tag']"
 		[Register ("tag")]
 		public int Tag {
 			get {
@@ -37,7 +37,7 @@ namespace NChart3D_Android {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartPoint", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartPoint", ref java_class_handle);
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace NChart3D_Android {
 		protected NChartPoint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/constructor[@name='NChartPoint' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/constructor[@name='NChartPoint' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public NChartPoint () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -95,9 +95,9 @@ namespace NChart3D_Android {
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		}
 
-		static IntPtr id_ctor_Lcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/constructor[@name='NChartPoint' and count(parameter)=2 and parameter[1][@type='com.fenlemex.NChart.NChartPointState'] and parameter[2][@type='com.fenlemex.NChart.NChartSeries']]"
-		[Register (".ctor", "(Lcom/fenlemex/NChart/NChartPointState;Lcom/fenlemex/NChart/NChartSeries;)V", "")]
+		static IntPtr id_ctor_Lcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/constructor[@name='NChartPoint' and count(parameter)=2 and parameter[1][@type='com.nulana.NChart.NChartPointState'] and parameter[2][@type='com.nulana.NChart.NChartSeries']]"
+		[Register (".ctor", "(Lcom/nulana/NChart/NChartPointState;Lcom/nulana/NChart/NChartSeries;)V", "")]
 		public unsafe NChartPoint (global::NChart3D_Android.NChartPointState states, global::NChart3D_Android.NChartSeries series) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -110,20 +110,20 @@ namespace NChart3D_Android {
 			__args [1] = new JValue (series);
 			if (GetType () != typeof (NChartPoint)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (GetType (), "(Lcom/fenlemex/NChart/NChartPointState;Lcom/fenlemex/NChart/NChartSeries;)V", __args),
+						JNIEnv.StartCreateInstance (GetType (), "(Lcom/nulana/NChart/NChartPointState;Lcom/nulana/NChart/NChartSeries;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, "(Lcom/fenlemex/NChart/NChartPointState;Lcom/fenlemex/NChart/NChartSeries;)V", __args);
+				JNIEnv.FinishCreateInstance (Handle, "(Lcom/nulana/NChart/NChartPointState;Lcom/nulana/NChart/NChartSeries;)V", __args);
 				return;
 			}
 
 			// Each constructor overload has its own method ID, so each caches it in a separate
 			// static field.
-			if (id_ctor_Lcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_ == IntPtr.Zero)
-				id_ctor_Lcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/fenlemex/NChart/NChartPointState;Lcom/fenlemex/NChart/NChartSeries;)V");
+			if (id_ctor_Lcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_ == IntPtr.Zero)
+				id_ctor_Lcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/nulana/NChart/NChartPointState;Lcom/nulana/NChart/NChartSeries;)V");
 			SetHandle (
-					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_, __args),
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_, __args);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_, __args);
 			// Keeps both arguments reachable until the Java constructor has returned. The JValue
 			// block holds only their raw handles, so without this they could be collected and
 			// their references released during the call.
@@ -131,9 +131,9 @@ namespace NChart3D_Android {
 			GC.KeepAlive (series);
 		}
 
-		static IntPtr id_ctor_arrayLcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/constructor[@name='NChartPoint' and count(parameter)=2 and parameter[1][@type='com.fenlemex.NChart.NChartPointState[]'] and parameter[2][@type='com.fenlemex.NChart.NChartSeries']]"
-		[Register (".ctor", "([Lcom/fenlemex/NChart/NChartPointState;Lcom/fenlemex/NChart/NChartSeries;)V", "")]
+		static IntPtr id_ctor_arrayLcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/constructor[@name='NChartPoint' and count(parameter)=2 and parameter[1][@type='com.nulana.NChart.NChartPointState[]'] and parameter[2][@type='com.nulana.NChart.NChartSeries']]"
+		[Register (".ctor", "([Lcom/nulana/NChart/NChartPointState;Lcom/nulana/NChart/NChartSeries;)V", "")]
 		public unsafe NChartPoint (global::NChart3D_Android.NChartPointState[] states, global::NChart3D_Android.NChartSeries series) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -148,20 +148,20 @@ namespace NChart3D_Android {
 				__args [1] = new JValue (series);
 				if (GetType () != typeof (NChartPoint)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "([Lcom/fenlemex/NChart/NChartPointState;Lcom/fenlemex/NChart/NChartSeries;)V", __args),
+							JNIEnv.StartCreateInstance (GetType (), "([Lcom/nulana/NChart/NChartPointState;Lcom/nulana/NChart/NChartSeries;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "([Lcom/fenlemex/NChart/NChartPointState;Lcom/fenlemex/NChart/NChartSeries;)V", __args);
+					JNIEnv.FinishCreateInstance (Handle, "([Lcom/nulana/NChart/NChartPointState;Lcom/nulana/NChart/NChartSeries;)V", __args);
 					// Returning from inside the try still runs the finally block, so the subclass
 					// path also copies the array back and frees it.
 					return;
 				}
 
-				if (id_ctor_arrayLcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_ == IntPtr.Zero)
-					id_ctor_arrayLcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "<init>", "([Lcom/fenlemex/NChart/NChartPointState;Lcom/fenlemex/NChart/NChartSeries;)V");
+				if (id_ctor_arrayLcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_ == IntPtr.Zero)
+					id_ctor_arrayLcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "<init>", "([Lcom/nulana/NChart/NChartPointState;Lcom/nulana/NChart/NChartSeries;)V");
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayLcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_, __args),
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayLcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_, __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayLcom_fenlemex_NChart_NChartPointState_Lcom_fenlemex_NChart_NChartSeries_, __args);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayLcom_nulana_NChart_NChartPointState_Lcom_nulana_NChart_NChartSeries_, __args);
 			} finally {
 				// After the call, any change the Java constructor made to the array elements is
 				// copied back into states. The local reference is then deleted so it does not pile
@@ -204,12 +204,12 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getCurrentState;
 		static Delegate cb_getCurrentState;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='getCurrentState' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='getCurrentState' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartPointState CurrentState {
-			[Register ("getCurrentState", "()Lcom/fenlemex/NChart/NChartPointState;", "GetGetCurrentStateHandler")]
+			[Register ("getCurrentState", "()Lcom/nulana/NChart/NChartPointState;", "GetGetCurrentStateHandler")]
 			get {
 				if (id_getCurrentState == IntPtr.Zero)
-					id_getCurrentState = JNIEnv.GetMethodID (class_ref, "getCurrentState", "()Lcom/fenlemex/NChart/NChartPointState;");
+					id_getCurrentState = JNIEnv.GetMethodID (class_ref, "getCurrentState", "()Lcom/nulana/NChart/NChartPointState;");
 				// Only the exact binding type calls the Java method virtually. A managed subclass
 				// gets its own Java wrapper class that overrides getCurrentState and calls back
 				// into n_GetCurrentState, so a virtual call from here would loop back into the
@@ -219,7 +219,7 @@ namespace NChart3D_Android {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointState> (JNIEnv.CallObjectMethod  (Handle, id_getCurrentState), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointState> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrentState", "()Lcom/fenlemex/NChart/NChartPointState;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointState> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrentState", "()Lcom/nulana/NChart/NChartPointState;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getCurrentStateIndex;
 		static Delegate cb_getCurrentStateIndex;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='getCurrentStateIndex' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='getCurrentStateIndex' and count(parameter)=0]"
 		public virtual int CurrentStateIndex {
 			[Register ("getCurrentStateIndex", "()I", "GetGetCurrentStateIndexHandler")]
 			get {
@@ -291,7 +291,7 @@ namespace NChart3D_Android {
 #pragma warning disable 0169
 		static Delegate cb_setHighlightColor_I;
 #pragma warning restore 0169
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='getHighlightColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='getHighlightColor' and count(parameter)=0]"
 		public virtual unsafe int HighlightColor {
 			[Register ("getHighlightColor", "()I", "GetGetHighlightColorHandler")]
 			get {
@@ -302,7 +302,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHighlightColor", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='setHighlightColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='setHighlightColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setHighlightColor", "(I)V", "GetSetHighlightColor_IHandler")]
 			set {
 				if (id_setHighlightColor_I == IntPtr.Zero)
@@ -353,7 +353,7 @@ namespace NChart3D_Android {
 #pragma warning disable 0169
 		static Delegate cb_setHighlightShift_F;
 #pragma warning restore 0169
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='getHighlightShift' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='getHighlightShift' and count(parameter)=0]"
 		public virtual unsafe float HighlightShift {
 			[Register ("getHighlightShift", "()F", "GetGetHighlightShiftHandler")]
 			get {
@@ -364,7 +364,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHighlightShift", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='setHighlightShift' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='setHighlightShift' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setHighlightShift", "(F)V", "GetSetHighlightShift_FHandler")]
 			set {
 				if (id_setHighlightShift_F == IntPtr.Zero)
@@ -395,14 +395,14 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-		static Delegate GetSetLabel_Lcom_fenlemex_NChart_NChartTooltip_Handler ()
+		static Delegate GetSetLabel_Lcom_nulana_NChart_NChartTooltip_Handler ()
 		{
-			if (cb_setLabel_Lcom_fenlemex_NChart_NChartTooltip_ == null)
-				cb_setLabel_Lcom_fenlemex_NChart_NChartTooltip_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLabel_Lcom_fenlemex_NChart_NChartTooltip_);
-			return cb_setLabel_Lcom_fenlemex_NChart_NChartTooltip_;
+			if (cb_setLabel_Lcom_nulana_NChart_NChartTooltip_ == null)
+				cb_setLabel_Lcom_nulana_NChart_NChartTooltip_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLabel_Lcom_nulana_NChart_NChartTooltip_);
+			return cb_setLabel_Lcom_nulana_NChart_NChartTooltip_;
 		}
 
-		static void n_SetLabel_Lcom_fenlemex_NChart_NChartTooltip_ (IntPtr jnienv, IntPtr native__this, IntPtr native_label)
+		static void n_SetLabel_Lcom_nulana_NChart_NChartTooltip_ (IntPtr jnienv, IntPtr native__this, IntPtr native_label)
 		{
 			global::NChart3D_Android.NChartPoint __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPoint> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument reference belongs to the caller's JNI frame, so the wrapper must not
@@ -413,35 +413,35 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getLabel;
-		static IntPtr id_setLabel_Lcom_fenlemex_NChart_NChartTooltip_;
+		static IntPtr id_setLabel_Lcom_nulana_NChart_NChartTooltip_;
 		static Delegate cb_getLabel;
 #pragma warning disable 0169
-		static Delegate cb_setLabel_Lcom_fenlemex_NChart_NChartTooltip_;
+		static Delegate cb_setLabel_Lcom_nulana_NChart_NChartTooltip_;
 #pragma warning restore 0169
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='getLabel' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='getLabel' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartTooltip Label {
-			[Register ("getLabel", "()Lcom/fenlemex/NChart/NChartTooltip;", "GetGetLabelHandler")]
+			[Register ("getLabel", "()Lcom/nulana/NChart/NChartTooltip;", "GetGetLabelHandler")]
 			get {
 				if (id_getLabel == IntPtr.Zero)
-					id_getLabel = JNIEnv.GetMethodID (class_ref, "getLabel", "()Lcom/fenlemex/NChart/NChartTooltip;");
+					id_getLabel = JNIEnv.GetMethodID (class_ref, "getLabel", "()Lcom/nulana/NChart/NChartTooltip;");
 				// Same ownership rule as CurrentState: the wrapper takes over the local reference
 				// returned by getLabel.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallObjectMethod  (Handle, id_getLabel), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabel", "()Lcom/fenlemex/NChart/NChartTooltip;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabel", "()Lcom/nulana/NChart/NChartTooltip;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartTooltip']]"
-			[Register ("setLabel", "(Lcom/fenlemex/NChart/NChartTooltip;)V", "GetSetLabel_Lcom_fenlemex_NChart_NChartTooltip_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartTooltip']]"
+			[Register ("setLabel", "(Lcom/nulana/NChart/NChartTooltip;)V", "GetSetLabel_Lcom_nulana_NChart_NChartTooltip_Handler")]
 			set {
-				if (id_setLabel_Lcom_fenlemex_NChart_NChartTooltip_ == IntPtr.Zero)
-					id_setLabel_Lcom_fenlemex_NChart_NChartTooltip_ = JNIEnv.GetMethodID (class_ref, "setLabel", "(Lcom/fenlemex/NChart/NChartTooltip;)V");
+				if (id_setLabel_Lcom_nulana_NChart_NChartTooltip_ == IntPtr.Zero)
+					id_setLabel_Lcom_nulana_NChart_NChartTooltip_ = JNIEnv.GetMethodID (class_ref, "setLabel", "(Lcom/nulana/NChart/NChartTooltip;)V");
 				JValue *__args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setLabel_Lcom_fenlemex_NChart_NChartTooltip_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLabel_Lcom_nulana_NChart_NChartTooltip_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Lcom/fenlemex/NChart/NChartTooltip;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Lcom/nulana/NChart/NChartTooltip;)V"), __args);
 				// Keeps value reachable until the Java setter has returned, since the call carries
 				// only its handle.
 				GC.KeepAlive (value);
@@ -464,14 +464,14 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-		static Delegate GetSetSeries_Lcom_fenlemex_NChart_NChartSeries_Handler ()
+		static Delegate GetSetSeries_Lcom_nulana_NChart_NChartSeries_Handler ()
 		{
-			if (cb_setSeries_Lcom_fenlemex_NChart_NChartSeries_ == null)
-				cb_setSeries_Lcom_fenlemex_NChart_NChartSeries_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetSeries_Lcom_fenlemex_NChart_NChartSeries_);
-			return cb_setSeries_Lcom_fenlemex_NChart_NChartSeries_;
+			if (cb_setSeries_Lcom_nulana_NChart_NChartSeries_ == null)
+				cb_setSeries_Lcom_nulana_NChart_NChartSeries_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetSeries_Lcom_nulana_NChart_NChartSeries_);
+			return cb_setSeries_Lcom_nulana_NChart_NChartSeries_;
 		}
 
-		static void n_SetSeries_Lcom_fenlemex_NChart_NChartSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series)
+		static void n_SetSeries_Lcom_nulana_NChart_NChartSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series)
 		{
 			global::NChart3D_Android.NChartPoint __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPoint> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartSeries series = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (native_series, JniHandleOwnership.DoNotTransfer);
@@ -480,35 +480,35 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getSeries;
-		static IntPtr id_setSeries_Lcom_fenlemex_NChart_NChartSeries_;
+		static IntPtr id_setSeries_Lcom_nulana_NChart_NChartSeries_;
 		static Delegate cb_getSeries;
 #pragma warning disable 0169
-		static Delegate cb_setSeries_Lcom_fenlemex_NChart_NChartSeries_;
+		static Delegate cb_setSeries_Lcom_nulana_NChart_NChartSeries_;
 #pragma warning restore 0169
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='getSeries' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='getSeries' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartSeries Series {
-			[Register ("getSeries", "()Lcom/fenlemex/NChart/NChartSeries;", "GetGetSeriesHandler")]
+			[Register ("getSeries", "()Lcom/nulana/NChart/NChartSeries;", "GetGetSeriesHandler")]
 			get {
 				if (id_getSeries == IntPtr.Zero)
-					id_getSeries = JNIEnv.GetMethodID (class_ref, "getSeries", "()Lcom/fenlemex/NChart/NChartSeries;");
+					id_getSeries = JNIEnv.GetMethodID (class_ref, "getSeries", "()Lcom/nulana/NChart/NChartSeries;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (JNIEnv.CallObjectMethod  (Handle, id_getSeries), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSeries", "()Lcom/fenlemex/NChart/NChartSeries;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSeries", "()Lcom/nulana/NChart/NChartSeries;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='setSeries' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartSeries']]"
-			[Register ("setSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V", "GetSetSeries_Lcom_fenlemex_NChart_NChartSeries_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='setSeries' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartSeries']]"
+			[Register ("setSeries", "(Lcom/nulana/NChart/NChartSeries;)V", "GetSetSeries_Lcom_nulana_NChart_NChartSeries_Handler")]
 			set {
-				if (id_setSeries_Lcom_fenlemex_NChart_NChartSeries_ == IntPtr.Zero)
-					id_setSeries_Lcom_fenlemex_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "setSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V");
+				if (id_setSeries_Lcom_nulana_NChart_NChartSeries_ == IntPtr.Zero)
+					id_setSeries_Lcom_nulana_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "setSeries", "(Lcom/nulana/NChart/NChartSeries;)V");
 				JValue *__args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				// Same dispatch rule as the getters, so a subclass's own override is not
 				// re-entered through Java.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setSeries_Lcom_fenlemex_NChart_NChartSeries_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setSeries_Lcom_nulana_NChart_NChartSeries_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSeries", "(Lcom/fenlemex/NChart/NChartSeries;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSeries", "(Lcom/nulana/NChart/NChartSeries;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
@@ -529,14 +529,14 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
-		static Delegate GetSetTooltip_Lcom_fenlemex_NChart_NChartTooltip_Handler ()
+		static Delegate GetSetTooltip_Lcom_nulana_NChart_NChartTooltip_Handler ()
 		{
-			if (cb_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_ == null)
-				cb_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTooltip_Lcom_fenlemex_NChart_NChartTooltip_);
-			return cb_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_;
+			if (cb_setTooltip_Lcom_nulana_NChart_NChartTooltip_ == null)
+				cb_setTooltip_Lcom_nulana_NChart_NChartTooltip_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTooltip_Lcom_nulana_NChart_NChartTooltip_);
+			return cb_setTooltip_Lcom_nulana_NChart_NChartTooltip_;
 		}
 
-		static void n_SetTooltip_Lcom_fenlemex_NChart_NChartTooltip_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tooltip)
+		static void n_SetTooltip_Lcom_nulana_NChart_NChartTooltip_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tooltip)
 		{
 			global::NChart3D_Android.NChartPoint __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPoint> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartTooltip tooltip = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (native_tooltip, JniHandleOwnership.DoNotTransfer);
@@ -545,35 +545,35 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getTooltip;
-		static IntPtr id_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_;
+		static IntPtr id_setTooltip_Lcom_nulana_NChart_NChartTooltip_;
 		static Delegate cb_getTooltip;
 #pragma warning disable 0169
-		static Delegate cb_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_;
+		static Delegate cb_setTooltip_Lcom_nulana_NChart_NChartTooltip_;
 #pragma warning restore 0169
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='getTooltip' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='getTooltip' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartTooltip Tooltip {
-			[Register ("getTooltip", "()Lcom/fenlemex/NChart/NChartTooltip;", "GetGetTooltipHandler")]
+			[Register ("getTooltip", "()Lcom/nulana/NChart/NChartTooltip;", "GetGetTooltipHandler")]
 			get {
 				if (id_getTooltip == IntPtr.Zero)
-					id_getTooltip = JNIEnv.GetMethodID (class_ref, "getTooltip", "()Lcom/fenlemex/NChart/NChartTooltip;");
+					id_getTooltip = JNIEnv.GetMethodID (class_ref, "getTooltip", "()Lcom/nulana/NChart/NChartTooltip;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallObjectMethod  (Handle, id_getTooltip), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTooltip", "()Lcom/fenlemex/NChart/NChartTooltip;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltip> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTooltip", "()Lcom/nulana/NChart/NChartTooltip;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='setTooltip' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartTooltip']]"
-			[Register ("setTooltip", "(Lcom/fenlemex/NChart/NChartTooltip;)V", "GetSetTooltip_Lcom_fenlemex_NChart_NChartTooltip_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='setTooltip' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartTooltip']]"
+			[Register ("setTooltip", "(Lcom/nulana/NChart/NChartTooltip;)V", "GetSetTooltip_Lcom_nulana_NChart_NChartTooltip_Handler")]
 			set {
-				if (id_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_ == IntPtr.Zero)
-					id_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_ = JNIEnv.GetMethodID (class_ref, "setTooltip", "(Lcom/fenlemex/NChart/NChartTooltip;)V");
+				if (id_setTooltip_Lcom_nulana_NChart_NChartTooltip_ == IntPtr.Zero)
+					id_setTooltip_Lcom_nulana_NChart_NChartTooltip_ = JNIEnv.GetMethodID (class_ref, "setTooltip", "(Lcom/nulana/NChart/NChartTooltip;)V");
 				JValue *__args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				// Same dispatch rule as the other setters. The argument block holds only the
 				// handle of value, which is why it is kept alive below.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setTooltip_Lcom_fenlemex_NChart_NChartTooltip_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setTooltip_Lcom_nulana_NChart_NChartTooltip_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTooltip", "(Lcom/fenlemex/NChart/NChartTooltip;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTooltip", "(Lcom/nulana/NChart/NChartTooltip;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}
@@ -598,19 +598,19 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getStates;
 		static Delegate cb_getStates;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='getStates' and count(parameter)=0]"
-		[Register ("getStates", "()[Lcom/fenlemex/NChart/NChartPointState;", "GetGetStatesHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='getStates' and count(parameter)=0]"
+		[Register ("getStates", "()[Lcom/nulana/NChart/NChartPointState;", "GetGetStatesHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartPointState[] GetStates ()
 		{
 			if (id_getStates == IntPtr.Zero)
-				id_getStates = JNIEnv.GetMethodID (class_ref, "getStates", "()[Lcom/fenlemex/NChart/NChartPointState;");
+				id_getStates = JNIEnv.GetMethodID (class_ref, "getStates", "()[Lcom/nulana/NChart/NChartPointState;");
 			// GetArray converts the returned Java array into a managed NChartPointState array.
 			// With TransferLocalRef it also releases the Java array reference, so writing to the
 			// returned managed array does not change the Java side.
 			if (GetType () == ThresholdType)
 				return (NChart3D_Android.NChartPointState[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getStates), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPointState));
 			else
-				return (NChart3D_Android.NChartPointState[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStates", "()[Lcom/fenlemex/NChart/NChartPointState;")), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPointState));
+				return (NChart3D_Android.NChartPointState[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStates", "()[Lcom/nulana/NChart/NChartPointState;")), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPointState));
 		}
 
 #pragma warning disable 0169
@@ -634,7 +634,7 @@ namespace NChart3D_Android {
 
 		static IntPtr id_highlight_IFF;
 		static Delegate cb_highlight_IFF;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPoint']/method[@name='highlight' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPoint']/method[@name='highlight' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
 		[Register ("highlight", "(IFF)V", "GetHighlight_IFFHandler")]
 		public virtual unsafe void Highlight (int mask, float duration, float delay)
 		{

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace NChart3D_Android {
 	// Metadata.xml XPath class reference: path="/api/package[@name='']/class[@name='NChartPointAnalyzer']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartPointAnalyzer", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartPointAnalyzer", DoNotGenerateAcw=true)]
 	public abstract class NChartPointAnalyzer : global::Java.Lang.Object {
 		/// <summary>
 		/// The class reference is looked up once and cached here. All method IDs and nonvirtual
@@ -12,7 +12,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartPointAnalyzer", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartPointAnalyzer", ref java_class_handle);
 			}
 		}
 
@@ -68,14 +68,14 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getStepDimension;
 		static Delegate cb_getStepDimension;
-		static Delegate cb_setStepDimension_Lcom_fenlemex_NChart_NChartValue_;
-		static IntPtr id_setStepDimension_Lcom_fenlemex_NChart_NChartValue_;
+		static Delegate cb_setStepDimension_Lcom_nulana_NChart_NChartValue_;
+		static IntPtr id_setStepDimension_Lcom_nulana_NChart_NChartValue_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='NChartPointAnalyzer']/property[@name='stepDimension']"
 		public virtual unsafe NChart3D_Android.NChartValue StepDimension {
-			[Register ("getStepDimension", "()Lcom/fenlemex/NChart/NChartValue;", "GetGetStepDimensionHandler")]
+			[Register ("getStepDimension", "()Lcom/nulana/NChart/NChartValue;", "GetGetStepDimensionHandler")]
 			get {
 				if (id_getStepDimension == IntPtr.Zero)
-					id_getStepDimension = JNIEnv.GetMethodID (class_ref, "getStepDimension", "()Lcom/fenlemex/NChart/NChartValue;");
+					id_getStepDimension = JNIEnv.GetMethodID (class_ref, "getStepDimension", "()Lcom/nulana/NChart/NChartValue;");
 				// If the runtime type is exactly the bound type, a virtual call is made. A
 				// subclass instead calls the Java base implementation non-virtually. A virtual
 				// call there would send Java back into the managed override, and the override
@@ -83,20 +83,20 @@ namespace NChart3D_Android {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartValue> (JNIEnv.CallObjectMethod (Handle, id_getStepDimension), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartValue> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStepDimension", "()Lcom/fenlemex/NChart/NChartValue;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartValue> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStepDimension", "()Lcom/nulana/NChart/NChartValue;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setStepDimension", "(Lcom/fenlemex/NChart/NChartValue;)V", "GetSetStepDimension_Lcom_fenlemex_NChart_NChartValue_Handler")]
+			[Register ("setStepDimension", "(Lcom/nulana/NChart/NChartValue;)V", "GetSetStepDimension_Lcom_nulana_NChart_NChartValue_Handler")]
 			set {
-				if (id_setStepDimension_Lcom_fenlemex_NChart_NChartValue_ == IntPtr.Zero)
-					id_setStepDimension_Lcom_fenlemex_NChart_NChartValue_ = JNIEnv.GetMethodID (class_ref, "setStepDimension", "(Lcom/fenlemex/NChart/NChartValue;)V");
+				if (id_setStepDimension_Lcom_nulana_NChart_NChartValue_ == IntPtr.Zero)
+					id_setStepDimension_Lcom_nulana_NChart_NChartValue_ = JNIEnv.GetMethodID (class_ref, "setStepDimension", "(Lcom/nulana/NChart/NChartValue;)V");
 				// A single stack-allocated argument slot holds the JNI reference to value, which
 				// may be null.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle,  id_setStepDimension_Lcom_fenlemex_NChart_NChartValue_, __args);
+					JNIEnv.CallVoidMethod (Handle,  id_setStepDimension_Lcom_nulana_NChart_NChartValue_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStepDimension", "(Lcom/fenlemex/NChart/NChartValue;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStepDimension", "(Lcom/nulana/NChart/NChartValue;)V"), __args);
 			}
 		}
 
@@ -122,14 +122,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.StepDimension);
 		}
 
-		static Delegate GetSetStepDimension_Lcom_fenlemex_NChart_NChartValue_Handler ()
+		static Delegate GetSetStepDimension_Lcom_nulana_NChart_NChartValue_Handler ()
 		{
-			if (cb_setStepDimension_Lcom_fenlemex_NChart_NChartValue_ == null)
-				cb_setStepDimension_Lcom_fenlemex_NChart_NChartValue_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetStepDimension_Lcom_fenlemex_NChart_NChartValue_);
-			return cb_setStepDimension_Lcom_fenlemex_NChart_NChartValue_;
+			if (cb_setStepDimension_Lcom_nulana_NChart_NChartValue_ == null)
+				cb_setStepDimension_Lcom_nulana_NChart_NChartValue_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetStepDimension_Lcom_nulana_NChart_NChartValue_);
+			return cb_setStepDimension_Lcom_nulana_NChart_NChartValue_;
 		}
 
-		static void n_SetStepDimension_Lcom_fenlemex_NChart_NChartValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_stepDimension)
+		static void n_SetStepDimension_Lcom_nulana_NChart_NChartValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_stepDimension)
 		{
 			global::NChart3D_Android.NChartPointAnalyzer __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointAnalyzer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A null native_stepDimension becomes a null value passed to the setter.
@@ -140,29 +140,29 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getValueDimension;
 		static Delegate cb_getValueDimension;
-		static Delegate cb_setValueDimension_Lcom_fenlemex_NChart_NChartValue_;
-		static IntPtr id_setValueDimension_Lcom_fenlemex_NChart_NChartValue_;
+		static Delegate cb_setValueDimension_Lcom_nulana_NChart_NChartValue_;
+		static IntPtr id_setValueDimension_Lcom_nulana_NChart_NChartValue_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='NChartPointAnalyzer']/property[@name='valueDimension']"
 		public virtual unsafe NChart3D_Android.NChartValue ValueDimension {
-			[Register ("getValueDimension", "()Lcom/fenlemex/NChart/NChartValue;", "GetGetValueDimensionHandler")]
+			[Register ("getValueDimension", "()Lcom/nulana/NChart/NChartValue;", "GetGetValueDimensionHandler")]
 			get {
 				if (id_getValueDimension == IntPtr.Zero)
-					id_getValueDimension = JNIEnv.GetMethodID (class_ref, "getValueDimension", "()Lcom/fenlemex/NChart/NChartValue;");
+					id_getValueDimension = JNIEnv.GetMethodID (class_ref, "getValueDimension", "()Lcom/nulana/NChart/NChartValue;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartValue> (JNIEnv.CallObjectMethod (Handle, id_getValueDimension), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartValue> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValueDimension", "()Lcom/fenlemex/NChart/NChartValue;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartValue> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValueDimension", "()Lcom/nulana/NChart/NChartValue;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setValueDimension", "(Lcom/fenlemex/NChart/NChartValue;)V", "GetSetValueDimension_Lcom_fenlemex_NChart_NChartValue_Handler")]
+			[Register ("setValueDimension", "(Lcom/nulana/NChart/NChartValue;)V", "GetSetValueDimension_Lcom_nulana_NChart_NChartValue_Handler")]
 			set {
-				if (id_setValueDimension_Lcom_fenlemex_NChart_NChartValue_ == IntPtr.Zero)
-					id_setValueDimension_Lcom_fenlemex_NChart_NChartValue_ = JNIEnv.GetMethodID (class_ref, "setValueDimension", "(Lcom/fenlemex/NChart/NChartValue;)V");
+				if (id_setValueDimension_Lcom_nulana_NChart_NChartValue_ == IntPtr.Zero)
+					id_setValueDimension_Lcom_nulana_NChart_NChartValue_ = JNIEnv.GetMethodID (class_ref, "setValueDimension", "(Lcom/nulana/NChart/NChartValue;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle,  id_setValueDimension_Lcom_fenlemex_NChart_NChartValue_, __args);
+					JNIEnv.CallVoidMethod (Handle,  id_setValueDimension_Lcom_nulana_NChart_NChartValue_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValueDimension", "(Lcom/fenlemex/NChart/NChartValue;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValueDimension", "(Lcom/nulana/NChart/NChartValue;)V"), __args);
 			}
 		}
 
@@ -180,18 +180,18 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.ValueDimension);
 		}
 
-		static Delegate GetSetValueDimension_Lcom_fenlemex_NChart_NChartValue_Handler ()
+		static Delegate GetSetValueDimension_Lcom_nulana_NChart_NChartValue_Handler ()
 		{
-			if (cb_setValueDimension_Lcom_fenlemex_NChart_NChartValue_ == null)
-				cb_setValueDimension_Lcom_fenlemex_NChart_NChartValue_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetValueDimension_Lcom_fenlemex_NChart_NChartValue_);
-			return cb_setValueDimension_Lcom_fenlemex_NChart_NChartValue_;
+			if (cb_setValueDimension_Lcom_nulana_NChart_NChartValue_ == null)
+				cb_setValueDimension_Lcom_nulana_NChart_NChartValue_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetValueDimension_Lcom_nulana_NChart_NChartValue_);
+			return cb_setValueDimension_Lcom_nulana_NChart_NChartValue_;
 		}
 
 		/// <summary>
 		/// Java calls to setValueDimension on a managed subclass enter here and are passed on to
 		/// the managed setter.
 		/// </summary>
-		static void n_SetValueDimension_Lcom_fenlemex_NChart_NChartValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_valueDimension)
+		static void n_SetValueDimension_Lcom_nulana_NChart_NChartValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_valueDimension)
 		{
 			global::NChart3D_Android.NChartPointAnalyzer __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointAnalyzer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartValue p0 = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValue> (native_valueDimension, JniHandleOwnership.DoNotTransfer);
@@ -199,14 +199,14 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_;
-		static Delegate cb_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='NChartPointAnalyzer']/method[@name='analyzePoints' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartPoint[]']]"
-		[Register ("analyzePoints", "([Lcom/fenlemex/NChart/NChartPoint;)[Lcom/fenlemex/NChart/NChartPoint;", "GetAnalyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_Handler")]
+		static IntPtr id_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_;
+		static Delegate cb_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='NChartPointAnalyzer']/method[@name='analyzePoints' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartPoint[]']]"
+		[Register ("analyzePoints", "([Lcom/nulana/NChart/NChartPoint;)[Lcom/nulana/NChart/NChartPoint;", "GetAnalyzePoints_arrayLcom_nulana_NChart_NChartPoint_Handler")]
 		public virtual unsafe NChart3D_Android.NChartPoint[] AnalyzePoints (NChart3D_Android.NChartPoint[] p0)
 		{
-			if (id_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_ == IntPtr.Zero)
-				id_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_ = JNIEnv.GetMethodID (class_ref, "analyzePoints", "([Lcom/fenlemex/NChart/NChartPoint;)[Lcom/fenlemex/NChart/NChartPoint;");
+			if (id_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_ == IntPtr.Zero)
+				id_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_ = JNIEnv.GetMethodID (class_ref, "analyzePoints", "([Lcom/nulana/NChart/NChartPoint;)[Lcom/nulana/NChart/NChartPoint;");
 			// JNIEnv.NewArray makes a Java copy of p0, so the Java method works on that copy, not
 			// on the managed array itself.
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
@@ -215,9 +215,9 @@ namespace NChart3D_Android {
 				__args [0] = new JValue (native_p0);
 				global::NChart3D_Android.NChartPoint[] __rsval;
 				if (GetType () == ThresholdType)
-					__rsval = (NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_, __args), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPoint));
+					__rsval = (NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_, __args), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPoint));
 				else
-					__rsval = (NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "analyzePoints", "([Lcom/fenlemex/NChart/NChartPoint;)[Lcom/fenlemex/NChart/NChartPoint;"), __args), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPoint));
+					__rsval = (NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "analyzePoints", "([Lcom/nulana/NChart/NChartPoint;)[Lcom/nulana/NChart/NChartPoint;"), __args), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPoint));
 				return __rsval;
 			} finally {
 				// A null p0 made no Java array, so there is nothing to copy back or free.
@@ -231,14 +231,14 @@ namespace NChart3D_Android {
 		}
 
 #pragma warning disable 0169
-		static Delegate GetAnalyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_Handler ()
+		static Delegate GetAnalyzePoints_arrayLcom_nulana_NChart_NChartPoint_Handler ()
 		{
-			if (cb_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_ == null)
-				cb_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_AnalyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_);
-			return cb_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_;
+			if (cb_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_ == null)
+				cb_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_AnalyzePoints_arrayLcom_nulana_NChart_NChartPoint_);
+			return cb_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_;
 		}
 
-		static IntPtr n_AnalyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_AnalyzePoints_arrayLcom_nulana_NChart_NChartPoint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::NChart3D_Android.NChartPointAnalyzer __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointAnalyzer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartPoint[] p0 = (global::NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (global::NChart3D_Android.NChartPoint));
@@ -253,14 +253,14 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I;
-		static Delegate cb_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I;
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='NChartPointAnalyzer']/method[@name='analyzePoints' and count(parameter)=2 and parameter[1][@type='com.fenlemex.NChart.NChartPoint[]'] and parameter[2][@type='int']]"
-		[Register ("analyzePoints", "([Lcom/fenlemex/NChart/NChartPoint;I)[Lcom/fenlemex/NChart/NChartPoint;", "GetAnalyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_IHandler")]
+		static IntPtr id_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_I;
+		static Delegate cb_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='NChartPointAnalyzer']/method[@name='analyzePoints' and count(parameter)=2 and parameter[1][@type='com.nulana.NChart.NChartPoint[]'] and parameter[2][@type='int']]"
+		[Register ("analyzePoints", "([Lcom/nulana/NChart/NChartPoint;I)[Lcom/nulana/NChart/NChartPoint;", "GetAnalyzePoints_arrayLcom_nulana_NChart_NChartPoint_IHandler")]
 		public virtual unsafe NChart3D_Android.NChartPoint[] AnalyzePoints (NChart3D_Android.NChartPoint[] p0, int p1)
 		{
-			if (id_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I == IntPtr.Zero)
-				id_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I = JNIEnv.GetMethodID (class_ref, "analyzePoints", "([Lcom/fenlemex/NChart/NChartPoint;I)[Lcom/fenlemex/NChart/NChartPoint;");
+			if (id_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_I == IntPtr.Zero)
+				id_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_I = JNIEnv.GetMethodID (class_ref, "analyzePoints", "([Lcom/nulana/NChart/NChartPoint;I)[Lcom/nulana/NChart/NChartPoint;");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JValue* __args = stackalloc JValue [2];
@@ -269,9 +269,9 @@ namespace NChart3D_Android {
 				__args [1] = new JValue (p1);
 				global::NChart3D_Android.NChartPoint[] __rsval;
 				if (GetType () == ThresholdType)
-					__rsval = (NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I, __args), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPoint));
+					__rsval = (NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_I, __args), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPoint));
 				else
-					__rsval = (NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "analyzePoints", "([Lcom/fenlemex/NChart/NChartPoint;I)[Lcom/fenlemex/NChart/NChartPoint;"), __args), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPoint));
+					__rsval = (NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "analyzePoints", "([Lcom/nulana/NChart/NChartPoint;I)[Lcom/nulana/NChart/NChartPoint;"), __args), JniHandleOwnership.TransferLocalRef, typeof (NChart3D_Android.NChartPoint));
 				return __rsval;
 			} finally {
 				if (p0 != null) {
@@ -282,11 +282,11 @@ namespace NChart3D_Android {
 		}
 
 #pragma warning disable 0169
-		static Delegate GetAnalyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_IHandler ()
+		static Delegate GetAnalyzePoints_arrayLcom_nulana_NChart_NChartPoint_IHandler ()
 		{
-			if (cb_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I == null)
-				cb_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, IntPtr>) n_AnalyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I);
-			return cb_analyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I;
+			if (cb_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_I == null)
+				cb_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, IntPtr>) n_AnalyzePoints_arrayLcom_nulana_NChart_NChartPoint_I);
+			return cb_analyzePoints_arrayLcom_nulana_NChart_NChartPoint_I;
 		}
 
 		/// <summary>
@@ -294,7 +294,7 @@ namespace NChart3D_Android {
 		/// managed subclass. It behaves the same way as the one-argument variant and passes the
 		/// count through.
 		/// </summary>
-		static IntPtr n_AnalyzePoints_arrayLcom_fenlemex_NChart_NChartPoint_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		static IntPtr n_AnalyzePoints_arrayLcom_nulana_NChart_NChartPoint_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
 			global::NChart3D_Android.NChartPointAnalyzer __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointAnalyzer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartPoint[] p0 = (global::NChart3D_Android.NChartPoint[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (global::NChart3D_Android.NChartPoint));
@@ -311,7 +311,7 @@ namespace NChart3D_Android {
 	/// Java can return an instance whose concrete type has no managed binding. In that case this
 	/// concrete class wraps it, because the abstract base cannot be created.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartPointAnalyzer", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartPointAnalyzer", DoNotGenerateAcw=true)]
 	internal class NChartPointAnalyzerInvoker : NChartPointAnalyzer {
 
 		public NChartPointAnalyzerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}

@@ -11,7 +11,7 @@ namespace NChart3D_Android {
 	/// to the Java object through JNI. The managed side keeps only the cached class reference,
 	/// method IDs and callback delegates, never point data.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartPointState", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartPointState", DoNotGenerateAcw=true)]
 	public class NChartPointState
 		: global::Java.Lang.Object {
 			/// <summary>
@@ -23,7 +23,7 @@ namespace NChart3D_Android {
 				get {
 					// FindClass stores the handle in java_class_handle the first time and returns
 					// the stored value on later calls.
-					return global::Android.Runtime.JNIEnv.FindClass ("com/fenlemex/NChart/NChartPointState", ref java_class_handle);
+					return global::Android.Runtime.JNIEnv.FindClass ("com/nulana/NChart/NChartPointState", ref java_class_handle);
 				}
 			}
 
@@ -92,24 +92,24 @@ namespace NChart3D_Android {
 			/// Holds the setBorderBrush callback delegate. It is kept alive for the same reason as
 			/// cb_getBorderBrush.
 			/// </summary>
-			static Delegate cb_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_;
+			static Delegate cb_setBorderBrush_Lcom_nulana_NChart_NChartBrush_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Handler named in the setBorderBrush Register attribute. It is bound only when a
 			/// managed subclass overrides BorderBrush.
 			/// </summary>
-			static Delegate GetSetBorderBrush_Lcom_fenlemex_NChart_NChartBrush_Handler ()
+			static Delegate GetSetBorderBrush_Lcom_nulana_NChart_NChartBrush_Handler ()
 			{
-				if (cb_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ == null)
-					cb_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBorderBrush_Lcom_fenlemex_NChart_NChartBrush_);
-				return cb_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_;
+				if (cb_setBorderBrush_Lcom_nulana_NChart_NChartBrush_ == null)
+					cb_setBorderBrush_Lcom_nulana_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBorderBrush_Lcom_nulana_NChart_NChartBrush_);
+				return cb_setBorderBrush_Lcom_nulana_NChart_NChartBrush_;
 			}
 
 			/// <summary>
 			/// Java calls this when a managed subclass overrides the BorderBrush setter. The
 			/// override receives the brush as a wrapper, not a raw handle.
 			/// </summary>
-			static void n_SetBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_borderBrush)
+			static void n_SetBorderBrush_Lcom_nulana_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_borderBrush)
 			{
 				global::NChart3D_Android.NChartPointState __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The brush reference belongs to the Java caller as well. It is wrapped without
@@ -123,19 +123,19 @@ namespace NChart3D_Android {
 			/// Method IDs are cached per signature. Zero means the ID has not been looked up yet.
 			/// </summary>
 			static IntPtr id_getBorderBrush;
-			static IntPtr id_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_;
+			static IntPtr id_setBorderBrush_Lcom_nulana_NChart_NChartBrush_;
 			/// <summary>
 			/// Every get and set crosses into Java, and nothing is cached on the managed side. Read
 			/// the value into a local when it is needed several times.
 			/// </summary>
 			public virtual unsafe global::NChart3D_Android.NChartBrush BorderBrush {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getBorderBrush' and count(parameter)=0]"
-				[Register ("getBorderBrush", "()Lcom/fenlemex/NChart/NChartBrush;", "GetGetBorderBrushHandler")]
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getBorderBrush' and count(parameter)=0]"
+				[Register ("getBorderBrush", "()Lcom/nulana/NChart/NChartBrush;", "GetGetBorderBrushHandler")]
 				get {
 					// The ID is looked up against class_ref once and then reused for every virtual
 					// call.
 					if (id_getBorderBrush == IntPtr.Zero)
-						id_getBorderBrush = JNIEnv.GetMethodID (class_ref, "getBorderBrush", "()Lcom/fenlemex/NChart/NChartBrush;");
+						id_getBorderBrush = JNIEnv.GetMethodID (class_ref, "getBorderBrush", "()Lcom/nulana/NChart/NChartBrush;");
 					// When the runtime type is exactly this class, a normal virtual call is
 					// enough. A managed subclass takes the other branch. If a subclass override
 					// calls base.BorderBrush and this used a virtual Java call, Java would
@@ -144,16 +144,16 @@ namespace NChart3D_Android {
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod (Handle, id_getBorderBrush), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBorderBrush", "()Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBorderBrush", "()Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setBorderBrush' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartBrush']]"
-				[Register ("setBorderBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V", "GetSetBorderBrush_Lcom_fenlemex_NChart_NChartBrush_Handler")]
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setBorderBrush' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartBrush']]"
+				[Register ("setBorderBrush", "(Lcom/nulana/NChart/NChartBrush;)V", "GetSetBorderBrush_Lcom_nulana_NChart_NChartBrush_Handler")]
 				set {
 					// The lookup uses the exact JNI signature. The argument is an object of the
 					// brush class and the return is void (V).
-					if (id_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ == IntPtr.Zero)
-						id_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBorderBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V");
+					if (id_setBorderBrush_Lcom_nulana_NChart_NChartBrush_ == IntPtr.Zero)
+						id_setBorderBrush_Lcom_nulana_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBorderBrush", "(Lcom/nulana/NChart/NChartBrush;)V");
 					// The argument block lives only in this stack frame. That is enough because
 					// the JNI call reads it before returning, and it costs no heap allocation.
 					JValue* __args = stackalloc JValue [1];
@@ -162,9 +162,9 @@ namespace NChart3D_Android {
 					// ID on every call, because that ID belongs to ThresholdClass and is not
 					// cached.
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setBorderBrush_Lcom_fenlemex_NChart_NChartBrush_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setBorderBrush_Lcom_nulana_NChart_NChartBrush_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBorderBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBorderBrush", "(Lcom/nulana/NChart/NChartBrush;)V"), __args);
 					// Java receives value only as a raw handle inside __args. Without this, the GC
 					// could collect the wrapper and release its Java reference while
 					// setBorderBrush is still running. It must stay after the call to do its job.
@@ -196,22 +196,22 @@ namespace NChart3D_Android {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
+			static Delegate cb_setBrush_Lcom_nulana_NChart_NChartBrush_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Handler for an overridden Brush setter.
 			/// </summary>
-			static Delegate GetSetBrush_Lcom_fenlemex_NChart_NChartBrush_Handler ()
+			static Delegate GetSetBrush_Lcom_nulana_NChart_NChartBrush_Handler ()
 			{
-				if (cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_ == null)
-					cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBrush_Lcom_fenlemex_NChart_NChartBrush_);
-				return cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
+				if (cb_setBrush_Lcom_nulana_NChart_NChartBrush_ == null)
+					cb_setBrush_Lcom_nulana_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBrush_Lcom_nulana_NChart_NChartBrush_);
+				return cb_setBrush_Lcom_nulana_NChart_NChartBrush_;
 			}
 
 			/// <summary>
 			/// Both incoming references are borrowed from Java. Neither is deleted here.
 			/// </summary>
-			static void n_SetBrush_Lcom_fenlemex_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_brush)
+			static void n_SetBrush_Lcom_nulana_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_brush)
 			{
 				global::NChart3D_Android.NChartPointState __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::NChart3D_Android.NChartBrush brush = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (native_brush, JniHandleOwnership.DoNotTransfer);
@@ -220,37 +220,37 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 			static IntPtr id_getBrush;
-			static IntPtr id_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
+			static IntPtr id_setBrush_Lcom_nulana_NChart_NChartBrush_;
 			/// <summary>
 			/// Fill brush of the point, as opposed to BorderBrush. The same JNI path is used, so
 			/// each access is a round trip into Java.
 			/// </summary>
 			public virtual unsafe global::NChart3D_Android.NChartBrush Brush {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getBrush' and count(parameter)=0]"
-				[Register ("getBrush", "()Lcom/fenlemex/NChart/NChartBrush;", "GetGetBrushHandler")]
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getBrush' and count(parameter)=0]"
+				[Register ("getBrush", "()Lcom/nulana/NChart/NChartBrush;", "GetGetBrushHandler")]
 				get {
 					if (id_getBrush == IntPtr.Zero)
-						id_getBrush = JNIEnv.GetMethodID (class_ref, "getBrush", "()Lcom/fenlemex/NChart/NChartBrush;");
+						id_getBrush = JNIEnv.GetMethodID (class_ref, "getBrush", "()Lcom/nulana/NChart/NChartBrush;");
 					// A subclass instance takes the non-virtual branch, so that a base.Brush call
 					// from an override does not recurse.
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod (Handle, id_getBrush), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrush", "()Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrush", "()Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setBrush' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartBrush']]"
-				[Register ("setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V", "GetSetBrush_Lcom_fenlemex_NChart_NChartBrush_Handler")]
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setBrush' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartBrush']]"
+				[Register ("setBrush", "(Lcom/nulana/NChart/NChartBrush;)V", "GetSetBrush_Lcom_nulana_NChart_NChartBrush_Handler")]
 				set {
-					if (id_setBrush_Lcom_fenlemex_NChart_NChartBrush_ == IntPtr.Zero)
-						id_setBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V");
+					if (id_setBrush_Lcom_nulana_NChart_NChartBrush_ == IntPtr.Zero)
+						id_setBrush_Lcom_nulana_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBrush", "(Lcom/nulana/NChart/NChartBrush;)V");
 					// One slot, because setBrush takes a single object argument.
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setBrush_Lcom_fenlemex_NChart_NChartBrush_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setBrush_Lcom_nulana_NChart_NChartBrush_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrush", "(Lcom/nulana/NChart/NChartBrush;)V"), __args);
 					// Keeps the brush wrapper, and so its Java reference, alive until setBrush has
 					// returned.
 					GC.KeepAlive (value);
@@ -308,7 +308,7 @@ namespace NChart3D_Android {
 			/// int on both sides. Signature I; the getter uses CallIntMethod and the setter (I)V.
 			/// </summary>
 			public virtual unsafe int Circle {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getCircle' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getCircle' and count(parameter)=0]"
 				[Register ("getCircle", "()I", "GetGetCircleHandler")]
 				get {
 					if (id_getCircle == IntPtr.Zero)
@@ -321,7 +321,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCircle", "()I"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setCircle' and count(parameter)=1 and parameter[1][@type='int']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setCircle' and count(parameter)=1 and parameter[1][@type='int']]"
 				[Register ("setCircle", "(I)V", "GetSetCircle_IHandler")]
 				set {
 					if (id_setCircle_I == IntPtr.Zero)
@@ -382,7 +382,7 @@ namespace NChart3D_Android {
 			/// set it in argument order, low, open, close, high.
 			/// </summary>
 			public virtual unsafe double Close {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getClose' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getClose' and count(parameter)=0]"
 				[Register ("getClose", "()D", "GetGetCloseHandler")]
 				get {
 					if (id_getClose == IntPtr.Zero)
@@ -395,7 +395,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getClose", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setClose' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setClose' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setClose", "(D)V", "GetSetClose_DHandler")]
 				set {
 					if (id_setClose_D == IntPtr.Zero)
@@ -460,7 +460,7 @@ namespace NChart3D_Android {
 			/// a separate Java accessor.
 			/// </summary>
 			public virtual unsafe global::Java.Util.Date DateX {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getDateX' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getDateX' and count(parameter)=0]"
 				[Register ("getDateX", "()Ljava/util/Date;", "GetGetDateXHandler")]
 				get {
 					if (id_getDateX == IntPtr.Zero)
@@ -473,7 +473,7 @@ namespace NChart3D_Android {
 						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDateX", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setDateX' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setDateX' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
 				[Register ("setDateX", "(Ljava/util/Date;)V", "GetSetDateX_Ljava_util_Date_Handler")]
 				set {
 					if (id_setDateX_Ljava_util_Date_ == IntPtr.Zero)
@@ -534,7 +534,7 @@ namespace NChart3D_Android {
 			/// Y coordinate as a java.util.Date. It is the counterpart of DateX.
 			/// </summary>
 			public virtual unsafe global::Java.Util.Date DateY {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getDateY' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getDateY' and count(parameter)=0]"
 				[Register ("getDateY", "()Ljava/util/Date;", "GetGetDateYHandler")]
 				get {
 					if (id_getDateY == IntPtr.Zero)
@@ -547,7 +547,7 @@ namespace NChart3D_Android {
 						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDateY", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setDateY' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setDateY' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
 				[Register ("setDateY", "(Ljava/util/Date;)V", "GetSetDateY_Ljava_util_Date_Handler")]
 				set {
 					if (id_setDateY_Ljava_util_Date_ == IntPtr.Zero)
@@ -609,7 +609,7 @@ namespace NChart3D_Android {
 			/// Z coordinate as a java.util.Date.
 			/// </summary>
 			public virtual unsafe global::Java.Util.Date DateZ {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getDateZ' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getDateZ' and count(parameter)=0]"
 				[Register ("getDateZ", "()Ljava/util/Date;", "GetGetDateZHandler")]
 				get {
 					if (id_getDateZ == IntPtr.Zero)
@@ -620,7 +620,7 @@ namespace NChart3D_Android {
 						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDateZ", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setDateZ' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setDateZ' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
 				[Register ("setDateZ", "(Ljava/util/Date;)V", "GetSetDateZ_Ljava_util_Date_Handler")]
 				set {
 					if (id_setDateZ_Ljava_util_Date_ == IntPtr.Zero)
@@ -681,7 +681,7 @@ namespace NChart3D_Android {
 			/// X coordinate as a double, separate from IntX and DateX on the Java side.
 			/// </summary>
 			public virtual unsafe double DoubleX {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getDoubleX' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getDoubleX' and count(parameter)=0]"
 				[Register ("getDoubleX", "()D", "GetGetDoubleXHandler")]
 				get {
 					if (id_getDoubleX == IntPtr.Zero)
@@ -693,7 +693,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDoubleX", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setDoubleX' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setDoubleX' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setDoubleX", "(D)V", "GetSetDoubleX_DHandler")]
 				set {
 					if (id_setDoubleX_D == IntPtr.Zero)
@@ -752,7 +752,7 @@ namespace NChart3D_Android {
 			/// Y coordinate as a double.
 			/// </summary>
 			public virtual unsafe double DoubleY {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getDoubleY' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getDoubleY' and count(parameter)=0]"
 				[Register ("getDoubleY", "()D", "GetGetDoubleYHandler")]
 				get {
 					if (id_getDoubleY == IntPtr.Zero)
@@ -763,7 +763,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDoubleY", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setDoubleY' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setDoubleY' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setDoubleY", "(D)V", "GetSetDoubleY_DHandler")]
 				set {
 					if (id_setDoubleY_D == IntPtr.Zero)
@@ -823,7 +823,7 @@ namespace NChart3D_Android {
 			/// Z coordinate as a double.
 			/// </summary>
 			public virtual unsafe double DoubleZ {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getDoubleZ' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getDoubleZ' and count(parameter)=0]"
 				[Register ("getDoubleZ", "()D", "GetGetDoubleZHandler")]
 				get {
 					if (id_getDoubleZ == IntPtr.Zero)
@@ -834,7 +834,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDoubleZ", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setDoubleZ' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setDoubleZ' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setDoubleZ", "(D)V", "GetSetDoubleZ_DHandler")]
 				set {
 					if (id_setDoubleZ_D == IntPtr.Zero)
@@ -892,7 +892,7 @@ namespace NChart3D_Android {
 			/// Height as a double. PointStateWithCircleValueHeight passes it as its third argument.
 			/// </summary>
 			public virtual unsafe double Height {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getHeight' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getHeight' and count(parameter)=0]"
 				[Register ("getHeight", "()D", "GetGetHeightHandler")]
 				get {
 					if (id_getHeight == IntPtr.Zero)
@@ -903,7 +903,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHeight", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setHeight' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setHeight' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setHeight", "(D)V", "GetSetHeight_DHandler")]
 				set {
 					if (id_setHeight_D == IntPtr.Zero)
@@ -961,7 +961,7 @@ namespace NChart3D_Android {
 			/// High figure as a double. In every LowOpenCloseHigh factory it is the last argument.
 			/// </summary>
 			public virtual unsafe double High {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getHigh' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getHigh' and count(parameter)=0]"
 				[Register ("getHigh", "()D", "GetGetHighHandler")]
 				get {
 					if (id_getHigh == IntPtr.Zero)
@@ -972,7 +972,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHigh", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setHigh' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setHigh' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setHigh", "(D)V", "GetSetHigh_DHandler")]
 				set {
 					if (id_setHigh_D == IntPtr.Zero)
@@ -1031,7 +1031,7 @@ namespace NChart3D_Android {
 			/// this form of x.
 			/// </summary>
 			public virtual unsafe int IntX {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getIntX' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getIntX' and count(parameter)=0]"
 				[Register ("getIntX", "()I", "GetGetIntXHandler")]
 				get {
 					if (id_getIntX == IntPtr.Zero)
@@ -1042,7 +1042,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIntX", "()I"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setIntX' and count(parameter)=1 and parameter[1][@type='int']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setIntX' and count(parameter)=1 and parameter[1][@type='int']]"
 				[Register ("setIntX", "(I)V", "GetSetIntX_IHandler")]
 				set {
 					if (id_setIntX_I == IntPtr.Zero)
@@ -1100,7 +1100,7 @@ namespace NChart3D_Android {
 			/// Y coordinate as an int. It pairs with the AlignedToY factories that take an int y.
 			/// </summary>
 			public virtual unsafe int IntY {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getIntY' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getIntY' and count(parameter)=0]"
 				[Register ("getIntY", "()I", "GetGetIntYHandler")]
 				get {
 					if (id_getIntY == IntPtr.Zero)
@@ -1111,7 +1111,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIntY", "()I"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setIntY' and count(parameter)=1 and parameter[1][@type='int']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setIntY' and count(parameter)=1 and parameter[1][@type='int']]"
 				[Register ("setIntY", "(I)V", "GetSetIntY_IHandler")]
 				set {
 					if (id_setIntY_I == IntPtr.Zero)
@@ -1169,7 +1169,7 @@ namespace NChart3D_Android {
 			/// Z coordinate as an int. It pairs with the XZ and YZ factories that take an int z.
 			/// </summary>
 			public virtual unsafe int IntZ {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getIntZ' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getIntZ' and count(parameter)=0]"
 				[Register ("getIntZ", "()I", "GetGetIntZHandler")]
 				get {
 					if (id_getIntZ == IntPtr.Zero)
@@ -1180,7 +1180,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIntZ", "()I"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setIntZ' and count(parameter)=1 and parameter[1][@type='int']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setIntZ' and count(parameter)=1 and parameter[1][@type='int']]"
 				[Register ("setIntZ", "(I)V", "GetSetIntZ_IHandler")]
 				set {
 					if (id_setIntZ_I == IntPtr.Zero)
@@ -1239,7 +1239,7 @@ namespace NChart3D_Android {
 			/// after the coordinates.
 			/// </summary>
 			public virtual unsafe double Low {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getLow' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getLow' and count(parameter)=0]"
 				[Register ("getLow", "()D", "GetGetLowHandler")]
 				get {
 					if (id_getLow == IntPtr.Zero)
@@ -1250,7 +1250,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLow", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setLow' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setLow' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setLow", "(D)V", "GetSetLow_DHandler")]
 				set {
 					if (id_setLow_D == IntPtr.Zero)
@@ -1287,19 +1287,19 @@ namespace NChart3D_Android {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_setMarker_Lcom_fenlemex_NChart_NChartMarker_;
+			static Delegate cb_setMarker_Lcom_nulana_NChart_NChartMarker_;
 #pragma warning disable 0169
-			static Delegate GetSetMarker_Lcom_fenlemex_NChart_NChartMarker_Handler ()
+			static Delegate GetSetMarker_Lcom_nulana_NChart_NChartMarker_Handler ()
 			{
-				if (cb_setMarker_Lcom_fenlemex_NChart_NChartMarker_ == null)
-					cb_setMarker_Lcom_fenlemex_NChart_NChartMarker_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMarker_Lcom_fenlemex_NChart_NChartMarker_);
-				return cb_setMarker_Lcom_fenlemex_NChart_NChartMarker_;
+				if (cb_setMarker_Lcom_nulana_NChart_NChartMarker_ == null)
+					cb_setMarker_Lcom_nulana_NChart_NChartMarker_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMarker_Lcom_nulana_NChart_NChartMarker_);
+				return cb_setMarker_Lcom_nulana_NChart_NChartMarker_;
 			}
 
 			/// <summary>
 			/// The marker reference is borrowed from the Java caller and is not deleted here.
 			/// </summary>
-			static void n_SetMarker_Lcom_fenlemex_NChart_NChartMarker_ (IntPtr jnienv, IntPtr native__this, IntPtr native_marker)
+			static void n_SetMarker_Lcom_nulana_NChart_NChartMarker_ (IntPtr jnienv, IntPtr native__this, IntPtr native_marker)
 			{
 				global::NChart3D_Android.NChartPointState __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPointState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::NChart3D_Android.NChartMarker marker = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (native_marker, JniHandleOwnership.DoNotTransfer);
@@ -1308,35 +1308,35 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 			static IntPtr id_getMarker;
-			static IntPtr id_setMarker_Lcom_fenlemex_NChart_NChartMarker_;
+			static IntPtr id_setMarker_Lcom_nulana_NChart_NChartMarker_;
 			/// <summary>
 			/// Marker object of the point, wrapped like the brushes. Each access is a JNI round
 			/// trip.
 			/// </summary>
 			public virtual unsafe global::NChart3D_Android.NChartMarker Marker {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getMarker' and count(parameter)=0]"
-				[Register ("getMarker", "()Lcom/fenlemex/NChart/NChartMarker;", "GetGetMarkerHandler")]
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getMarker' and count(parameter)=0]"
+				[Register ("getMarker", "()Lcom/nulana/NChart/NChartMarker;", "GetGetMarkerHandler")]
 				get {
 					if (id_getMarker == IntPtr.Zero)
-						id_getMarker = JNIEnv.GetMethodID (class_ref, "getMarker", "()Lcom/fenlemex/NChart/NChartMarker;");
+						id_getMarker = JNIEnv.GetMethodID (class_ref, "getMarker", "()Lcom/nulana/NChart/NChartMarker;");
 					// TransferLocalRef lets the marker wrapper own the returned reference.
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (JNIEnv.CallObjectMethod (Handle, id_getMarker), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMarker", "()Lcom/fenlemex/NChart/NChartMarker;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMarker> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMarker", "()Lcom/nulana/NChart/NChartMarker;")), JniHandleOwnership.TransferLocalRef);
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setMarker' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartMarker']]"
-				[Register ("setMarker", "(Lcom/fenlemex/NChart/NChartMarker;)V", "GetSetMarker_Lcom_fenlemex_NChart_NChartMarker_Handler")]
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setMarker' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartMarker']]"
+				[Register ("setMarker", "(Lcom/nulana/NChart/NChartMarker;)V", "GetSetMarker_Lcom_nulana_NChart_NChartMarker_Handler")]
 				set {
-					if (id_setMarker_Lcom_fenlemex_NChart_NChartMarker_ == IntPtr.Zero)
-						id_setMarker_Lcom_fenlemex_NChart_NChartMarker_ = JNIEnv.GetMethodID (class_ref, "setMarker", "(Lcom/fenlemex/NChart/NChartMarker;)V");
+					if (id_setMarker_Lcom_nulana_NChart_NChartMarker_ == IntPtr.Zero)
+						id_setMarker_Lcom_nulana_NChart_NChartMarker_ = JNIEnv.GetMethodID (class_ref, "setMarker", "(Lcom/nulana/NChart/NChartMarker;)V");
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setMarker_Lcom_fenlemex_NChart_NChartMarker_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setMarker_Lcom_nulana_NChart_NChartMarker_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMarker", "(Lcom/fenlemex/NChart/NChartMarker;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMarker", "(Lcom/nulana/NChart/NChartMarker;)V"), __args);
 					// Keeps the marker wrapper alive until setMarker has returned.
 					GC.KeepAlive (value);
 				}
@@ -1386,7 +1386,7 @@ namespace NChart3D_Android {
 			/// Opening figure as a double. In the factories it sits between low and close.
 			/// </summary>
 			public virtual unsafe double Open {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getOpen' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getOpen' and count(parameter)=0]"
 				[Register ("getOpen", "()D", "GetGetOpenHandler")]
 				get {
 					if (id_getOpen == IntPtr.Zero)
@@ -1397,7 +1397,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOpen", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setOpen' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setOpen' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setOpen", "(D)V", "GetSetOpen_DHandler")]
 				set {
 					if (id_setOpen_D == IntPtr.Zero)
@@ -1457,7 +1457,7 @@ namespace NChart3D_Android {
 			/// PointStateWithXYZValue set it.
 			/// </summary>
 			public virtual unsafe double Value {
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='getValue' and count(parameter)=0]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='getValue' and count(parameter)=0]"
 				[Register ("getValue", "()D", "GetGetValueHandler")]
 				get {
 					if (id_getValue == IntPtr.Zero)
@@ -1468,7 +1468,7 @@ namespace NChart3D_Android {
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValue", "()D"));
 				}
 
-				// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='setValue' and count(parameter)=1 and parameter[1][@type='double']]"
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='setValue' and count(parameter)=1 and parameter[1][@type='double']]"
 				[Register ("setValue", "(D)V", "GetSetValue_DHandler")]
 				set {
 					if (id_setValue_D == IntPtr.Zero)
@@ -1488,14 +1488,14 @@ namespace NChart3D_Android {
 			/// its own method ID.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXWithXLowHigh_IDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXLowHigh' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
-			[Register ("PointStateAlignedToXWithXLowHigh", "(IDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXLowHigh' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+			[Register ("PointStateAlignedToXWithXLowHigh", "(IDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXWithXLowHigh (int x, double low, double high)
 			{
 				// Static methods are looked up with GetStaticMethodID. A GetMethodID lookup would
 				// not find them.
 				if (id_PointStateAlignedToXWithXLowHigh_IDD == IntPtr.Zero)
-					id_PointStateAlignedToXWithXLowHigh_IDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXLowHigh", "(IDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXWithXLowHigh_IDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXLowHigh", "(IDD)Lcom/nulana/NChart/NChartPointState;");
 				// Slot order must follow the JNI signature. For example, (3, 10.0, 15.0) fills
 				// slot 0 with x = 3, slot 1 with low = 10.0 and slot 2 with high = 15.0.
 				JValue* __args = stackalloc JValue [3];
@@ -1513,12 +1513,12 @@ namespace NChart3D_Android {
 			/// Same factory with a Date for x. The Date is passed as its raw handle.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXWithXLowHigh_Ljava_util_Date_DD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXLowHigh' and count(parameter)=3 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
-			[Register ("PointStateAlignedToXWithXLowHigh", "(Ljava/util/Date;DD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXLowHigh' and count(parameter)=3 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+			[Register ("PointStateAlignedToXWithXLowHigh", "(Ljava/util/Date;DD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXWithXLowHigh (global::Java.Util.Date x, double low, double high)
 			{
 				if (id_PointStateAlignedToXWithXLowHigh_Ljava_util_Date_DD == IntPtr.Zero)
-					id_PointStateAlignedToXWithXLowHigh_Ljava_util_Date_DD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXLowHigh", "(Ljava/util/Date;DD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXWithXLowHigh_Ljava_util_Date_DD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXLowHigh", "(Ljava/util/Date;DD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (low);
@@ -1536,12 +1536,12 @@ namespace NChart3D_Android {
 			/// point.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXWithXLowOpenCloseHigh_IDDDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXLowOpenCloseHigh' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double']]"
-			[Register ("PointStateAlignedToXWithXLowOpenCloseHigh", "(IDDDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXLowOpenCloseHigh' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double']]"
+			[Register ("PointStateAlignedToXWithXLowOpenCloseHigh", "(IDDDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXWithXLowOpenCloseHigh (int x, double low, double open, double close, double high)
 			{
 				if (id_PointStateAlignedToXWithXLowOpenCloseHigh_IDDDD == IntPtr.Zero)
-					id_PointStateAlignedToXWithXLowOpenCloseHigh_IDDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXLowOpenCloseHigh", "(IDDDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXWithXLowOpenCloseHigh_IDDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXLowOpenCloseHigh", "(IDDDD)Lcom/nulana/NChart/NChartPointState;");
 				// For example, (3, 10.0, 12.0, 11.0, 15.0) puts low = 10.0 in slot 1, open = 12.0
 				// in slot 2, close = 11.0 in slot 3 and high = 15.0 in slot 4.
 				JValue* __args = stackalloc JValue [5];
@@ -1559,12 +1559,12 @@ namespace NChart3D_Android {
 			/// doubles do not.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXWithXLowOpenCloseHigh_Ljava_util_Date_DDDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXLowOpenCloseHigh' and count(parameter)=5 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double']]"
-			[Register ("PointStateAlignedToXWithXLowOpenCloseHigh", "(Ljava/util/Date;DDDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXLowOpenCloseHigh' and count(parameter)=5 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double']]"
+			[Register ("PointStateAlignedToXWithXLowOpenCloseHigh", "(Ljava/util/Date;DDDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXWithXLowOpenCloseHigh (global::Java.Util.Date x, double low, double open, double close, double high)
 			{
 				if (id_PointStateAlignedToXWithXLowOpenCloseHigh_Ljava_util_Date_DDDD == IntPtr.Zero)
-					id_PointStateAlignedToXWithXLowOpenCloseHigh_Ljava_util_Date_DDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXLowOpenCloseHigh", "(Ljava/util/Date;DDDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXWithXLowOpenCloseHigh_Ljava_util_Date_DDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXLowOpenCloseHigh", "(Ljava/util/Date;DDDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [5];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (low);
@@ -1581,12 +1581,12 @@ namespace NChart3D_Android {
 			/// Factory for a point with an int x and a double y, signature (ID).
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXWithXY_ID;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXY' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='double']]"
-			[Register ("PointStateAlignedToXWithXY", "(ID)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXY' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='double']]"
+			[Register ("PointStateAlignedToXWithXY", "(ID)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXWithXY (int x, double y)
 			{
 				if (id_PointStateAlignedToXWithXY_ID == IntPtr.Zero)
-					id_PointStateAlignedToXWithXY_ID = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXY", "(ID)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXWithXY_ID = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXY", "(ID)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1598,12 +1598,12 @@ namespace NChart3D_Android {
 			/// Date-x version. Only x is an object, so only x is kept alive.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXWithXY_Ljava_util_Date_D;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXY' and count(parameter)=2 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double']]"
-			[Register ("PointStateAlignedToXWithXY", "(Ljava/util/Date;D)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXWithXY' and count(parameter)=2 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double']]"
+			[Register ("PointStateAlignedToXWithXY", "(Ljava/util/Date;D)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXWithXY (global::Java.Util.Date x, double y)
 			{
 				if (id_PointStateAlignedToXWithXY_Ljava_util_Date_D == IntPtr.Zero)
-					id_PointStateAlignedToXWithXY_Ljava_util_Date_D = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXY", "(Ljava/util/Date;D)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXWithXY_Ljava_util_Date_D = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXWithXY", "(Ljava/util/Date;D)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1617,12 +1617,12 @@ namespace NChart3D_Android {
 			/// the XZ LowOpenCloseHigh factories.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXZWithXYZ_IDI;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXYZ' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='int']]"
-			[Register ("PointStateAlignedToXZWithXYZ", "(IDI)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXYZ' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='int']]"
+			[Register ("PointStateAlignedToXZWithXYZ", "(IDI)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXZWithXYZ (int x, double y, int z)
 			{
 				if (id_PointStateAlignedToXZWithXYZ_IDI == IntPtr.Zero)
-					id_PointStateAlignedToXZWithXYZ_IDI = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXYZ", "(IDI)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXZWithXYZ_IDI = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXYZ", "(IDI)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1635,12 +1635,12 @@ namespace NChart3D_Android {
 			/// Overload with a Date z. Only z needs KeepAlive.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXZWithXYZ_IDLjava_util_Date_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXYZ' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='java.util.Date']]"
-			[Register ("PointStateAlignedToXZWithXYZ", "(IDLjava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXYZ' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='java.util.Date']]"
+			[Register ("PointStateAlignedToXZWithXYZ", "(IDLjava/util/Date;)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXZWithXYZ (int x, double y, global::Java.Util.Date z)
 			{
 				if (id_PointStateAlignedToXZWithXYZ_IDLjava_util_Date_ == IntPtr.Zero)
-					id_PointStateAlignedToXZWithXYZ_IDLjava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXYZ", "(IDLjava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXZWithXYZ_IDLjava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXYZ", "(IDLjava/util/Date;)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1655,12 +1655,12 @@ namespace NChart3D_Android {
 			/// Overload with a Date x and an int z.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXZWithXYZ_Ljava_util_Date_DI;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXYZ' and count(parameter)=3 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='int']]"
-			[Register ("PointStateAlignedToXZWithXYZ", "(Ljava/util/Date;DI)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXYZ' and count(parameter)=3 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='int']]"
+			[Register ("PointStateAlignedToXZWithXYZ", "(Ljava/util/Date;DI)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXZWithXYZ (global::Java.Util.Date x, double y, int z)
 			{
 				if (id_PointStateAlignedToXZWithXYZ_Ljava_util_Date_DI == IntPtr.Zero)
-					id_PointStateAlignedToXZWithXYZ_Ljava_util_Date_DI = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXYZ", "(Ljava/util/Date;DI)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXZWithXYZ_Ljava_util_Date_DI = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXYZ", "(Ljava/util/Date;DI)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1674,12 +1674,12 @@ namespace NChart3D_Android {
 			/// Overload with both x and z as Dates. Each is kept alive separately after the call.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXZWithXYZ_Ljava_util_Date_DLjava_util_Date_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXYZ' and count(parameter)=3 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='java.util.Date']]"
-			[Register ("PointStateAlignedToXZWithXYZ", "(Ljava/util/Date;DLjava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXYZ' and count(parameter)=3 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='java.util.Date']]"
+			[Register ("PointStateAlignedToXZWithXYZ", "(Ljava/util/Date;DLjava/util/Date;)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXZWithXYZ (global::Java.Util.Date x, double y, global::Java.Util.Date z)
 			{
 				if (id_PointStateAlignedToXZWithXYZ_Ljava_util_Date_DLjava_util_Date_ == IntPtr.Zero)
-					id_PointStateAlignedToXZWithXYZ_Ljava_util_Date_DLjava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXYZ", "(Ljava/util/Date;DLjava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXZWithXYZ_Ljava_util_Date_DLjava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXYZ", "(Ljava/util/Date;DLjava/util/Date;)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1697,12 +1697,12 @@ namespace NChart3D_Android {
 			/// (IIDDDD). Here z comes second, before the figures.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXZWithXZLowOpenCloseHigh_IIDDDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXZLowOpenCloseHigh' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='double']]"
-			[Register ("PointStateAlignedToXZWithXZLowOpenCloseHigh", "(IIDDDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXZLowOpenCloseHigh' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='double']]"
+			[Register ("PointStateAlignedToXZWithXZLowOpenCloseHigh", "(IIDDDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXZWithXZLowOpenCloseHigh (int x, int z, double low, double open, double close, double high)
 			{
 				if (id_PointStateAlignedToXZWithXZLowOpenCloseHigh_IIDDDD == IntPtr.Zero)
-					id_PointStateAlignedToXZWithXZLowOpenCloseHigh_IIDDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXZLowOpenCloseHigh", "(IIDDDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXZWithXZLowOpenCloseHigh_IIDDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXZLowOpenCloseHigh", "(IIDDDD)Lcom/nulana/NChart/NChartPointState;");
 				// Six slots in signature order: x, z, then the four doubles.
 				JValue* __args = stackalloc JValue [6];
 				__args [0] = new JValue (x);
@@ -1719,12 +1719,12 @@ namespace NChart3D_Android {
 			/// Overload with an int x and a Date z.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXZWithXZLowOpenCloseHigh_ILjava_util_Date_DDDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXZLowOpenCloseHigh' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='double']]"
-			[Register ("PointStateAlignedToXZWithXZLowOpenCloseHigh", "(ILjava/util/Date;DDDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXZLowOpenCloseHigh' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='double']]"
+			[Register ("PointStateAlignedToXZWithXZLowOpenCloseHigh", "(ILjava/util/Date;DDDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXZWithXZLowOpenCloseHigh (int x, global::Java.Util.Date z, double low, double open, double close, double high)
 			{
 				if (id_PointStateAlignedToXZWithXZLowOpenCloseHigh_ILjava_util_Date_DDDD == IntPtr.Zero)
-					id_PointStateAlignedToXZWithXZLowOpenCloseHigh_ILjava_util_Date_DDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXZLowOpenCloseHigh", "(ILjava/util/Date;DDDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXZWithXZLowOpenCloseHigh_ILjava_util_Date_DDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXZLowOpenCloseHigh", "(ILjava/util/Date;DDDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [6];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (z);
@@ -1741,12 +1741,12 @@ namespace NChart3D_Android {
 			/// Overload with a Date x and an int z.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXZWithXZLowOpenCloseHigh_Ljava_util_Date_IDDDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXZLowOpenCloseHigh' and count(parameter)=6 and parameter[1][@type='java.util.Date'] and parameter[2][@type='int'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='double']]"
-			[Register ("PointStateAlignedToXZWithXZLowOpenCloseHigh", "(Ljava/util/Date;IDDDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXZLowOpenCloseHigh' and count(parameter)=6 and parameter[1][@type='java.util.Date'] and parameter[2][@type='int'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='double']]"
+			[Register ("PointStateAlignedToXZWithXZLowOpenCloseHigh", "(Ljava/util/Date;IDDDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXZWithXZLowOpenCloseHigh (global::Java.Util.Date x, int z, double low, double open, double close, double high)
 			{
 				if (id_PointStateAlignedToXZWithXZLowOpenCloseHigh_Ljava_util_Date_IDDDD == IntPtr.Zero)
-					id_PointStateAlignedToXZWithXZLowOpenCloseHigh_Ljava_util_Date_IDDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXZLowOpenCloseHigh", "(Ljava/util/Date;IDDDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXZWithXZLowOpenCloseHigh_Ljava_util_Date_IDDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXZLowOpenCloseHigh", "(Ljava/util/Date;IDDDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [6];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (z);
@@ -1763,12 +1763,12 @@ namespace NChart3D_Android {
 			/// Overload with x and z both as Dates.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToXZWithXZLowOpenCloseHigh_Ljava_util_Date_Ljava_util_Date_DDDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXZLowOpenCloseHigh' and count(parameter)=6 and parameter[1][@type='java.util.Date'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='double']]"
-			[Register ("PointStateAlignedToXZWithXZLowOpenCloseHigh", "(Ljava/util/Date;Ljava/util/Date;DDDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToXZWithXZLowOpenCloseHigh' and count(parameter)=6 and parameter[1][@type='java.util.Date'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='double'] and parameter[4][@type='double'] and parameter[5][@type='double'] and parameter[6][@type='double']]"
+			[Register ("PointStateAlignedToXZWithXZLowOpenCloseHigh", "(Ljava/util/Date;Ljava/util/Date;DDDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToXZWithXZLowOpenCloseHigh (global::Java.Util.Date x, global::Java.Util.Date z, double low, double open, double close, double high)
 			{
 				if (id_PointStateAlignedToXZWithXZLowOpenCloseHigh_Ljava_util_Date_Ljava_util_Date_DDDD == IntPtr.Zero)
-					id_PointStateAlignedToXZWithXZLowOpenCloseHigh_Ljava_util_Date_Ljava_util_Date_DDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXZLowOpenCloseHigh", "(Ljava/util/Date;Ljava/util/Date;DDDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToXZWithXZLowOpenCloseHigh_Ljava_util_Date_Ljava_util_Date_DDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToXZWithXZLowOpenCloseHigh", "(Ljava/util/Date;Ljava/util/Date;DDDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [6];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (z);
@@ -1788,12 +1788,12 @@ namespace NChart3D_Android {
 			/// reversed compared with PointStateAlignedToXWithXY.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToYWithXY_DI;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYWithXY' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='int']]"
-			[Register ("PointStateAlignedToYWithXY", "(DI)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYWithXY' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='int']]"
+			[Register ("PointStateAlignedToYWithXY", "(DI)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToYWithXY (double x, int y)
 			{
 				if (id_PointStateAlignedToYWithXY_DI == IntPtr.Zero)
-					id_PointStateAlignedToYWithXY_DI = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYWithXY", "(DI)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToYWithXY_DI = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYWithXY", "(DI)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1805,12 +1805,12 @@ namespace NChart3D_Android {
 			/// Overload with a Date y. Only y is an object.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToYWithXY_DLjava_util_Date_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYWithXY' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='java.util.Date']]"
-			[Register ("PointStateAlignedToYWithXY", "(DLjava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYWithXY' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='java.util.Date']]"
+			[Register ("PointStateAlignedToYWithXY", "(DLjava/util/Date;)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToYWithXY (double x, global::Java.Util.Date y)
 			{
 				if (id_PointStateAlignedToYWithXY_DLjava_util_Date_ == IntPtr.Zero)
-					id_PointStateAlignedToYWithXY_DLjava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYWithXY", "(DLjava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToYWithXY_DLjava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYWithXY", "(DLjava/util/Date;)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1825,12 +1825,12 @@ namespace NChart3D_Android {
 			/// its own ID.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToYWithYOpenClose_IDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYWithYOpenClose' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
-			[Register ("PointStateAlignedToYWithYOpenClose", "(IDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYWithYOpenClose' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+			[Register ("PointStateAlignedToYWithYOpenClose", "(IDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToYWithYOpenClose (int y, double open, double close)
 			{
 				if (id_PointStateAlignedToYWithYOpenClose_IDD == IntPtr.Zero)
-					id_PointStateAlignedToYWithYOpenClose_IDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYWithYOpenClose", "(IDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToYWithYOpenClose_IDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYWithYOpenClose", "(IDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (y);
 				__args [1] = new JValue (open);
@@ -1843,12 +1843,12 @@ namespace NChart3D_Android {
 			/// Overload with a Date y.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToYWithYOpenClose_Ljava_util_Date_DD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYWithYOpenClose' and count(parameter)=3 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
-			[Register ("PointStateAlignedToYWithYOpenClose", "(Ljava/util/Date;DD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYWithYOpenClose' and count(parameter)=3 and parameter[1][@type='java.util.Date'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+			[Register ("PointStateAlignedToYWithYOpenClose", "(Ljava/util/Date;DD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToYWithYOpenClose (global::Java.Util.Date y, double open, double close)
 			{
 				if (id_PointStateAlignedToYWithYOpenClose_Ljava_util_Date_DD == IntPtr.Zero)
-					id_PointStateAlignedToYWithYOpenClose_Ljava_util_Date_DD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYWithYOpenClose", "(Ljava/util/Date;DD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToYWithYOpenClose_Ljava_util_Date_DD = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYWithYOpenClose", "(Ljava/util/Date;DD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (y);
 				__args [1] = new JValue (open);
@@ -1862,12 +1862,12 @@ namespace NChart3D_Android {
 			/// Factory with double x, int y and int z, signature (DII).
 			/// </summary>
 			static IntPtr id_PointStateAlignedToYZWithXYZ_DII;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYZWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-			[Register ("PointStateAlignedToYZWithXYZ", "(DII)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYZWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
+			[Register ("PointStateAlignedToYZWithXYZ", "(DII)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToYZWithXYZ (double x, int y, int z)
 			{
 				if (id_PointStateAlignedToYZWithXYZ_DII == IntPtr.Zero)
-					id_PointStateAlignedToYZWithXYZ_DII = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYZWithXYZ", "(DII)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToYZWithXYZ_DII = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYZWithXYZ", "(DII)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1880,12 +1880,12 @@ namespace NChart3D_Android {
 			/// Overload with a Date z.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToYZWithXYZ_DILjava_util_Date_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYZWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='int'] and parameter[3][@type='java.util.Date']]"
-			[Register ("PointStateAlignedToYZWithXYZ", "(DILjava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYZWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='int'] and parameter[3][@type='java.util.Date']]"
+			[Register ("PointStateAlignedToYZWithXYZ", "(DILjava/util/Date;)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToYZWithXYZ (double x, int y, global::Java.Util.Date z)
 			{
 				if (id_PointStateAlignedToYZWithXYZ_DILjava_util_Date_ == IntPtr.Zero)
-					id_PointStateAlignedToYZWithXYZ_DILjava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYZWithXYZ", "(DILjava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToYZWithXYZ_DILjava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYZWithXYZ", "(DILjava/util/Date;)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1899,12 +1899,12 @@ namespace NChart3D_Android {
 			/// Overload with a Date y.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToYZWithXYZ_DLjava_util_Date_I;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYZWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='int']]"
-			[Register ("PointStateAlignedToYZWithXYZ", "(DLjava/util/Date;I)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYZWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='int']]"
+			[Register ("PointStateAlignedToYZWithXYZ", "(DLjava/util/Date;I)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToYZWithXYZ (double x, global::Java.Util.Date y, int z)
 			{
 				if (id_PointStateAlignedToYZWithXYZ_DLjava_util_Date_I == IntPtr.Zero)
-					id_PointStateAlignedToYZWithXYZ_DLjava_util_Date_I = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYZWithXYZ", "(DLjava/util/Date;I)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToYZWithXYZ_DLjava_util_Date_I = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYZWithXYZ", "(DLjava/util/Date;I)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1918,12 +1918,12 @@ namespace NChart3D_Android {
 			/// Overload with y and z both as Dates. Both are kept alive after the call.
 			/// </summary>
 			static IntPtr id_PointStateAlignedToYZWithXYZ_DLjava_util_Date_Ljava_util_Date_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYZWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='java.util.Date']]"
-			[Register ("PointStateAlignedToYZWithXYZ", "(DLjava/util/Date;Ljava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateAlignedToYZWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='java.util.Date'] and parameter[3][@type='java.util.Date']]"
+			[Register ("PointStateAlignedToYZWithXYZ", "(DLjava/util/Date;Ljava/util/Date;)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateAlignedToYZWithXYZ (double x, global::Java.Util.Date y, global::Java.Util.Date z)
 			{
 				if (id_PointStateAlignedToYZWithXYZ_DLjava_util_Date_Ljava_util_Date_ == IntPtr.Zero)
-					id_PointStateAlignedToYZWithXYZ_DLjava_util_Date_Ljava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYZWithXYZ", "(DLjava/util/Date;Ljava/util/Date;)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateAlignedToYZWithXYZ_DLjava_util_Date_Ljava_util_Date_ = JNIEnv.GetStaticMethodID (class_ref, "PointStateAlignedToYZWithXYZ", "(DLjava/util/Date;Ljava/util/Date;)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1938,12 +1938,12 @@ namespace NChart3D_Android {
 			/// Factory for a point given an int circle and a double value, signature (ID).
 			/// </summary>
 			static IntPtr id_PointStateWithCircleValue_ID;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithCircleValue' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='double']]"
-			[Register ("PointStateWithCircleValue", "(ID)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithCircleValue' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='double']]"
+			[Register ("PointStateWithCircleValue", "(ID)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateWithCircleValue (int circle, double value)
 			{
 				if (id_PointStateWithCircleValue_ID == IntPtr.Zero)
-					id_PointStateWithCircleValue_ID = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithCircleValue", "(ID)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateWithCircleValue_ID = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithCircleValue", "(ID)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (circle);
 				__args [1] = new JValue (value);
@@ -1956,12 +1956,12 @@ namespace NChart3D_Android {
 			/// (IDD).
 			/// </summary>
 			static IntPtr id_PointStateWithCircleValueHeight_IDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithCircleValueHeight' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
-			[Register ("PointStateWithCircleValueHeight", "(IDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithCircleValueHeight' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+			[Register ("PointStateWithCircleValueHeight", "(IDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateWithCircleValueHeight (int circle, double value, double height)
 			{
 				if (id_PointStateWithCircleValueHeight_IDD == IntPtr.Zero)
-					id_PointStateWithCircleValueHeight_IDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithCircleValueHeight", "(IDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateWithCircleValueHeight_IDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithCircleValueHeight", "(IDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (circle);
 				__args [1] = new JValue (value);
@@ -1976,12 +1976,12 @@ namespace NChart3D_Android {
 			/// number as z instead of value, or the reverse.
 			/// </summary>
 			static IntPtr id_PointStateWithXYValue_DDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithXYValue' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
-			[Register ("PointStateWithXYValue", "(DDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithXYValue' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+			[Register ("PointStateWithXYValue", "(DDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateWithXYValue (double x, double y, double value)
 			{
 				if (id_PointStateWithXYValue_DDD == IntPtr.Zero)
-					id_PointStateWithXYValue_DDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithXYValue", "(DDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateWithXYValue_DDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithXYValue", "(DDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -1995,12 +1995,12 @@ namespace NChart3D_Android {
 			/// argument types.
 			/// </summary>
 			static IntPtr id_PointStateWithXYZ_DDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
-			[Register ("PointStateWithXYZ", "(DDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithXYZ' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+			[Register ("PointStateWithXYZ", "(DDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateWithXYZ (double x, double y, double z)
 			{
 				if (id_PointStateWithXYZ_DDD == IntPtr.Zero)
-					id_PointStateWithXYZ_DDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithXYZ", "(DDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateWithXYZ_DDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithXYZ", "(DDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);
@@ -2014,12 +2014,12 @@ namespace NChart3D_Android {
 			/// 3.0, 4.0) fills slot 3 with value = 4.0.
 			/// </summary>
 			static IntPtr id_PointStateWithXYZValue_DDDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithXYZValue' and count(parameter)=4 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double']]"
-			[Register ("PointStateWithXYZValue", "(DDDD)Lcom/fenlemex/NChart/NChartPointState;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPointState']/method[@name='PointStateWithXYZValue' and count(parameter)=4 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double']]"
+			[Register ("PointStateWithXYZValue", "(DDDD)Lcom/nulana/NChart/NChartPointState;", "")]
 			public static unsafe global::NChart3D_Android.NChartPointState PointStateWithXYZValue (double x, double y, double z, double value)
 			{
 				if (id_PointStateWithXYZValue_DDDD == IntPtr.Zero)
-					id_PointStateWithXYZValue_DDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithXYZValue", "(DDDD)Lcom/fenlemex/NChart/NChartPointState;");
+					id_PointStateWithXYZValue_DDDD = JNIEnv.GetStaticMethodID (class_ref, "PointStateWithXYZValue", "(DDDD)Lcom/nulana/NChart/NChartPointState;");
 				JValue* __args = stackalloc JValue [4];
 				__args [0] = new JValue (x);
 				__args [1] = new JValue (y);

@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartPolarSystem", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartPolarSystem", DoNotGenerateAcw=true)]
 	public class NChartPolarSystem : global::NChart3D_Android.NChartCoordSystem {
 	
 		/// <summary>
@@ -17,7 +17,7 @@ namespace NChart3D_Android {
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartPolarSystem", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartPolarSystem", ref java_class_handle);
 			}
 		}
 	
@@ -73,13 +73,13 @@ namespace NChart3D_Android {
 	
 		static IntPtr id_getAzimuthAxis;
 		public unsafe virtual global::NChart3D_Android.NChartValueAxis AzimuthAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='getAzimuthAxis' and count(parameter)=0]"
-			[Register ("getAzimuthAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;", "GetGetAzimuthAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='getAzimuthAxis' and count(parameter)=0]"
+			[Register ("getAzimuthAxis", "()Lcom/nulana/NChart/NChartValueAxis;", "GetGetAzimuthAxisHandler")]
 			get {
 				// A method ID stays valid while its class is loaded, so one lookup is reused for
 				// every call. Two threads racing here only repeat the same lookup.
 				if (id_getAzimuthAxis == IntPtr.Zero)
-					id_getAzimuthAxis = JNIEnv.GetMethodID (class_ref, "getAzimuthAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;");
+					id_getAzimuthAxis = JNIEnv.GetMethodID (class_ref, "getAzimuthAxis", "()Lcom/nulana/NChart/NChartValueAxis;");
 				try {
 	
 					// TransferLocalRef lets the wrapper take over the local reference the call
@@ -88,7 +88,7 @@ namespace NChart3D_Android {
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (JNIEnv.CallObjectMethod  (Handle, id_getAzimuthAxis), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAzimuthAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAzimuthAxis", "()Lcom/nulana/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -133,7 +133,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getBorderColor;
 		static IntPtr id_setBorderColor_I;
 		public unsafe virtual int BorderColor {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='getBorderColor' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='getBorderColor' and count(parameter)=0]"
 			[Register ("getBorderColor", "()I", "GetGetBorderColorHandler")]
 			get {
 				if (id_getBorderColor == IntPtr.Zero)
@@ -150,7 +150,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='setBorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='setBorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setBorderColor", "(I)V", "GetSetBorderColor_IHandler")]
 			set {
 				if (id_setBorderColor_I == IntPtr.Zero)
@@ -210,7 +210,7 @@ namespace NChart3D_Android {
 		static IntPtr id_getBorderThickness;
 		static IntPtr id_setBorderThickness_F;
 		public unsafe virtual float BorderThickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='getBorderThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='getBorderThickness' and count(parameter)=0]"
 			[Register ("getBorderThickness", "()F", "GetGetBorderThicknessHandler")]
 			get {
 				if (id_getBorderThickness == IntPtr.Zero)
@@ -224,7 +224,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='setBorderThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='setBorderThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setBorderThickness", "(F)V", "GetSetBorderThickness_FHandler")]
 			set {
 				if (id_setBorderThickness_F == IntPtr.Zero)
@@ -279,7 +279,7 @@ namespace NChart3D_Android {
 		static IntPtr id_isBorderVisible;
 		static IntPtr id_setBorderVisible_Z;
 		public unsafe virtual bool BorderVisible {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='isBorderVisible' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='isBorderVisible' and count(parameter)=0]"
 			[Register ("isBorderVisible", "()Z", "GetIsBorderVisibleHandler")]
 			get {
 				if (id_isBorderVisible == IntPtr.Zero)
@@ -293,7 +293,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='setBorderVisible' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='setBorderVisible' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setBorderVisible", "(Z)V", "GetSetBorderVisible_ZHandler")]
 			set {
 				if (id_setBorderVisible_Z == IntPtr.Zero)
@@ -334,17 +334,17 @@ namespace NChart3D_Android {
 		/// replacing it.
 		/// </summary>
 		public unsafe virtual global::NChart3D_Android.NChartAxisGrid Grid {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='getGrid' and count(parameter)=0]"
-			[Register ("getGrid", "()Lcom/fenlemex/NChart/NChartAxisGrid;", "GetGetGridHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='getGrid' and count(parameter)=0]"
+			[Register ("getGrid", "()Lcom/nulana/NChart/NChartAxisGrid;", "GetGetGridHandler")]
 			get {
 				if (id_getGrid == IntPtr.Zero)
-					id_getGrid = JNIEnv.GetMethodID (class_ref, "getGrid", "()Lcom/fenlemex/NChart/NChartAxisGrid;");
+					id_getGrid = JNIEnv.GetMethodID (class_ref, "getGrid", "()Lcom/nulana/NChart/NChartAxisGrid;");
 				try {
 	
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGrid> (JNIEnv.CallObjectMethod  (Handle, id_getGrid), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGrid", "()Lcom/fenlemex/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisGrid> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGrid", "()Lcom/nulana/NChart/NChartAxisGrid;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -366,16 +366,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 	
-		static Delegate cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static Delegate cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 #pragma warning disable 0169
-		static Delegate GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setMargin_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		}
 	
-		static void n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
+		static void n_SetMargin_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
 		{
 			global::NChart3D_Android.NChartPolarSystem __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartPolarSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The margin reference belongs to the Java caller, so it is wrapped without taking it
@@ -386,31 +386,31 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 	
 		static IntPtr id_getMargin;
-		static IntPtr id_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		/// <summary>
 		/// This overrides the base-class Margin, so calls through an NChartCoordSystem reference
 		/// also reach this class's getMargin and setMargin.
 		/// </summary>
 		public override unsafe global::NChart3D_Android.NChartMargin Margin {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='getMargin' and count(parameter)=0]"
-			[Register ("getMargin", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetMarginHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='getMargin' and count(parameter)=0]"
+			[Register ("getMargin", "()Lcom/nulana/NChart/NChartMargin;", "GetGetMarginHandler")]
 			get {
 				if (id_getMargin == IntPtr.Zero)
-					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/nulana/NChart/NChartMargin;");
 				try {
 	
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod  (Handle, id_getMargin), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/nulana/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartMargin']]"
-			[Register ("setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='setMargin' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartMargin']]"
+			[Register ("setMargin", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
-				if (id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-					id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+				if (id_setMargin_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+					id_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V");
 				try {
 					JValue* __args = stackalloc JValue [1];
 					// A JValue built from an object holds only that object's raw JNI handle, not
@@ -418,9 +418,9 @@ namespace NChart3D_Android {
 					__args [0] = new JValue (value);
 	
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setMargin_Lcom_fenlemex_NChart_NChartMargin_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setMargin_Lcom_nulana_NChart_NChartMargin_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V"), __args);
 				} finally {
 					// value must stay reachable until the Java call returns. Otherwise the wrapper
 					// could be collected and its reference released during the call.
@@ -451,17 +451,17 @@ namespace NChart3D_Android {
 		/// returned object.
 		/// </summary>
 		public unsafe virtual global::NChart3D_Android.NChartValueAxis RadiusAxis {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartPolarSystem']/method[@name='getRadiusAxis' and count(parameter)=0]"
-			[Register ("getRadiusAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;", "GetGetRadiusAxisHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartPolarSystem']/method[@name='getRadiusAxis' and count(parameter)=0]"
+			[Register ("getRadiusAxis", "()Lcom/nulana/NChart/NChartValueAxis;", "GetGetRadiusAxisHandler")]
 			get {
 				if (id_getRadiusAxis == IntPtr.Zero)
-					id_getRadiusAxis = JNIEnv.GetMethodID (class_ref, "getRadiusAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;");
+					id_getRadiusAxis = JNIEnv.GetMethodID (class_ref, "getRadiusAxis", "()Lcom/nulana/NChart/NChartValueAxis;");
 				try {
 	
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (JNIEnv.CallObjectMethod  (Handle, id_getRadiusAxis), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRadiusAxis", "()Lcom/fenlemex/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRadiusAxis", "()Lcom/nulana/NChart/NChartValueAxis;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRadarSeries']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartRadarSeries", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRadarSeries']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartRadarSeries", DoNotGenerateAcw=true)]
 	public class NChartRadarSeries : global::NChart3D_Android.NChartAreaSeries {
 	
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartRadarSeries", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartRadarSeries", ref java_class_handle);
 			}
 		}
 	
@@ -26,7 +26,7 @@ namespace NChart3D_Android {
 		}
 	
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRadarSeries']/constructor[@name='NChartRadarSeries' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRadarSeries']/constructor[@name='NChartRadarSeries' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe NChartRadarSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRadarSeriesSettings']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartRadarSeriesSettings", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRadarSeriesSettings']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartRadarSeriesSettings", DoNotGenerateAcw=true)]
 	public class NChartRadarSeriesSettings : global::NChart3D_Android.NChartSeriesSettings {
 	
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartRadarSeriesSettings", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartRadarSeriesSettings", ref java_class_handle);
 			}
 		}
 	
@@ -26,7 +26,7 @@ namespace NChart3D_Android {
 		}
 	
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRadarSeriesSettings']/constructor[@name='NChartRadarSeriesSettings' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRadarSeriesSettings']/constructor[@name='NChartRadarSeriesSettings' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe NChartRadarSeriesSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -106,7 +106,7 @@ namespace NChart3D_Android {
 		/// isShouldSmoothAxesGrid.
 		/// </summary>
 		public unsafe virtual bool ShouldSmoothAxesGrid {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRadarSeriesSettings']/method[@name='shouldSmoothAxesGrid' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRadarSeriesSettings']/method[@name='shouldSmoothAxesGrid' and count(parameter)=0]"
 			[Register ("shouldSmoothAxesGrid", "()Z", "GetIsShouldSmoothAxesGridHandler")]
 			get {
 				if (id_shouldSmoothAxesGrid == IntPtr.Zero)
@@ -120,7 +120,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRadarSeriesSettings']/method[@name='setShouldSmoothAxesGrid' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRadarSeriesSettings']/method[@name='setShouldSmoothAxesGrid' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldSmoothAxesGrid", "(Z)V", "GetSetShouldSmoothAxesGrid_ZHandler")]
 			set {
 				if (id_setShouldSmoothAxesGrid_Z == IntPtr.Zero)

@@ -3,8 +3,8 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRange']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartRange", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRange']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartRange", DoNotGenerateAcw=true)]
 	public class NChartRange : global::NChart3D_Android.NChartObject {
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace NChart3D_Android {
 		internal	static IntPtr java_class_handle;
 		internal static 	IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartRange", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartRange", ref java_class_handle);
 			}
 		}
 
@@ -66,15 +66,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Brush);
 		}
 
-		static Delegate cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
-		static Delegate GetSetBrush_Lcom_fenlemex_NChart_NChartBrush_Handler ()
+		static Delegate cb_setBrush_Lcom_nulana_NChart_NChartBrush_;
+		static Delegate GetSetBrush_Lcom_nulana_NChart_NChartBrush_Handler ()
 		{
-			if (cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_ == null) {
-				cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBrush_Lcom_fenlemex_NChart_NChartBrush_);
+			if (cb_setBrush_Lcom_nulana_NChart_NChartBrush_ == null) {
+				cb_setBrush_Lcom_nulana_NChart_NChartBrush_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBrush_Lcom_nulana_NChart_NChartBrush_);
 			}
-			return cb_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
+			return cb_setBrush_Lcom_nulana_NChart_NChartBrush_;
 		}
-		static void n_SetBrush_Lcom_fenlemex_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_brush)
+		static void n_SetBrush_Lcom_nulana_NChart_NChartBrush_ (IntPtr jnienv, IntPtr native__this, IntPtr native_brush)
 		{
 			global::NChart3D_Android.NChartRange __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The brush handle from Java may be null, and then the managed property receives null.
@@ -83,13 +83,13 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getBrush;
-		static IntPtr id_setBrush_Lcom_fenlemex_NChart_NChartBrush_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRange']/method[@name='getBrush' and count(parameter)=0]"
+		static IntPtr id_setBrush_Lcom_nulana_NChart_NChartBrush_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRange']/method[@name='getBrush' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartBrush Brush {
-			[Register ("getBrush", "()Lcom/fenlemex/NChart/NChartBrush;", "GetGetBrushHandler")]
+			[Register ("getBrush", "()Lcom/nulana/NChart/NChartBrush;", "GetGetBrushHandler")]
 			get {
 				if (id_getBrush == IntPtr.Zero)
-					id_getBrush = JNIEnv.GetMethodID (class_ref, "getBrush", "()Lcom/fenlemex/NChart/NChartBrush;");
+					id_getBrush = JNIEnv.GetMethodID (class_ref, "getBrush", "()Lcom/nulana/NChart/NChartBrush;");
 				// Comparing the runtime type with ThresholdType separates a plain wrapper from a
 				// managed subclass. A plain wrapper makes a virtual call so Java overrides run; a
 				// subclass makes a nonvirtual call on ThresholdClass, because a virtual call would
@@ -97,20 +97,20 @@ namespace NChart3D_Android {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallObjectMethod (Handle, id_getBrush), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrush", "()Lcom/fenlemex/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrush> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBrush", "()Lcom/nulana/NChart/NChartBrush;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V", "GetSetBrush_Lcom_fenlemex_NChart_NChartBrush_Handler")]
+			[Register ("setBrush", "(Lcom/nulana/NChart/NChartBrush;)V", "GetSetBrush_Lcom_nulana_NChart_NChartBrush_Handler")]
 			set {
-				if (id_setBrush_Lcom_fenlemex_NChart_NChartBrush_ == IntPtr.Zero)
-					id_setBrush_Lcom_fenlemex_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V");
+				if (id_setBrush_Lcom_nulana_NChart_NChartBrush_ == IntPtr.Zero)
+					id_setBrush_Lcom_nulana_NChart_NChartBrush_ = JNIEnv.GetMethodID (class_ref, "setBrush", "(Lcom/nulana/NChart/NChartBrush;)V");
 				// One argument slot on the stack; it lives only for this call, which is enough
 				// because JNI reads the arguments synchronously.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setBrush_Lcom_fenlemex_NChart_NChartBrush_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setBrush_Lcom_nulana_NChart_NChartBrush_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrush", "(Lcom/fenlemex/NChart/NChartBrush;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBrush", "(Lcom/nulana/NChart/NChartBrush;)V"), __args);
 				// Keeps the managed brush reachable until the Java call returns, so its peer
 				// handle stays valid while Java reads the argument.
 				GC.KeepAlive (value);
@@ -134,16 +134,16 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getSXRange;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRange']/method[@name='getSXRange' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRange']/method[@name='getSXRange' and count(parameter)=0]"
 		public virtual global::NChart3D_Android.NChartValueAxisRange SXRange {
-			[Register ("getSXRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;", "GetGetSXRangeHandler")]
+			[Register ("getSXRange", "()Lcom/nulana/NChart/NChartValueAxisRange;", "GetGetSXRangeHandler")]
 			get {
 				if (id_getSXRange == IntPtr.Zero)
-					id_getSXRange = JNIEnv.GetMethodID (class_ref, "getSXRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;");
+					id_getSXRange = JNIEnv.GetMethodID (class_ref, "getSXRange", "()Lcom/nulana/NChart/NChartValueAxisRange;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallObjectMethod (Handle, id_getSXRange), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSXRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSXRange", "()Lcom/nulana/NChart/NChartValueAxisRange;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getSXRangeMinimalLength;
 		static IntPtr id_setSXRangeMinimalLength_D;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRange']/method[@name='getSXRangeMinimalLength' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRange']/method[@name='getSXRangeMinimalLength' and count(parameter)=0]"
 		public virtual unsafe double SXRangeMinimalLength {
 			[Register ("getSXRangeMinimalLength", "()D", "GetGetSXRangeMinimalLengthHandler")]
 			get {
@@ -205,7 +205,7 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getXRange;
-		static Delegate cb_setXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_;
+		static Delegate cb_setXRange_Lcom_nulana_NChart_NChartValueAxisRange_;
 		static Delegate GetGetXRangeHandler ()
 		{
 			if (cb_getXRange == null) {
@@ -219,14 +219,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.XRange);
 		}
 
-		static Delegate GetSetXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_Handler ()
+		static Delegate GetSetXRange_Lcom_nulana_NChart_NChartValueAxisRange_Handler ()
 		{
-			if (cb_setXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_ == null) {
-				cb_setXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_);
+			if (cb_setXRange_Lcom_nulana_NChart_NChartValueAxisRange_ == null) {
+				cb_setXRange_Lcom_nulana_NChart_NChartValueAxisRange_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetXRange_Lcom_nulana_NChart_NChartValueAxisRange_);
 			}
-			return cb_setXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_;
+			return cb_setXRange_Lcom_nulana_NChart_NChartValueAxisRange_;
 		}
-		static void n_SetXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_ (IntPtr jnienv, IntPtr native__this, IntPtr native_range)
+		static void n_SetXRange_Lcom_nulana_NChart_NChartValueAxisRange_ (IntPtr jnienv, IntPtr native__this, IntPtr native_range)
 		{
 			global::NChart3D_Android.NChartRange __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A null range handle from Java reaches the setter as null.
@@ -235,28 +235,28 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getXRange;
-		static IntPtr id_setXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRange']/method[@name='getXRange' and count(parameter)=0]"
+		static IntPtr id_setXRange_Lcom_nulana_NChart_NChartValueAxisRange_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRange']/method[@name='getXRange' and count(parameter)=0]"
 		public virtual unsafe global::NChart3D_Android.NChartValueAxisRange XRange {
-			[Register ("getXRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;", "GetGetXRangeHandler")]
+			[Register ("getXRange", "()Lcom/nulana/NChart/NChartValueAxisRange;", "GetGetXRangeHandler")]
 			get {
 				if (id_getXRange == IntPtr.Zero)
-					id_getXRange = JNIEnv.GetMethodID (class_ref, "getXRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;");
+					id_getXRange = JNIEnv.GetMethodID (class_ref, "getXRange", "()Lcom/nulana/NChart/NChartValueAxisRange;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallObjectMethod (Handle, id_getXRange), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getXRange", "()Lcom/nulana/NChart/NChartValueAxisRange;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setXRange", "(Lcom/fenlemex/NChart/NChartValueAxisRange;)V", "GetSetXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_Handler")]
+			[Register ("setXRange", "(Lcom/nulana/NChart/NChartValueAxisRange;)V", "GetSetXRange_Lcom_nulana_NChart_NChartValueAxisRange_Handler")]
 			set {
-				if (id_setXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_ == IntPtr.Zero)
-					id_setXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_ = JNIEnv.GetMethodID (class_ref, "setXRange", "(Lcom/fenlemex/NChart/NChartValueAxisRange;)V");
+				if (id_setXRange_Lcom_nulana_NChart_NChartValueAxisRange_ == IntPtr.Zero)
+					id_setXRange_Lcom_nulana_NChart_NChartValueAxisRange_ = JNIEnv.GetMethodID (class_ref, "setXRange", "(Lcom/nulana/NChart/NChartValueAxisRange;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setXRange_Lcom_fenlemex_NChart_NChartValueAxisRange_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setXRange_Lcom_nulana_NChart_NChartValueAxisRange_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setXRange", "(Lcom/fenlemex/NChart/NChartValueAxisRange;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setXRange", "(Lcom/nulana/NChart/NChartValueAxisRange;)V"), __args);
 				// As with Brush, keeps the range wrapper and its Java handle alive until setXRange
 				// has returned.
 				GC.KeepAlive (value);
@@ -293,7 +293,7 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getXRangeMinimalLength;
 		static IntPtr id_setXRangeMinimalLength_D;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartRange']/method[@name='getXRangeMinimalLength' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartRange']/method[@name='getXRangeMinimalLength' and count(parameter)=0]"
 		public virtual unsafe double XRangeMinimalLength {
 			[Register ("getXRangeMinimalLength", "()D", "GetGetXRangeMinimalLengthHandler")]
 			get {

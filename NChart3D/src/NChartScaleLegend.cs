@@ -3,8 +3,8 @@ namespace NChart3D_Android {
 	using System;
 	using Android.Runtime;
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartScaleLegend", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartScaleLegend", DoNotGenerateAcw=true)]
 	public class NChartScaleLegend : global::NChart3D_Android.NChartLegend {
 		/// <summary>
 		/// Filled in on first use by JNIEnv.FindClass through the ref argument, and reused after
@@ -13,7 +13,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartScaleLegend", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartScaleLegend", ref java_class_handle);
 			}
 		}
 
@@ -41,10 +41,10 @@ namespace NChart3D_Android {
 		{
 		}
 
-		static IntPtr id_ctor_Lcom_fenlemex_NChart_NChartBrushScale_;
+		static IntPtr id_ctor_Lcom_nulana_NChart_NChartBrushScale_;
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/constructor[@name='NChartScaleLegend' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartBrushScale']]"
-		[global::Android.Runtime.Register (".ctor", "(Lcom/fenlemex/NChart/NChartBrushScale;)V", "")]
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/constructor[@name='NChartScaleLegend' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartBrushScale']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/nulana/NChart/NChartBrushScale;)V", "")]
 		public unsafe NChartScaleLegend (global::NChart3D_Android.NChartBrushScale scale) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the object is already bound to a Java instance, such as one
@@ -63,23 +63,23 @@ namespace NChart3D_Android {
 			// from Java.
 			if (GetType () != typeof (NChartScaleLegend)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (GetType (), "(Lcom/fenlemex/NChart/NChartBrushScale;)V", __args),
+						JNIEnv.StartCreateInstance (GetType (), "(Lcom/nulana/NChart/NChartBrushScale;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				// StartCreateInstance only allocates the peer, and FinishCreateInstance runs the
 				// Java constructor on it. Both must run, in this order, with the same signature
 				// and arguments.
-				JNIEnv.FinishCreateInstance (Handle, "(Lcom/fenlemex/NChart/NChartBrushScale;)V", __args);
+				JNIEnv.FinishCreateInstance (Handle, "(Lcom/nulana/NChart/NChartBrushScale;)V", __args);
 				return;
 			}
 
 			// The constructor method ID is looked up once and cached in a static, because a method
 			// ID stays valid as long as the class stays loaded.
-			if (id_ctor_Lcom_fenlemex_NChart_NChartBrushScale_ == IntPtr.Zero)
-				id_ctor_Lcom_fenlemex_NChart_NChartBrushScale_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/fenlemex/NChart/NChartBrushScale;)V");
+			if (id_ctor_Lcom_nulana_NChart_NChartBrushScale_ == IntPtr.Zero)
+				id_ctor_Lcom_nulana_NChart_NChartBrushScale_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/nulana/NChart/NChartBrushScale;)V");
 			SetHandle (
-					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_fenlemex_NChart_NChartBrushScale_, __args),
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_nulana_NChart_NChartBrushScale_, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_fenlemex_NChart_NChartBrushScale_, __args);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_nulana_NChart_NChartBrushScale_, __args);
 			// Keeps the managed scale wrapper reachable until the Java constructor has returned,
 			// so its handle stays valid while the JValue built from it is in use.
 			GC.KeepAlive (scale);
@@ -130,7 +130,7 @@ namespace NChart3D_Android {
 		}
 
 		public virtual unsafe bool Continuous {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='isContinuous' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='isContinuous' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isContinuous", "()Z", "GetIsContinuousHandler")]
 			get {
 				if (id_isContinuous == IntPtr.Zero)
@@ -144,7 +144,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isContinuous", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='setContinuous' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='setContinuous' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setContinuous", "(Z)V", "GetSetContinuous_ZHandler")]
 			set {
 				if (id_setContinuous_Z == IntPtr.Zero)
@@ -192,7 +192,7 @@ namespace NChart3D_Android {
 		}
 
 		public virtual unsafe bool Descending {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='isDescending' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='isDescending' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isDescending", "()Z", "GetIsDescendingHandler")]
 			get {
 				if (id_isDescending == IntPtr.Zero)
@@ -202,7 +202,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isDescending", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='setDescending' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='setDescending' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setDescending", "(Z)V", "GetSetDescending_ZHandler")]
 			set {
 				if (id_setDescending_Z == IntPtr.Zero)
@@ -255,7 +255,7 @@ namespace NChart3D_Android {
 		}
 
 		public virtual unsafe global::Android.Graphics.PointF MarkerSize {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='getMarkerSize' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='getMarkerSize' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getMarkerSize", "()Landroid/graphics/PointF;", "GetGetMarkerSizeHandler")]
 			get {
 				if (id_getMarkerSize == IntPtr.Zero)
@@ -268,7 +268,7 @@ namespace NChart3D_Android {
 				else
 					return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMarkerSize", "()Landroid/graphics/PointF;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='setMarkerSize' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='setMarkerSize' and count(parameter)=1 and parameter[1][@type='android.graphics.PointF']]"
 			[global::Android.Runtime.Register ("setMarkerSize", "(Landroid/graphics/PointF;)V", "GetSetMarkerSize_Landroid_graphics_PointF_Handler")]
 			set {
 				if (id_setMarkerSize_Landroid_graphics_PointF_ == IntPtr.Zero)
@@ -287,9 +287,9 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getScale;
-		static Delegate cb_setScale_Lcom_fenlemex_NChart_NChartBrushScale_;
+		static Delegate cb_setScale_Lcom_nulana_NChart_NChartBrushScale_;
 		static IntPtr id_getScale;
-		static IntPtr id_setScale_Lcom_fenlemex_NChart_NChartBrushScale_;
+		static IntPtr id_setScale_Lcom_nulana_NChart_NChartBrushScale_;
 
 		static Delegate GetGetScaleHandler ()
 		{
@@ -304,15 +304,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartScaleLegend> (jnienv, __this, JniHandleOwnership.DoNotTransfer).Scale);
 		}
 
-		static Delegate GetSetScale_Lcom_fenlemex_NChart_NChartBrushScale_Handler ()
+		static Delegate GetSetScale_Lcom_nulana_NChart_NChartBrushScale_Handler ()
 		{
-			if (cb_setScale_Lcom_fenlemex_NChart_NChartBrushScale_ == null)
-				cb_setScale_Lcom_fenlemex_NChart_NChartBrushScale_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetScale_Lcom_fenlemex_NChart_NChartBrushScale_);
+			if (cb_setScale_Lcom_nulana_NChart_NChartBrushScale_ == null)
+				cb_setScale_Lcom_nulana_NChart_NChartBrushScale_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetScale_Lcom_nulana_NChart_NChartBrushScale_);
 
-			return cb_setScale_Lcom_fenlemex_NChart_NChartBrushScale_;
+			return cb_setScale_Lcom_nulana_NChart_NChartBrushScale_;
 		}
 
-		static void n_SetScale_Lcom_fenlemex_NChart_NChartBrushScale_ (IntPtr jnienv, IntPtr __this, IntPtr native_scale)
+		static void n_SetScale_Lcom_nulana_NChart_NChartBrushScale_ (IntPtr jnienv, IntPtr __this, IntPtr native_scale)
 		{
 			global::NChart3D_Android.NChartScaleLegend __this_jsr338 = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartScaleLegend> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
 			// Gets or creates the managed wrapper for the Java scale. A zero handle gives null.
@@ -322,29 +322,29 @@ namespace NChart3D_Android {
 		}
 
 		public virtual unsafe global::NChart3D_Android.NChartBrushScale Scale {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='getScale' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getScale", "()Lcom/fenlemex/NChart/NChartBrushScale;", "GetGetScaleHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='getScale' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getScale", "()Lcom/nulana/NChart/NChartBrushScale;", "GetGetScaleHandler")]
 			get {
 				if (id_getScale == IntPtr.Zero)
-					id_getScale = JNIEnv.GetMethodID (class_ref, "getScale", "()Lcom/fenlemex/NChart/NChartBrushScale;");
+					id_getScale = JNIEnv.GetMethodID (class_ref, "getScale", "()Lcom/nulana/NChart/NChartBrushScale;");
 				// The returned NChartBrushScale may be an instance Java already holds. GetObject
 				// reuses its wrapper when one exists instead of creating a second one.
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrushScale> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getScale), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrushScale> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScale", "()Lcom/fenlemex/NChart/NChartBrushScale;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrushScale> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScale", "()Lcom/nulana/NChart/NChartBrushScale;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='setScale' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartBrushScale']]"
-			[global::Android.Runtime.Register ("setScale", "(Lcom/fenlemex/NChart/NChartBrushScale;)V", "GetSetScale_Lcom_fenlemex_NChart_NChartBrushScale_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='setScale' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartBrushScale']]"
+			[global::Android.Runtime.Register ("setScale", "(Lcom/nulana/NChart/NChartBrushScale;)V", "GetSetScale_Lcom_nulana_NChart_NChartBrushScale_Handler")]
 			set {
-				if (id_setScale_Lcom_fenlemex_NChart_NChartBrushScale_ == IntPtr.Zero)
-					id_setScale_Lcom_fenlemex_NChart_NChartBrushScale_ = JNIEnv.GetMethodID (class_ref, "setScale", "(Lcom/fenlemex/NChart/NChartBrushScale;)V");
+				if (id_setScale_Lcom_nulana_NChart_NChartBrushScale_ == IntPtr.Zero)
+					id_setScale_Lcom_nulana_NChart_NChartBrushScale_ = JNIEnv.GetMethodID (class_ref, "setScale", "(Lcom/nulana/NChart/NChartBrushScale;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setScale_Lcom_fenlemex_NChart_NChartBrushScale_, __args);
+					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setScale_Lcom_nulana_NChart_NChartBrushScale_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScale", "(Lcom/fenlemex/NChart/NChartBrushScale;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScale", "(Lcom/nulana/NChart/NChartBrushScale;)V"), __args);
 				// Keeps the scale wrapper alive for the whole JNI call, in the same way as
 				// MarkerSize.
 				GC.KeepAlive (value);
@@ -352,9 +352,9 @@ namespace NChart3D_Android {
 		}
 
 		static Delegate cb_getScaleDelegate;
-		static Delegate cb_setScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_;
+		static Delegate cb_setScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_;
 		static IntPtr id_getScaleDelegate;
-		static IntPtr id_setScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_;
+		static IntPtr id_setScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_;
 
 		static Delegate GetGetScaleDelegateHandler ()
 		{
@@ -369,15 +369,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartScaleLegend> (jnienv, __this, JniHandleOwnership.DoNotTransfer).ScaleDelegate);
 		}
 
-		static Delegate GetSetScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_Handler ()
+		static Delegate GetSetScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_Handler ()
 		{
-			if (cb_setScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_ == null)
-				cb_setScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_);
+			if (cb_setScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_ == null)
+				cb_setScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_);
 
-			return cb_setScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_;
+			return cb_setScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_;
 		}
 
-		static void n_SetScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_ (IntPtr jnienv, IntPtr __this, IntPtr native__delegate)
+		static void n_SetScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_ (IntPtr jnienv, IntPtr __this, IntPtr native__delegate)
 		{
 			global::NChart3D_Android.NChartScaleLegend __this_jsr338 = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartScaleLegend> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
 			// The Java object is viewed through the managed interface. If it was not implemented
@@ -388,29 +388,29 @@ namespace NChart3D_Android {
 		}
 
 		public virtual unsafe global::NChart3D_Android.INChartScaleLegendDelegate ScaleDelegate {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='getScaleDelegate' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getScaleDelegate", "()Lcom/fenlemex/NChart/NChartScaleLegendDelegate;", "GetGetScaleDelegateHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='getScaleDelegate' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getScaleDelegate", "()Lcom/nulana/NChart/NChartScaleLegendDelegate;", "GetGetScaleDelegateHandler")]
 			get {
 				if (id_getScaleDelegate == IntPtr.Zero)
-					id_getScaleDelegate = JNIEnv.GetMethodID (class_ref, "getScaleDelegate", "()Lcom/fenlemex/NChart/NChartScaleLegendDelegate;");
+					id_getScaleDelegate = JNIEnv.GetMethodID (class_ref, "getScaleDelegate", "()Lcom/nulana/NChart/NChartScaleLegendDelegate;");
 				// The delegate object comes back as the interface type. A null Java result gives
 				// null.
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartScaleLegendDelegate> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getScaleDelegate), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartScaleLegendDelegate> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaleDelegate", "()Lcom/fenlemex/NChart/NChartScaleLegendDelegate;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartScaleLegendDelegate> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaleDelegate", "()Lcom/nulana/NChart/NChartScaleLegendDelegate;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='setScaleDelegate' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartScaleLegendDelegate']]"
-			[global::Android.Runtime.Register ("setScaleDelegate", "(Lcom/fenlemex/NChart/NChartScaleLegendDelegate;)V", "GetSetScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='setScaleDelegate' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartScaleLegendDelegate']]"
+			[global::Android.Runtime.Register ("setScaleDelegate", "(Lcom/nulana/NChart/NChartScaleLegendDelegate;)V", "GetSetScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_Handler")]
 			set {
-				if (id_setScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_ == IntPtr.Zero)
-					id_setScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_ = JNIEnv.GetMethodID (class_ref, "setScaleDelegate", "(Lcom/fenlemex/NChart/NChartScaleLegendDelegate;)V");
+				if (id_setScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_ == IntPtr.Zero)
+					id_setScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_ = JNIEnv.GetMethodID (class_ref, "setScaleDelegate", "(Lcom/nulana/NChart/NChartScaleLegendDelegate;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setScaleDelegate_Lcom_fenlemex_NChart_NChartScaleLegendDelegate_, __args);
+					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setScaleDelegate_Lcom_nulana_NChart_NChartScaleLegendDelegate_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScaleDelegate", "(Lcom/fenlemex/NChart/NChartScaleLegendDelegate;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScaleDelegate", "(Lcom/nulana/NChart/NChartScaleLegendDelegate;)V"), __args);
 				// Keeps a managed delegate implementation and its Java peer reachable until
 				// setScaleDelegate returns. After that, only the Java side's own reference holds
 				// it.
@@ -475,7 +475,7 @@ namespace NChart3D_Android {
 			__this_jsr338.SetShowUpperBoundary (showUpperBoundary);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='setShowLowerBoundary' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='setShowLowerBoundary' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("setShowLowerBoundary", "(Z)V", "GetSetShowLowerBoundary_ZHandler")]
 		public virtual unsafe void SetShowLowerBoundary (bool showLowerBoundary)
 		{
@@ -491,7 +491,7 @@ namespace NChart3D_Android {
 				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowLowerBoundary", "(Z)V"), __args);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='setShowMiddleValues' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='setShowMiddleValues' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("setShowMiddleValues", "(Z)V", "GetSetShowMiddleValues_ZHandler")]
 		public virtual unsafe void SetShowMiddleValues (bool showMiddleValues)
 		{
@@ -505,7 +505,7 @@ namespace NChart3D_Android {
 				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowMiddleValues", "(Z)V"), __args);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='setShowUpperBoundary' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='setShowUpperBoundary' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("setShowUpperBoundary", "(Z)V", "GetSetShowUpperBoundary_ZHandler")]
 		public virtual unsafe void SetShowUpperBoundary (bool showUpperBoundary)
 		{
@@ -570,7 +570,7 @@ namespace NChart3D_Android {
 			return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartScaleLegend> (jnienv, __this, JniHandleOwnership.DoNotTransfer).ShowUpperBoundary ();
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='showLowerBoundary' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='showLowerBoundary' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showLowerBoundary", "()Z", "GetShowLowerBoundaryHandler")]
 		public virtual unsafe bool ShowLowerBoundary ()
 		{
@@ -584,7 +584,7 @@ namespace NChart3D_Android {
 				return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showLowerBoundary", "()Z"));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='showMiddleValues' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='showMiddleValues' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showMiddleValues", "()Z", "GetShowMiddleValuesHandler")]
 		public virtual unsafe bool ShowMiddleValues ()
 		{
@@ -596,7 +596,7 @@ namespace NChart3D_Android {
 				return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showMiddleValues", "()Z"));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartScaleLegend']/method[@name='showUpperBoundary' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartScaleLegend']/method[@name='showUpperBoundary' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("showUpperBoundary", "()Z", "GetShowUpperBoundaryHandler")]
 		public virtual unsafe bool ShowUpperBoundary ()
 		{

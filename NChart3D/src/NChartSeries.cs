@@ -7,7 +7,7 @@ namespace NChart3D_Android
 	/// No Java wrapper class is generated for this type because the Java class already exists. The
 	/// JNI name must match that class exactly, or class lookup and registration fail.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartSeries", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartSeries", DoNotGenerateAcw=true)]
 	public abstract class NChartSeries : global::NChart3D_Android.NChartObject {
 		static IntPtr tag_jfieldId;
 
@@ -35,7 +35,7 @@ namespace NChart3D_Android
 				// FindClass stores the class reference in java_class_handle on first use and
 				// returns the stored one afterwards, so later calls don't search the class loader
 				// again.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartSeries", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartSeries", ref java_class_handle);
 			}
 		}
 
@@ -120,20 +120,20 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_;
+		static Delegate cb_setDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the handler named in the setter's Register attribute. Its name must stay in step
 		/// with that string.
 		/// </summary>
-		static Delegate GetSetDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_Handler ()
+		static Delegate GetSetDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_Handler ()
 		{
-			if (cb_setDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_ == null)
-				cb_setDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_);
-			return cb_setDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_;
+			if (cb_setDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_ == null)
+				cb_setDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_);
+			return cb_setDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_;
 		}
 
-		static void n_SetDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSmoother)
+		static void n_SetDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSmoother)
 		{
 			global::NChart3D_Android.NChartSeries __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Arguments coming from Java are borrowed references, so DoNotTransfer keeps the
@@ -144,21 +144,21 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getDataSmoother;
-		static IntPtr id_setDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_;
+		static IntPtr id_setDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_;
 		/// <summary>
 		/// The property is virtual so a subclass can override it. Java calls reach such an override
 		/// through the handlers named in Register.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartDataSmoother DataSmoother {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getDataSmoother' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getDataSmoother", "()Lcom/fenlemex/NChart/NChartDataSmoother;", "GetGetDataSmootherHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getDataSmoother' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getDataSmoother", "()Lcom/nulana/NChart/NChartDataSmoother;", "GetGetDataSmootherHandler")]
 			get {
 				// Method IDs are looked up once and kept in statics. The nonvirtual branch looks
 				// its ID up again on every call because it comes from ThresholdClass rather than
 				// class_ref. Two threads may both do the first lookup, which does no harm because
 				// an ID stays the same while the class is loaded.
 				if (id_getDataSmoother == IntPtr.Zero)
-					id_getDataSmoother = JNIEnv.GetMethodID (class_ref, "getDataSmoother", "()Lcom/fenlemex/NChart/NChartDataSmoother;");
+					id_getDataSmoother = JNIEnv.GetMethodID (class_ref, "getDataSmoother", "()Lcom/nulana/NChart/NChartDataSmoother;");
 				// Java virtual dispatch is used only when the managed object is exactly the bound
 				// type. For a managed subclass the call is made nonvirtually on ThresholdClass, so
 				// a C# override that calls base reaches the Java implementation instead of going
@@ -167,22 +167,22 @@ namespace NChart3D_Android
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartDataSmoother> (JNIEnv.CallObjectMethod (Handle, id_getDataSmoother), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartDataSmoother> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSmoother", "()Lcom/fenlemex/NChart/NChartDataSmoother;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartDataSmoother> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSmoother", "()Lcom/nulana/NChart/NChartDataSmoother;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setDataSmoother' and count(parameter)=1 and parameter[1][@type='NChartDataSmoother']]"
-			[global::Android.Runtime.Register ("setDataSmoother", "(Lcom/fenlemex/NChart/NChartDataSmoother;)V", "GetSetDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setDataSmoother' and count(parameter)=1 and parameter[1][@type='NChartDataSmoother']]"
+			[global::Android.Runtime.Register ("setDataSmoother", "(Lcom/nulana/NChart/NChartDataSmoother;)V", "GetSetDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_Handler")]
 			set {
-				if (id_setDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_ == IntPtr.Zero)
-					id_setDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_ = JNIEnv.GetMethodID (class_ref, "setDataSmoother", "(Lcom/fenlemex/NChart/NChartDataSmoother;)V");
+				if (id_setDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_ == IntPtr.Zero)
+					id_setDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_ = JNIEnv.GetMethodID (class_ref, "setDataSmoother", "(Lcom/nulana/NChart/NChartDataSmoother;)V");
 				// The argument array lives on the stack only for the duration of this call, which
 				// is why the property is unsafe. The single slot matches the setter's single Java
 				// parameter.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setDataSmoother_Lcom_fenlemex_NChart_NChartDataSmoother_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setDataSmoother_Lcom_nulana_NChart_NChartDataSmoother_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSmoother", "(Lcom/fenlemex/NChart/NChartDataSmoother;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSmoother", "(Lcom/nulana/NChart/NChartDataSmoother;)V"), __args);
 			}
 		}
 
@@ -202,16 +202,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_;
+		static Delegate cb_setDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_;
 #pragma warning disable 0169
-		static Delegate GetSetDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_Handler ()
+		static Delegate GetSetDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_Handler ()
 		{
-			if (cb_setDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_ == null)
-				cb_setDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_);
-			return cb_setDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_;
+			if (cb_setDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_ == null)
+				cb_setDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_);
+			return cb_setDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_;
 		}
 
-		static void n_SetDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSource)
+		static void n_SetDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSource)
 		{
 			global::NChart3D_Android.NChartSeries __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The data source arrives as the interface type, so the same borrowed-reference rule
@@ -222,29 +222,29 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getDataSource;
-		static IntPtr id_setDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_;
+		static IntPtr id_setDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_;
 		public virtual unsafe global::NChart3D_Android.INChartSeriesDataSource DataSource {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getDataSource' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getDataSource", "()Lcom/fenlemex/NChart/NChartSeriesDataSource;", "GetGetDataSourceHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getDataSource' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getDataSource", "()Lcom/nulana/NChart/NChartSeriesDataSource;", "GetGetDataSourceHandler")]
 			get {
 				if (id_getDataSource == IntPtr.Zero)
-					id_getDataSource = JNIEnv.GetMethodID (class_ref, "getDataSource", "()Lcom/fenlemex/NChart/NChartSeriesDataSource;");
+					id_getDataSource = JNIEnv.GetMethodID (class_ref, "getDataSource", "()Lcom/nulana/NChart/NChartSeriesDataSource;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartSeriesDataSource> (JNIEnv.CallObjectMethod (Handle, id_getDataSource), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartSeriesDataSource> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSource", "()Lcom/fenlemex/NChart/NChartSeriesDataSource;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartSeriesDataSource> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSource", "()Lcom/nulana/NChart/NChartSeriesDataSource;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setDataSource' and count(parameter)=1 and parameter[1][@type='NChartSeriesDataSource']]"
-			[global::Android.Runtime.Register ("setDataSource", "(Lcom/fenlemex/NChart/NChartSeriesDataSource;)V", "GetSetDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setDataSource' and count(parameter)=1 and parameter[1][@type='NChartSeriesDataSource']]"
+			[global::Android.Runtime.Register ("setDataSource", "(Lcom/nulana/NChart/NChartSeriesDataSource;)V", "GetSetDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_Handler")]
 			set {
-				if (id_setDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_ == IntPtr.Zero)
-					id_setDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_ = JNIEnv.GetMethodID (class_ref, "setDataSource", "(Lcom/fenlemex/NChart/NChartSeriesDataSource;)V");
+				if (id_setDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_ == IntPtr.Zero)
+					id_setDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_ = JNIEnv.GetMethodID (class_ref, "setDataSource", "(Lcom/nulana/NChart/NChartSeriesDataSource;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setDataSource_Lcom_fenlemex_NChart_NChartSeriesDataSource_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setDataSource_Lcom_nulana_NChart_NChartSeriesDataSource_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSource", "(Lcom/fenlemex/NChart/NChartSeriesDataSource;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSource", "(Lcom/nulana/NChart/NChartSeriesDataSource;)V"), __args);
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace NChart3D_Android
 		static IntPtr id_isForceAbsolute;
 		static IntPtr id_setForceAbsolute_Z;
 		public virtual unsafe bool ForceAbsolute {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='isForceAbsolute' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='isForceAbsolute' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isForceAbsolute", "()Z", "GetIsForceAbsoluteHandler")]
 			get {
 				// "()Z" means no arguments and a boolean result. A mismatch with the Java method
@@ -295,7 +295,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isForceAbsolute", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setForceAbsolute' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setForceAbsolute' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setForceAbsolute", "(Z)V", "GetSetForceAbsolute_ZHandler")]
 			set {
 				if (id_setForceAbsolute_Z == IntPtr.Zero)
@@ -349,7 +349,7 @@ namespace NChart3D_Android
 		/// on the C# side ties the three together.
 		/// </summary>
 		public virtual unsafe bool HostsOnSX {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getHostsOnSX' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getHostsOnSX' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getHostsOnSX", "()Z", "GetGetHostsOnSXHandler")]
 			get {
 				if (id_getHostsOnSX == IntPtr.Zero)
@@ -359,7 +359,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHostsOnSX", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setHostsOnSX' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setHostsOnSX' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setHostsOnSX", "(Z)V", "GetSetHostsOnSX_ZHandler")]
 			set {
 				if (id_setHostsOnSX_Z == IntPtr.Zero)
@@ -408,7 +408,7 @@ namespace NChart3D_Android
 		static IntPtr id_getHostsOnSY;
 		static IntPtr id_setHostsOnSY_Z;
 		public virtual unsafe bool HostsOnSY {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getHostsOnSY' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getHostsOnSY' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getHostsOnSY", "()Z", "GetGetHostsOnSYHandler")]
 			get {
 				if (id_getHostsOnSY == IntPtr.Zero)
@@ -418,7 +418,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHostsOnSY", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setHostsOnSY' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setHostsOnSY' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setHostsOnSY", "(Z)V", "GetSetHostsOnSY_ZHandler")]
 			set {
 				if (id_setHostsOnSY_Z == IntPtr.Zero)
@@ -467,7 +467,7 @@ namespace NChart3D_Android
 		static IntPtr id_getHostsOnSZ;
 		static IntPtr id_setHostsOnSZ_Z;
 		public virtual unsafe bool HostsOnSZ {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getHostsOnSZ' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getHostsOnSZ' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getHostsOnSZ", "()Z", "GetGetHostsOnSZHandler")]
 			get {
 				if (id_getHostsOnSZ == IntPtr.Zero)
@@ -477,7 +477,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHostsOnSZ", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setHostsOnSZ' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setHostsOnSZ' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setHostsOnSZ", "(Z)V", "GetSetHostsOnSZ_ZHandler")]
 			set {
 				if (id_setHostsOnSZ_Z == IntPtr.Zero)
@@ -513,7 +513,7 @@ namespace NChart3D_Android
 		/// takes over the local reference from the call.
 		/// </summary>
 		public virtual global::Android.Graphics.Bitmap Image {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getImage' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getImage' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getImage", "()Landroid/graphics/Bitmap;", "GetGetImageHandler")]
 			get {
 				if (id_getImage == IntPtr.Zero)
@@ -560,7 +560,7 @@ namespace NChart3D_Android
 		static IntPtr id_getLegendMarkerSize;
 		static IntPtr id_setLegendMarkerSize_F;
 		public virtual unsafe float LegendMarkerSize {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getLegendMarkerSize' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getLegendMarkerSize' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getLegendMarkerSize", "()F", "GetGetLegendMarkerSizeHandler")]
 			get {
 				// "()F" means a float result. The setter's "(F)V" must match the float parameter
@@ -572,7 +572,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLegendMarkerSize", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setLegendMarkerSize' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setLegendMarkerSize' and count(parameter)=1 and parameter[1][@type='float']]"
 			[global::Android.Runtime.Register ("setLegendMarkerSize", "(F)V", "GetSetLegendMarkerSize_FHandler")]
 			set {
 				if (id_setLegendMarkerSize_F == IntPtr.Zero)
@@ -609,7 +609,7 @@ namespace NChart3D_Android
 		/// Name has no setter here, so it can be read but not changed through this wrapper.
 		/// </summary>
 		public virtual string Name {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getName' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getName' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
 			get {
 				if (id_getName == IntPtr.Zero)
@@ -656,7 +656,7 @@ namespace NChart3D_Android
 		static IntPtr id_isPointSelectionEnabled;
 		static IntPtr id_setPointSelectionEnabled_Z;
 		public virtual unsafe bool PointSelectionEnabled {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='isPointSelectionEnabled' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='isPointSelectionEnabled' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isPointSelectionEnabled", "()Z", "GetIsPointSelectionEnabledHandler")]
 			get {
 				if (id_isPointSelectionEnabled == IntPtr.Zero)
@@ -666,7 +666,7 @@ namespace NChart3D_Android
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isPointSelectionEnabled", "()Z"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setPointSelectionEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setPointSelectionEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setPointSelectionEnabled", "(Z)V", "GetSetPointSelectionEnabled_ZHandler")]
 			set {
 				if (id_setPointSelectionEnabled_Z == IntPtr.Zero)
@@ -696,16 +696,16 @@ namespace NChart3D_Android
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setScale_Lcom_fenlemex_NChart_NChartBrushScale_;
+		static Delegate cb_setScale_Lcom_nulana_NChart_NChartBrushScale_;
 #pragma warning disable 0169
-		static Delegate GetSetScale_Lcom_fenlemex_NChart_NChartBrushScale_Handler ()
+		static Delegate GetSetScale_Lcom_nulana_NChart_NChartBrushScale_Handler ()
 		{
-			if (cb_setScale_Lcom_fenlemex_NChart_NChartBrushScale_ == null)
-				cb_setScale_Lcom_fenlemex_NChart_NChartBrushScale_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetScale_Lcom_fenlemex_NChart_NChartBrushScale_);
-			return cb_setScale_Lcom_fenlemex_NChart_NChartBrushScale_;
+			if (cb_setScale_Lcom_nulana_NChart_NChartBrushScale_ == null)
+				cb_setScale_Lcom_nulana_NChart_NChartBrushScale_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetScale_Lcom_nulana_NChart_NChartBrushScale_);
+			return cb_setScale_Lcom_nulana_NChart_NChartBrushScale_;
 		}
 
-		static void n_SetScale_Lcom_fenlemex_NChart_NChartBrushScale_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scale)
+		static void n_SetScale_Lcom_nulana_NChart_NChartBrushScale_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scale)
 		{
 			global::NChart3D_Android.NChartSeries __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartBrushScale scale = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrushScale> (native_scale, JniHandleOwnership.DoNotTransfer);
@@ -714,29 +714,29 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getScale;
-		static IntPtr id_setScale_Lcom_fenlemex_NChart_NChartBrushScale_;
+		static IntPtr id_setScale_Lcom_nulana_NChart_NChartBrushScale_;
 		public virtual unsafe global::NChart3D_Android.NChartBrushScale Scale {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getScale' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getScale", "()Lcom/fenlemex/NChart/NChartBrushScale;", "GetGetScaleHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getScale' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getScale", "()Lcom/nulana/NChart/NChartBrushScale;", "GetGetScaleHandler")]
 			get {
 				if (id_getScale == IntPtr.Zero)
-					id_getScale = JNIEnv.GetMethodID (class_ref, "getScale", "()Lcom/fenlemex/NChart/NChartBrushScale;");
+					id_getScale = JNIEnv.GetMethodID (class_ref, "getScale", "()Lcom/nulana/NChart/NChartBrushScale;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrushScale> (JNIEnv.CallObjectMethod (Handle, id_getScale), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrushScale> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScale", "()Lcom/fenlemex/NChart/NChartBrushScale;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartBrushScale> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScale", "()Lcom/nulana/NChart/NChartBrushScale;")), JniHandleOwnership.TransferLocalRef);
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='setScale' and count(parameter)=1 and parameter[1][@type='NChartBrushScale']]"
-			[global::Android.Runtime.Register ("setScale", "(Lcom/fenlemex/NChart/NChartBrushScale;)V", "GetSetScale_Lcom_fenlemex_NChart_NChartBrushScale_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='setScale' and count(parameter)=1 and parameter[1][@type='NChartBrushScale']]"
+			[global::Android.Runtime.Register ("setScale", "(Lcom/nulana/NChart/NChartBrushScale;)V", "GetSetScale_Lcom_nulana_NChart_NChartBrushScale_Handler")]
 			set {
-				if (id_setScale_Lcom_fenlemex_NChart_NChartBrushScale_ == IntPtr.Zero)
-					id_setScale_Lcom_fenlemex_NChart_NChartBrushScale_ = JNIEnv.GetMethodID (class_ref, "setScale", "(Lcom/fenlemex/NChart/NChartBrushScale;)V");
+				if (id_setScale_Lcom_nulana_NChart_NChartBrushScale_ == IntPtr.Zero)
+					id_setScale_Lcom_nulana_NChart_NChartBrushScale_ = JNIEnv.GetMethodID (class_ref, "setScale", "(Lcom/nulana/NChart/NChartBrushScale;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setScale_Lcom_fenlemex_NChart_NChartBrushScale_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setScale_Lcom_nulana_NChart_NChartBrushScale_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScale", "(Lcom/fenlemex/NChart/NChartBrushScale;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScale", "(Lcom/nulana/NChart/NChartBrushScale;)V"), __args);
 			}
 		}
 
@@ -763,18 +763,18 @@ namespace NChart3D_Android
 #pragma warning restore 0169
 
 		static IntPtr id_getPoints;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']/method[@name='getPoints' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getPoints", "()[Lcom/fenlemex/NChart/NChartPoint;", "GetPointsHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']/method[@name='getPoints' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("getPoints", "()[Lcom/nulana/NChart/NChartPoint;", "GetPointsHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartPoint[] Points ()
 		{
 			if (id_getPoints == IntPtr.Zero)
-				id_getPoints = JNIEnv.GetMethodID (class_ref, "getPoints", "()[Lcom/fenlemex/NChart/NChartPoint;");
+				id_getPoints = JNIEnv.GetMethodID (class_ref, "getPoints", "()[Lcom/nulana/NChart/NChartPoint;");
 			// GetArray converts the Java array into a managed NChartPoint array. TransferLocalRef
 			// releases the local reference returned by getPoints once the conversion is done.
 			if (GetType () == ThresholdType)
 				return (NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getPoints), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartPoint));
 			else
-				return (NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPoints", "()[Lcom/fenlemex/NChart/NChartPoint;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartPoint));
+				return (NChartPoint[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPoints", "()[Lcom/nulana/NChart/NChartPoint;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartPoint));
 		}
 
 	}

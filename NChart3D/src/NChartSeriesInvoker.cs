@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeries']"
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartSeries", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeries']"
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartSeries", DoNotGenerateAcw=true)]
 	internal class NChartSeriesInvoker : global::NChart3D_Android.NChartSeries {
 		public NChartSeriesInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{

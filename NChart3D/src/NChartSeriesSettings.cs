@@ -3,8 +3,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeriesSettings']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartSeriesSettings", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeriesSettings']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartSeriesSettings", DoNotGenerateAcw=true)]
 	public abstract class NChartSeriesSettings : global::Java.Lang.Object {
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartSeriesSettings", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartSeriesSettings", ref java_class_handle);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace NChart3D_Android {
 		static IntPtr id_isRudimentEnabled;
 		static IntPtr id_setRudimentEnabled_Z;
 		public virtual unsafe bool RudimentEnabled {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeriesSettings']/method[@name='isRudimentEnabled' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeriesSettings']/method[@name='isRudimentEnabled' and count(parameter)=0]"
 			[Register ("isRudimentEnabled", "()Z", "GetIsRudimentEnabledHandler")]
 			get  {
 				if (id_isRudimentEnabled == IntPtr.Zero)
@@ -118,7 +118,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeriesSettings']/method[@name='setRudimentEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeriesSettings']/method[@name='setRudimentEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setRudimentEnabled", "(Z)V", "GetSetRudimentEnabled_ZHandler")]
 			set {
 				if (id_setRudimentEnabled_Z == IntPtr.Zero)
@@ -137,8 +137,8 @@ namespace NChart3D_Android {
 		}
 	}
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSeriesSettings']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartSeriesSettings", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSeriesSettings']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartSeriesSettings", DoNotGenerateAcw=true)]
 	internal class NChartSeriesSettingsInvoker : global::NChart3D_Android.NChartSeriesSettings {
 		public NChartSeriesSettingsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 

@@ -3,8 +3,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartShadingModel']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartShadingModel", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartShadingModel']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartShadingModel", DoNotGenerateAcw=true)]
 	public sealed class NChartShadingModel : global::Java.Lang.Enum {
 
 
@@ -13,12 +13,12 @@ namespace NChart3D_Android {
 		/// </summary>
 		static IntPtr Phong_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartShadingModel']/field[@name='Phong']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartShadingModel']/field[@name='Phong']"
 		[Register ("Phong")]
 		public static global::NChart3D_Android.NChartShadingModel Phong {
 			get {
 				if (Phong_jfieldId == IntPtr.Zero)
-					Phong_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Phong", "Lcom/fenlemex/NChart/NChartShadingModel;");
+					Phong_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Phong", "Lcom/nulana/NChart/NChartShadingModel;");
 				// TransferLocalRef lets the wrapper own and release the local reference returned
 				// by GetStaticObjectField.
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartShadingModel> (JNIEnv.GetStaticObjectField (class_ref, Phong_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -27,12 +27,12 @@ namespace NChart3D_Android {
 
 		static IntPtr Plain_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartShadingModel']/field[@name='Plain']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartShadingModel']/field[@name='Plain']"
 		[Register ("Plain")]
 		public static global::NChart3D_Android.NChartShadingModel Plain {
 			get {
 				if (Plain_jfieldId == IntPtr.Zero)
-					Plain_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Plain", "Lcom/fenlemex/NChart/NChartShadingModel;");
+					Plain_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Plain", "Lcom/nulana/NChart/NChartShadingModel;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartShadingModel> (JNIEnv.GetStaticObjectField (class_ref, Plain_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -40,7 +40,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartShadingModel", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartShadingModel", ref java_class_handle);
 			}
 		}
 
@@ -59,12 +59,12 @@ namespace NChart3D_Android {
 		internal NChartShadingModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartShadingModel']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartShadingModel;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartShadingModel']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartShadingModel;", "")]
 		public static unsafe global::NChart3D_Android.NChartShadingModel ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartShadingModel;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartShadingModel;");
 			// The Java string is a local reference released in finally. This happens even when
 			// valueOf throws, as it does for a name matching no constant.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -78,12 +78,12 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartShadingModel']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/fenlemex/NChart/NChartShadingModel;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartShadingModel']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/nulana/NChart/NChartShadingModel;", "")]
 		public static global::NChart3D_Android.NChartShadingModel[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartShadingModel;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartShadingModel;");
 			// GetArray copies the Java array into a new managed array and releases the array's
 			// local reference.
 			return (global::NChart3D_Android.NChartShadingModel[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartShadingModel));

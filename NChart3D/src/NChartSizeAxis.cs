@@ -3,8 +3,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartSizeAxis", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartSizeAxis", DoNotGenerateAcw=true)]
 	public class NChartSizeAxis : global::NChart3D_Android.NChartAxis {
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartSizeAxis", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartSizeAxis", ref java_class_handle);
 			}
 		}
 
@@ -58,16 +58,16 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_;
+		static Delegate cb_setDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_;
 #pragma warning disable 0169
-		static Delegate GetSetDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_Handler ()
+		static Delegate GetSetDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_Handler ()
 		{
-			if (cb_setDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_ == null)
-				cb_setDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_);
-			return cb_setDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_;
+			if (cb_setDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_ == null)
+				cb_setDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_);
+			return cb_setDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_;
 		}
 
-		static void n_SetDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSource)
+		static void n_SetDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSource)
 		{
 			global::NChart3D_Android.NChartSizeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartSizeAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The object passed from Java is wrapped as the interface. DoNotTransfer leaves its
@@ -78,13 +78,13 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_getDataSource;
-		static IntPtr id_setDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_;
+		static IntPtr id_setDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_;
 		public virtual unsafe global::NChart3D_Android.INChartSizeAxisDataSource DataSource {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']/method[@name='getDataSource' and count(parameter)=0]"
-			[Register ("getDataSource", "()Lcom/fenlemex/NChart/NChartSizeAxisDataSource;", "GetGetDataSourceHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']/method[@name='getDataSource' and count(parameter)=0]"
+			[Register ("getDataSource", "()Lcom/nulana/NChart/NChartSizeAxisDataSource;", "GetGetDataSourceHandler")]
 			get  {
 				if (id_getDataSource == IntPtr.Zero)
-					id_getDataSource = JNIEnv.GetMethodID (class_ref, "getDataSource", "()Lcom/fenlemex/NChart/NChartSizeAxisDataSource;");
+					id_getDataSource = JNIEnv.GetMethodID (class_ref, "getDataSource", "()Lcom/nulana/NChart/NChartSizeAxisDataSource;");
 				try {
 					// From a managed subclass, a virtual call would reach its Java peer's override
 					// and loop back into this property, so the base implementation is called
@@ -92,24 +92,24 @@ namespace NChart3D_Android {
 					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartSizeAxisDataSource> (JNIEnv.CallObjectMethod  (Handle, id_getDataSource), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartSizeAxisDataSource> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSource", "()Lcom/fenlemex/NChart/NChartSizeAxisDataSource;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartSizeAxisDataSource> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSource", "()Lcom/nulana/NChart/NChartSizeAxisDataSource;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']/method[@name='setDataSource' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartSizeAxisDataSource']]"
-			[Register ("setDataSource", "(Lcom/fenlemex/NChart/NChartSizeAxisDataSource;)V", "GetSetDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']/method[@name='setDataSource' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartSizeAxisDataSource']]"
+			[Register ("setDataSource", "(Lcom/nulana/NChart/NChartSizeAxisDataSource;)V", "GetSetDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_Handler")]
 			set {
-				if (id_setDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_ == IntPtr.Zero)
-					id_setDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_ = JNIEnv.GetMethodID (class_ref, "setDataSource", "(Lcom/fenlemex/NChart/NChartSizeAxisDataSource;)V");
+				if (id_setDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_ == IntPtr.Zero)
+					id_setDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_ = JNIEnv.GetMethodID (class_ref, "setDataSource", "(Lcom/nulana/NChart/NChartSizeAxisDataSource;)V");
 				// The data source's handle is passed in a stack-allocated argument, valid only for
 				// the call.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				try {
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setDataSource_Lcom_fenlemex_NChart_NChartSizeAxisDataSource_, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setDataSource_Lcom_nulana_NChart_NChartSizeAxisDataSource_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSource", "(Lcom/fenlemex/NChart/NChartSizeAxisDataSource;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSource", "(Lcom/nulana/NChart/NChartSizeAxisDataSource;)V"), __args);
 				} finally {
 					// Keeps the managed data source reachable until Java has received it, so its
 					// handle is not released mid-call.
@@ -140,7 +140,7 @@ namespace NChart3D_Android {
 		/// Sizes are float, matching ()F.
 		/// </summary>
 		public virtual unsafe float MaxSize {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']/method[@name='getMaxSize' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']/method[@name='getMaxSize' and count(parameter)=0]"
 			[Register ("getMaxSize", "()F", "GetGetMaxSizeHandler")]
 			get  {
 				// The method ID is cached after the first lookup. The non-virtual branch looks up
@@ -178,7 +178,7 @@ namespace NChart3D_Android {
 		/// Values are double, matching ()D, while MinSize and MaxSize are float.
 		/// </summary>
 		public virtual unsafe double MaxValue {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']/method[@name='getMaxValue' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']/method[@name='getMaxValue' and count(parameter)=0]"
 			[Register ("getMaxValue", "()D", "GetGetMaxValueHandler")]
 			get  {
 				if (id_getMaxValue == IntPtr.Zero)
@@ -214,7 +214,7 @@ namespace NChart3D_Android {
 		/// Read-only, like MaxSize.
 		/// </summary>
 		public virtual unsafe float MinSize {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']/method[@name='getMinSize' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']/method[@name='getMinSize' and count(parameter)=0]"
 			[Register ("getMinSize", "()F", "GetGetMinSizeHandler")]
 			get  {
 				if (id_getMinSize == IntPtr.Zero)
@@ -250,7 +250,7 @@ namespace NChart3D_Android {
 		/// Read-only, like MaxValue.
 		/// </summary>
 		public virtual unsafe double MinValue {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']/method[@name='getMinValue' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']/method[@name='getMinValue' and count(parameter)=0]"
 			[Register ("getMinValue", "()D", "GetGetMinValueHandler")]
 			get  {
 				if (id_getMinValue == IntPtr.Zero)
@@ -307,7 +307,7 @@ namespace NChart3D_Android {
 		static IntPtr id_shouldIgnoreZoom;
 		static IntPtr id_setShouldIgnoreZoom_Z;
 		public virtual unsafe bool ShouldIgnoreZoom {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']/method[@name='shouldIgnoreZoom' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']/method[@name='shouldIgnoreZoom' and count(parameter)=0]"
 			[Register ("shouldIgnoreZoom", "()Z", "GetIsShouldIgnoreZoomHandler")]
 			get  {
 				if (id_shouldIgnoreZoom == IntPtr.Zero)
@@ -320,7 +320,7 @@ namespace NChart3D_Android {
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartSizeAxis']/method[@name='setShouldIgnoreZoom' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartSizeAxis']/method[@name='setShouldIgnoreZoom' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setShouldIgnoreZoom", "(Z)V", "GetSetShouldIgnoreZoom_ZHandler")]
 			set {
 				if (id_setShouldIgnoreZoom_Z == IntPtr.Zero)

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace NChart3D_Android {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartStaticLine", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartStaticLine", DoNotGenerateAcw=true)]
 	public class NChartStaticLine : global::NChart3D_Android.NChartObject {
 		/// <summary>
 		/// Cached global class reference, filled on first use by FindClass. It is shared by every
@@ -13,7 +13,7 @@ namespace NChart3D_Android {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartStaticLine", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartStaticLine", ref java_class_handle);
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace NChart3D_Android {
 		protected NChartStaticLine (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/constructor[@name='NChartStaticLine' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/constructor[@name='NChartStaticLine' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public unsafe NChartStaticLine () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -113,7 +113,7 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getColor;
 		static IntPtr id_setColor_I;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/method[@name='getColor' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/method[@name='getColor' and count(parameter)=0]"
 		public virtual unsafe int Color {
 			[Register ("getColor", "()I", "GetGetColorHandler")]
 			get {
@@ -127,7 +127,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColor", "()I"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/method[@name='setColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setColor", "(I)V", "GetSetColor_IHandler")]
 			set {
 				if (id_setColor_I == IntPtr.Zero)
@@ -177,7 +177,7 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getPosition;
 		static IntPtr id_setPosition_F;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/method[@name='getPosition' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/method[@name='getPosition' and count(parameter)=0]"
 		public virtual unsafe float Position {
 			[Register ("getPosition", "()F", "GetGetPositionHandler")]
 			get {
@@ -190,7 +190,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPosition", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/method[@name='setPosition' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/method[@name='setPosition' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setPosition", "(F)V", "GetSetPosition_FHandler")]
 			set {
 				if (id_setPosition_F == IntPtr.Zero)
@@ -238,7 +238,7 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getThickness;
 		static IntPtr id_setThickness_F;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/method[@name='getThickness' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/method[@name='getThickness' and count(parameter)=0]"
 		public virtual unsafe float Thickness {
 			[Register ("getThickness", "()F", "GetGetThicknessHandler")]
 			get {
@@ -251,7 +251,7 @@ namespace NChart3D_Android {
 				else
 					return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getThickness", "()F"));
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/method[@name='setThickness' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setThickness", "(F)V", "GetSetThickness_FHandler")]
 			set {
 				if (id_setThickness_F == IntPtr.Zero)
@@ -265,16 +265,16 @@ namespace NChart3D_Android {
 			}
 		}
 
-		static Delegate cb_nearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_;
+		static Delegate cb_nearestPointIndices_Lcom_nulana_NChart_NChartSeries_;
 #pragma warning disable 0169
-		static Delegate GetNearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_Handler ()
+		static Delegate GetNearestPointIndices_Lcom_nulana_NChart_NChartSeries_Handler ()
 		{
-			if (cb_nearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_ == null)
-				cb_nearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_NearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_);
-			return cb_nearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_;
+			if (cb_nearestPointIndices_Lcom_nulana_NChart_NChartSeries_ == null)
+				cb_nearestPointIndices_Lcom_nulana_NChart_NChartSeries_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_NearestPointIndices_Lcom_nulana_NChart_NChartSeries_);
+			return cb_nearestPointIndices_Lcom_nulana_NChart_NChartSeries_;
 		}
 
-		static IntPtr n_NearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series)
+		static IntPtr n_NearestPointIndices_Lcom_nulana_NChart_NChartSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_series)
 		{
 			NChartStaticLine __this = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartStaticLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// This GetObject has no jnienv argument, unlike the call above it. DoNotTransfer
@@ -287,20 +287,20 @@ namespace NChart3D_Android {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_nearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/method[@name='nearestPointIndices' and count(parameter)=1 and parameter[1][@type='com.fenlemex.NChart.NChartSeries']]"
-		[Register ("nearestPointIndices", "(Lcom/fenlemex/NChart/NChartSeries;)Lcom/fenlemex/NChart/NChartInterpolationRange;", "GetNearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_Handler")]
+		static IntPtr id_nearestPointIndices_Lcom_nulana_NChart_NChartSeries_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/method[@name='nearestPointIndices' and count(parameter)=1 and parameter[1][@type='com.nulana.NChart.NChartSeries']]"
+		[Register ("nearestPointIndices", "(Lcom/nulana/NChart/NChartSeries;)Lcom/nulana/NChart/NChartInterpolationRange;", "GetNearestPointIndices_Lcom_nulana_NChart_NChartSeries_Handler")]
 		public virtual unsafe global::NChart3D_Android.NChartInterpolationRange NearestPointIndices (global::NChart3D_Android.NChartSeries series)
 		{
-			if (id_nearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_ == IntPtr.Zero)
-				id_nearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "nearestPointIndices", "(Lcom/fenlemex/NChart/NChartSeries;)Lcom/fenlemex/NChart/NChartInterpolationRange;");
+			if (id_nearestPointIndices_Lcom_nulana_NChart_NChartSeries_ == IntPtr.Zero)
+				id_nearestPointIndices_Lcom_nulana_NChart_NChartSeries_ = JNIEnv.GetMethodID (class_ref, "nearestPointIndices", "(Lcom/nulana/NChart/NChartSeries;)Lcom/nulana/NChart/NChartInterpolationRange;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (series);
 			global::NChart3D_Android.NChartInterpolationRange __ret;
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartInterpolationRange> (JNIEnv.CallObjectMethod  (Handle, id_nearestPointIndices_Lcom_fenlemex_NChart_NChartSeries_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartInterpolationRange> (JNIEnv.CallObjectMethod  (Handle, id_nearestPointIndices_Lcom_nulana_NChart_NChartSeries_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartInterpolationRange> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "nearestPointIndices", "(Lcom/fenlemex/NChart/NChartSeries;)Lcom/fenlemex/NChart/NChartInterpolationRange;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartInterpolationRange> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "nearestPointIndices", "(Lcom/nulana/NChart/NChartSeries;)Lcom/nulana/NChart/NChartInterpolationRange;"), __args), JniHandleOwnership.TransferLocalRef);
 // Keeps the managed series reachable until the Java call has returned. Without it the collector
 // could finalize the series and free its Java reference while the call still reads the handle
 // passed in __args.
@@ -308,16 +308,16 @@ GC.KeepAlive (series);
 			return __ret;
 		}
 
-		static Delegate cb_underlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z;
+		static Delegate cb_underlyingPointState_Lcom_nulana_NChart_NChartSeries_Z;
 #pragma warning disable 0169
-		static Delegate GetUnderlyingPointState_Lcom_fenlemex_NChart_NChartSeries_ZHandler ()
+		static Delegate GetUnderlyingPointState_Lcom_nulana_NChart_NChartSeries_ZHandler ()
 		{
-			if (cb_underlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z == null)
-				cb_underlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool, IntPtr>) n_UnderlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z);
-			return cb_underlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z;
+			if (cb_underlyingPointState_Lcom_nulana_NChart_NChartSeries_Z == null)
+				cb_underlyingPointState_Lcom_nulana_NChart_NChartSeries_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool, IntPtr>) n_UnderlyingPointState_Lcom_nulana_NChart_NChartSeries_Z);
+			return cb_underlyingPointState_Lcom_nulana_NChart_NChartSeries_Z;
 		}
 
-		static IntPtr n_UnderlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_series, bool shouldInterpolate)
+		static IntPtr n_UnderlyingPointState_Lcom_nulana_NChart_NChartSeries_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_series, bool shouldInterpolate)
 		{
 			NChartStaticLine __this = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartStaticLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartSeries series = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartSeries> (native_series, JniHandleOwnership.DoNotTransfer);
@@ -328,13 +328,13 @@ GC.KeepAlive (series);
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_underlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartStaticLine']/method[@name='underlyingPointState' and count(parameter)=2 and parameter[1][@type='com.fenlemex.NChart.NChartSeries'] and parameter[2][@type='boolean']]"
-		[Register ("underlyingPointState", "(Lcom/fenlemex/NChart/NChartSeries;Z)Lcom/fenlemex/NChart/NChartPointState;", "GetUnderlyingPointState_Lcom_fenlemex_NChart_NChartSeries_ZHandler")]
+		static IntPtr id_underlyingPointState_Lcom_nulana_NChart_NChartSeries_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartStaticLine']/method[@name='underlyingPointState' and count(parameter)=2 and parameter[1][@type='com.nulana.NChart.NChartSeries'] and parameter[2][@type='boolean']]"
+		[Register ("underlyingPointState", "(Lcom/nulana/NChart/NChartSeries;Z)Lcom/nulana/NChart/NChartPointState;", "GetUnderlyingPointState_Lcom_nulana_NChart_NChartSeries_ZHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartPointState UnderlyingPointState (global::NChart3D_Android.NChartSeries series, bool shouldInterpolate)
 		{
-			if (id_underlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z == IntPtr.Zero)
-				id_underlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z = JNIEnv.GetMethodID (class_ref, "underlyingPointState", "(Lcom/fenlemex/NChart/NChartSeries;Z)Lcom/fenlemex/NChart/NChartPointState;");
+			if (id_underlyingPointState_Lcom_nulana_NChart_NChartSeries_Z == IntPtr.Zero)
+				id_underlyingPointState_Lcom_nulana_NChart_NChartSeries_Z = JNIEnv.GetMethodID (class_ref, "underlyingPointState", "(Lcom/nulana/NChart/NChartSeries;Z)Lcom/nulana/NChart/NChartPointState;");
 			// Two arguments in declared order, the series and then the interpolate flag. They must
 			// match the "(L...NChartSeries;Z)" signature.
 			JValue* __args = stackalloc JValue [2];
@@ -342,9 +342,9 @@ GC.KeepAlive (series);
 			__args [1] = new JValue (shouldInterpolate);
 			global::NChart3D_Android.NChartPointState __ret;
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartPointState> (JNIEnv.CallObjectMethod  (Handle, id_underlyingPointState_Lcom_fenlemex_NChart_NChartSeries_Z, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartPointState> (JNIEnv.CallObjectMethod  (Handle, id_underlyingPointState_Lcom_nulana_NChart_NChartSeries_Z, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartPointState> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "underlyingPointState", "(Lcom/fenlemex/NChart/NChartSeries;Z)Lcom/fenlemex/NChart/NChartPointState;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<NChart3D_Android.NChartPointState> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "underlyingPointState", "(Lcom/nulana/NChart/NChartSeries;Z)Lcom/nulana/NChart/NChartPointState;"), __args), JniHandleOwnership.TransferLocalRef);
 // Same as in NearestPointIndices: the series must stay alive until the Java call ends, because
 // only its raw handle sits in the stack buffer.
 GC.KeepAlive (series);

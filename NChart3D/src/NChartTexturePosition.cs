@@ -8,7 +8,7 @@ namespace NChart3D_Android
 	/// being generated for it, so a constant added only on the managed side would have no Java
 	/// field to read.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartTexturePosition", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartTexturePosition", DoNotGenerateAcw=true)]
 	public sealed class NChartTexturePosition : global::Java.Lang.Enum {
 		static IntPtr Center_jfieldId;
 
@@ -18,7 +18,7 @@ namespace NChart3D_Android
 				// The field ID is looked up once and cached. Two threads racing here both store
 				// the same ID.
 				if (Center_jfieldId == IntPtr.Zero)
-					Center_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Center", "Lcom/fenlemex/NChart/NChartTexturePosition;");
+					Center_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Center", "Lcom/nulana/NChart/NChartTexturePosition;");
 				// TransferLocalRef hands the fresh local reference to the returned wrapper, which
 				// releases it. No DeleteLocalRef is needed here.
 				return global::Java.Lang.Object.GetObject<NChartTexturePosition> (JNIEnv.GetStaticObjectField (class_ref, Center_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -31,7 +31,7 @@ namespace NChart3D_Android
 		public static NChartTexturePosition Scale {
 			get {
 				if (Scale_jfieldId == IntPtr.Zero)
-					Scale_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Scale", "Lcom/fenlemex/NChart/NChartTexturePosition;");
+					Scale_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Scale", "Lcom/nulana/NChart/NChartTexturePosition;");
 				return global::Java.Lang.Object.GetObject<NChartTexturePosition> (JNIEnv.GetStaticObjectField (class_ref, Scale_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -42,7 +42,7 @@ namespace NChart3D_Android
 		public static NChartTexturePosition ScaleKeepMaxAspect {
 			get {
 				if (ScaleKeepMaxAspect_jfieldId == IntPtr.Zero)
-					ScaleKeepMaxAspect_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ScaleKeepMaxAspect", "Lcom/fenlemex/NChart/NChartTexturePosition;");
+					ScaleKeepMaxAspect_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ScaleKeepMaxAspect", "Lcom/nulana/NChart/NChartTexturePosition;");
 				return global::Java.Lang.Object.GetObject<NChartTexturePosition> (JNIEnv.GetStaticObjectField (class_ref, ScaleKeepMaxAspect_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -53,7 +53,7 @@ namespace NChart3D_Android
 		public static NChartTexturePosition ScaleKeepMinAspect {
 			get {
 				if (ScaleKeepMinAspect_jfieldId == IntPtr.Zero)
-					ScaleKeepMinAspect_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ScaleKeepMinAspect", "Lcom/fenlemex/NChart/NChartTexturePosition;");
+					ScaleKeepMinAspect_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ScaleKeepMinAspect", "Lcom/nulana/NChart/NChartTexturePosition;");
 				return global::Java.Lang.Object.GetObject<NChartTexturePosition> (JNIEnv.GetStaticObjectField (class_ref, ScaleKeepMinAspect_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -64,7 +64,7 @@ namespace NChart3D_Android
 		public static NChartTexturePosition TopLeftCorner {
 			get {
 				if (TopLeftCorner_jfieldId == IntPtr.Zero)
-					TopLeftCorner_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TopLeftCorner", "Lcom/fenlemex/NChart/NChartTexturePosition;");
+					TopLeftCorner_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TopLeftCorner", "Lcom/nulana/NChart/NChartTexturePosition;");
 				return global::Java.Lang.Object.GetObject<NChartTexturePosition> (JNIEnv.GetStaticObjectField (class_ref, TopLeftCorner_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -74,7 +74,7 @@ namespace NChart3D_Android
 			get {
 				// FindClass fills java_class_handle on first use and returns that cached class
 				// reference on every later call.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTexturePosition", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTexturePosition", ref java_class_handle);
 			}
 		}
 
@@ -95,11 +95,11 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartTexturePosition;", "")]
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartTexturePosition;", "")]
 		public static unsafe NChartTexturePosition ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartTexturePosition;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartTexturePosition;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				JValue* __args = stackalloc JValue [1];
@@ -115,11 +115,11 @@ namespace NChart3D_Android
 		}
 
 		static IntPtr id_values;
-		[global::Android.Runtime.Register ("values", "()[Lcom/fenlemex/NChart/NChartTexturePosition;", "")]
+		[global::Android.Runtime.Register ("values", "()[Lcom/nulana/NChart/NChartTexturePosition;", "")]
 		public static NChartTexturePosition[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartTexturePosition;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartTexturePosition;");
 			// Each call builds a new managed array from the Java array, in the order the constants
 			// are declared, so callers may change it freely.
 			return (NChartTexturePosition[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (NChartTexturePosition));

@@ -7,13 +7,13 @@ namespace NChart3D_Android
 	/// Binds an existing Java view class. Managed subclasses get their own generated Java class
 	/// through the constructors below.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartTextureView", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartTextureView", DoNotGenerateAcw=true)]
 	public class NChartTextureView : NGLTextureView
 	{
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTextureView", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTextureView", ref java_class_handle);
 			}
 		}
 
@@ -120,10 +120,10 @@ namespace NChart3D_Android
 
 		static IntPtr id_getChart;
 		public virtual global::NChart3D_Android.NChart Chart {
-			[global::Android.Runtime.Register ("getChart", "()Lcom/fenlemex/NChart/NChart;", "GetGetChartHandler")]
+			[global::Android.Runtime.Register ("getChart", "()Lcom/nulana/NChart/NChart;", "GetGetChartHandler")]
 			get {
 				if (id_getChart == IntPtr.Zero)
-					id_getChart = JNIEnv.GetMethodID (class_ref, "getChart", "()Lcom/fenlemex/NChart/NChart;");
+					id_getChart = JNIEnv.GetMethodID (class_ref, "getChart", "()Lcom/nulana/NChart/NChart;");
 				// The exact type dispatches virtually. For a managed subclass, a virtual call
 				// would land in the subclass's generated Java method and come straight back into
 				// the managed override. Calling base from that override would then recurse without
@@ -131,7 +131,7 @@ namespace NChart3D_Android
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallObjectMethod  (Handle, id_getChart), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChart", "()Lcom/fenlemex/NChart/NChart;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChart", "()Lcom/nulana/NChart/NChart;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

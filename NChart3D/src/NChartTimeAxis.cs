@@ -8,13 +8,13 @@ using Java.Lang;
 
 namespace NChart3D_Android {
 	/// <summary>
-	/// Managed peer for the Java class com/fenlemex/NChart/NChartTimeAxis. Each member forwards to
+	/// Managed peer for the Java class com/nulana/NChart/NChartTimeAxis. Each member forwards to
 	/// the Java object behind Handle. Apart from cached JNI class and method lookups, no state
 	/// lives on the managed side. DoNotGenerateAcw=true marks the Java class as already existing,
 	/// so no Java wrapper class is produced for this type. The class string here must match the one
 	/// in class_ref and in every GetMethodID call, or lookups fail at run time.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartTimeAxis", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartTimeAxis", DoNotGenerateAcw=true)]
 	public class NChartTimeAxis : global::NChart3D_Android.NChartAxis {
 		/// <summary>
 		/// Cached class reference, filled on first use by JNIEnv.FindClass through its ref
@@ -28,7 +28,7 @@ namespace NChart3D_Android {
 		/// </summary>
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTimeAxis", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTimeAxis", ref java_class_handle);
 			}
 		}
 
@@ -276,15 +276,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.DataSource);
 		}
 
-		static Delegate cb_setDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_;
-		static Delegate GetSetDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_Handler ()
+		static Delegate cb_setDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_;
+		static Delegate GetSetDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_Handler ()
 		{
-			if (cb_setDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_ == null)
-				cb_setDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_);
-			return cb_setDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_;
+			if (cb_setDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_ == null)
+				cb_setDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_);
+			return cb_setDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_;
 		}
 
-		static void n_SetDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSource)
+		static void n_SetDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSource)
 		{
 			global::NChart3D_Android.NChartTimeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (native__this, JniHandleOwnership.DoNotTransfer);
 			// The data source arrives as a raw Java reference and is wrapped as the managed
@@ -295,36 +295,36 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getDataSource;
-		static IntPtr id_setDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_;
+		static IntPtr id_setDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_;
 		/// <summary>
 		/// Reference-typed property typed by the NChartTimeAxisDataSource interface. Both getter
 		/// and setter cross JNI on each access, so nothing is cached on the managed side.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.INChartTimeAxisDataSource DataSource {
-			[Register ("getDataSource", "()Lcom/fenlemex/NChart/NChartTimeAxisDataSource;", "GetGetDataSourceHandler")]
+			[Register ("getDataSource", "()Lcom/nulana/NChart/NChartTimeAxisDataSource;", "GetGetDataSourceHandler")]
 			get {
 				if (id_getDataSource == IntPtr.Zero)
-					id_getDataSource = JNIEnv.GetMethodID (class_ref, "getDataSource", "()Lcom/fenlemex/NChart/NChartTimeAxisDataSource;");
+					id_getDataSource = JNIEnv.GetMethodID (class_ref, "getDataSource", "()Lcom/nulana/NChart/NChartTimeAxisDataSource;");
 				// TransferLocalRef hands the local reference returned by getDataSource to the
 				// wrapper, which becomes responsible for releasing it. Repeated reads therefore do
 				// not pile up local references.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartTimeAxisDataSource> (JNIEnv.CallObjectMethod  (Handle, id_getDataSource), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartTimeAxisDataSource> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSource", "()Lcom/fenlemex/NChart/NChartTimeAxisDataSource;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartTimeAxisDataSource> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSource", "()Lcom/nulana/NChart/NChartTimeAxisDataSource;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setDataSource", "(Lcom/fenlemex/NChart/NChartTimeAxisDataSource;)V", "GetSetDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_Handler")]
+			[Register ("setDataSource", "(Lcom/nulana/NChart/NChartTimeAxisDataSource;)V", "GetSetDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_Handler")]
 			set {
-				if (id_setDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_ == IntPtr.Zero)
-					id_setDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_ = JNIEnv.GetMethodID (class_ref, "setDataSource", "(Lcom/fenlemex/NChart/NChartTimeAxisDataSource;)V");
+				if (id_setDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_ == IntPtr.Zero)
+					id_setDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_ = JNIEnv.GetMethodID (class_ref, "setDataSource", "(Lcom/nulana/NChart/NChartTimeAxisDataSource;)V");
 				JValue* __args = stackalloc JValue [1];
 				// new JValue(value) stores only the JNI handle of the managed wrapper. That is why
 				// the wrapper must stay alive until the call completes.
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setDataSource_Lcom_fenlemex_NChart_NChartTimeAxisDataSource_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setDataSource_Lcom_nulana_NChart_NChartTimeAxisDataSource_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSource", "(Lcom/fenlemex/NChart/NChartTimeAxisDataSource;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSource", "(Lcom/nulana/NChart/NChartTimeAxisDataSource;)V"), __args);
 				// Keeps the managed wrapper reachable until the Java call has returned. Without
 				// it, value could be collected after its handle was copied into __args but before
 				// Java used it, and the call would run with a released reference. The float, int
@@ -379,15 +379,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Margin);
 		}
 
-		static Delegate cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
-		static Delegate GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
+		static Delegate GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setMargin_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetMargin_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		}
 
-		static void n_SetMargin_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
+		static void n_SetMargin_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_margin)
 		{
 			global::NChart3D_Android.NChartTimeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartMargin margin = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (native_margin, JniHandleOwnership.DoNotTransfer);
@@ -395,31 +395,31 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getMargin;
-		static IntPtr id_setMargin_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setMargin_Lcom_nulana_NChart_NChartMargin_;
 		/// <summary>
 		/// Margin and Padding share the NChartMargin type but map to separate Java getter and
 		/// setter pairs.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartMargin Margin {
-			[Register ("getMargin", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetMarginHandler")]
+			[Register ("getMargin", "()Lcom/nulana/NChart/NChartMargin;", "GetGetMarginHandler")]
 			get {
 				if (id_getMargin == IntPtr.Zero)
-					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getMargin = JNIEnv.GetMethodID (class_ref, "getMargin", "()Lcom/nulana/NChart/NChartMargin;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod  (Handle, id_getMargin), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/fenlemex/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMargin", "()Lcom/nulana/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetMargin_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			[Register ("setMargin", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetMargin_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
-				if (id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-					id_setMargin_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+				if (id_setMargin_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+					id_setMargin_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setMargin_Lcom_fenlemex_NChart_NChartMargin_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setMargin_Lcom_nulana_NChart_NChartMargin_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/fenlemex/NChart/NChartMargin;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMargin", "(Lcom/nulana/NChart/NChartMargin;)V"), __args);
 				// The margin wrapper stays reachable until setMargin has returned.
 				GC.KeepAlive (value);
 			}
@@ -495,15 +495,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Padding);
 		}
 
-		static Delegate cb_setPadding_Lcom_fenlemex_NChart_NChartMargin_;
-		static Delegate GetSetPadding_Lcom_fenlemex_NChart_NChartMargin_Handler ()
+		static Delegate cb_setPadding_Lcom_nulana_NChart_NChartMargin_;
+		static Delegate GetSetPadding_Lcom_nulana_NChart_NChartMargin_Handler ()
 		{
-			if (cb_setPadding_Lcom_fenlemex_NChart_NChartMargin_ == null)
-				cb_setPadding_Lcom_fenlemex_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetPadding_Lcom_fenlemex_NChart_NChartMargin_);
-			return cb_setPadding_Lcom_fenlemex_NChart_NChartMargin_;
+			if (cb_setPadding_Lcom_nulana_NChart_NChartMargin_ == null)
+				cb_setPadding_Lcom_nulana_NChart_NChartMargin_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetPadding_Lcom_nulana_NChart_NChartMargin_);
+			return cb_setPadding_Lcom_nulana_NChart_NChartMargin_;
 		}
 
-		static void n_SetPadding_Lcom_fenlemex_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_padding)
+		static void n_SetPadding_Lcom_nulana_NChart_NChartMargin_ (IntPtr jnienv, IntPtr native__this, IntPtr native_padding)
 		{
 			global::NChart3D_Android.NChartTimeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartMargin padding = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (native_padding, JniHandleOwnership.DoNotTransfer);
@@ -511,30 +511,30 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getPadding;
-		static IntPtr id_setPadding_Lcom_fenlemex_NChart_NChartMargin_;
+		static IntPtr id_setPadding_Lcom_nulana_NChart_NChartMargin_;
 		/// <summary>
 		/// Same NChartMargin type as Margin, but bound to getPadding and setPadding.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartMargin Padding {
-			[Register ("getPadding", "()Lcom/fenlemex/NChart/NChartMargin;", "GetGetPaddingHandler")]
+			[Register ("getPadding", "()Lcom/nulana/NChart/NChartMargin;", "GetGetPaddingHandler")]
 			get {
 				if (id_getPadding == IntPtr.Zero)
-					id_getPadding = JNIEnv.GetMethodID (class_ref, "getPadding", "()Lcom/fenlemex/NChart/NChartMargin;");
+					id_getPadding = JNIEnv.GetMethodID (class_ref, "getPadding", "()Lcom/nulana/NChart/NChartMargin;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallObjectMethod  (Handle, id_getPadding), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPadding", "()Lcom/fenlemex/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartMargin> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPadding", "()Lcom/nulana/NChart/NChartMargin;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V", "GetSetPadding_Lcom_fenlemex_NChart_NChartMargin_Handler")]
+			[Register ("setPadding", "(Lcom/nulana/NChart/NChartMargin;)V", "GetSetPadding_Lcom_nulana_NChart_NChartMargin_Handler")]
 			set {
-				if (id_setPadding_Lcom_fenlemex_NChart_NChartMargin_ == IntPtr.Zero)
-					id_setPadding_Lcom_fenlemex_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V");
+				if (id_setPadding_Lcom_nulana_NChart_NChartMargin_ == IntPtr.Zero)
+					id_setPadding_Lcom_nulana_NChart_NChartMargin_ = JNIEnv.GetMethodID (class_ref, "setPadding", "(Lcom/nulana/NChart/NChartMargin;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setPadding_Lcom_fenlemex_NChart_NChartMargin_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setPadding_Lcom_nulana_NChart_NChartMargin_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPadding", "(Lcom/fenlemex/NChart/NChartMargin;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPadding", "(Lcom/nulana/NChart/NChartMargin;)V"), __args);
 				// The padding wrapper is kept alive across the JNI call.
 				GC.KeepAlive (value);
 			}
@@ -666,15 +666,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.TickShape);
 		}
 
-		static Delegate cb_setTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_;
-		static Delegate GetSetTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_Handler ()
+		static Delegate cb_setTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_;
+		static Delegate GetSetTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_Handler ()
 		{
-			if (cb_setTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_ == null)
-				cb_setTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_);
-			return cb_setTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_;
+			if (cb_setTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_ == null)
+				cb_setTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_);
+			return cb_setTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_;
 		}
 
-		static void n_SetTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tickShape)
+		static void n_SetTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tickShape)
 		{
 			global::NChart3D_Android.NChartTimeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartTimeAxisTickShape tickShape = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisTickShape> (native_tickShape, JniHandleOwnership.DoNotTransfer);
@@ -682,31 +682,31 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getTickShape;
-		static IntPtr id_setTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_;
+		static IntPtr id_setTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_;
 		/// <summary>
 		/// Reference-typed property. The getter wraps the returned Java object, and the setter
 		/// holds the wrapper alive across the call.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartTimeAxisTickShape TickShape {
-			[Register ("getTickShape", "()Lcom/fenlemex/NChart/NChartTimeAxisTickShape;", "GetGetTickShapeHandler")]
+			[Register ("getTickShape", "()Lcom/nulana/NChart/NChartTimeAxisTickShape;", "GetGetTickShapeHandler")]
 			get {
 				if (id_getTickShape == IntPtr.Zero)
-					id_getTickShape = JNIEnv.GetMethodID (class_ref, "getTickShape", "()Lcom/fenlemex/NChart/NChartTimeAxisTickShape;");
+					id_getTickShape = JNIEnv.GetMethodID (class_ref, "getTickShape", "()Lcom/nulana/NChart/NChartTimeAxisTickShape;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisTickShape> (JNIEnv.CallObjectMethod  (Handle, id_getTickShape), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisTickShape> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTickShape", "()Lcom/fenlemex/NChart/NChartTimeAxisTickShape;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisTickShape> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTickShape", "()Lcom/nulana/NChart/NChartTimeAxisTickShape;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setTickShape", "(Lcom/fenlemex/NChart/NChartTimeAxisTickShape;)V", "GetSetTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_Handler")]
+			[Register ("setTickShape", "(Lcom/nulana/NChart/NChartTimeAxisTickShape;)V", "GetSetTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_Handler")]
 			set {
-				if (id_setTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_ == IntPtr.Zero)
-					id_setTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_ = JNIEnv.GetMethodID (class_ref, "setTickShape", "(Lcom/fenlemex/NChart/NChartTimeAxisTickShape;)V");
+				if (id_setTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_ == IntPtr.Zero)
+					id_setTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_ = JNIEnv.GetMethodID (class_ref, "setTickShape", "(Lcom/nulana/NChart/NChartTimeAxisTickShape;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setTickShape_Lcom_fenlemex_NChart_NChartTimeAxisTickShape_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setTickShape_Lcom_nulana_NChart_NChartTimeAxisTickShape_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTickShape", "(Lcom/fenlemex/NChart/NChartTimeAxisTickShape;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTickShape", "(Lcom/nulana/NChart/NChartTimeAxisTickShape;)V"), __args);
 				// The tick shape wrapper must outlive setTickShape.
 				GC.KeepAlive (value);
 			}
@@ -841,15 +841,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.TickTitlesFont);
 		}
 
-		static Delegate cb_setTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_;
-		static Delegate GetSetTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_Handler ()
+		static Delegate cb_setTickTitlesFont_Lcom_nulana_NChart_NChartFont_;
+		static Delegate GetSetTickTitlesFont_Lcom_nulana_NChart_NChartFont_Handler ()
 		{
-			if (cb_setTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_ == null)
-				cb_setTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_);
-			return cb_setTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_;
+			if (cb_setTickTitlesFont_Lcom_nulana_NChart_NChartFont_ == null)
+				cb_setTickTitlesFont_Lcom_nulana_NChart_NChartFont_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTickTitlesFont_Lcom_nulana_NChart_NChartFont_);
+			return cb_setTickTitlesFont_Lcom_nulana_NChart_NChartFont_;
 		}
 
-		static void n_SetTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tickTitlesFont)
+		static void n_SetTickTitlesFont_Lcom_nulana_NChart_NChartFont_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tickTitlesFont)
 		{
 			global::NChart3D_Android.NChartTimeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartFont tickTitlesFont = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (native_tickTitlesFont, JniHandleOwnership.DoNotTransfer);
@@ -857,30 +857,30 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getTickTitlesFont;
-		static IntPtr id_setTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_;
+		static IntPtr id_setTickTitlesFont_Lcom_nulana_NChart_NChartFont_;
 		/// <summary>
 		/// Font passed to Java as a reference to an NChartFont object.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartFont TickTitlesFont {
-			[Register ("getTickTitlesFont", "()Lcom/fenlemex/NChart/NChartFont;", "GetGetTickTitlesFontHandler")]
+			[Register ("getTickTitlesFont", "()Lcom/nulana/NChart/NChartFont;", "GetGetTickTitlesFontHandler")]
 			get {
 				if (id_getTickTitlesFont == IntPtr.Zero)
-					id_getTickTitlesFont = JNIEnv.GetMethodID (class_ref, "getTickTitlesFont", "()Lcom/fenlemex/NChart/NChartFont;");
+					id_getTickTitlesFont = JNIEnv.GetMethodID (class_ref, "getTickTitlesFont", "()Lcom/nulana/NChart/NChartFont;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallObjectMethod  (Handle, id_getTickTitlesFont), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTickTitlesFont", "()Lcom/fenlemex/NChart/NChartFont;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTickTitlesFont", "()Lcom/nulana/NChart/NChartFont;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setTickTitlesFont", "(Lcom/fenlemex/NChart/NChartFont;)V", "GetSetTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_Handler")]
+			[Register ("setTickTitlesFont", "(Lcom/nulana/NChart/NChartFont;)V", "GetSetTickTitlesFont_Lcom_nulana_NChart_NChartFont_Handler")]
 			set {
-				if (id_setTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_ == IntPtr.Zero)
-					id_setTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_ = JNIEnv.GetMethodID (class_ref, "setTickTitlesFont", "(Lcom/fenlemex/NChart/NChartFont;)V");
+				if (id_setTickTitlesFont_Lcom_nulana_NChart_NChartFont_ == IntPtr.Zero)
+					id_setTickTitlesFont_Lcom_nulana_NChart_NChartFont_ = JNIEnv.GetMethodID (class_ref, "setTickTitlesFont", "(Lcom/nulana/NChart/NChartFont;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setTickTitlesFont_Lcom_fenlemex_NChart_NChartFont_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setTickTitlesFont_Lcom_nulana_NChart_NChartFont_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTickTitlesFont", "(Lcom/fenlemex/NChart/NChartFont;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTickTitlesFont", "(Lcom/nulana/NChart/NChartFont;)V"), __args);
 				// The font wrapper is held until setTickTitlesFont returns.
 				GC.KeepAlive (value);
 			}
@@ -900,15 +900,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.TickTitlesLayout);
 		}
 
-		static Delegate cb_setTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_;
-		static Delegate GetSetTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_Handler ()
+		static Delegate cb_setTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_;
+		static Delegate GetSetTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_Handler ()
 		{
-			if (cb_setTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_ == null)
-				cb_setTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_);
-			return cb_setTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_;
+			if (cb_setTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_ == null)
+				cb_setTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_);
+			return cb_setTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_;
 		}
 
-		static void n_SetTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tickTitlesLayout)
+		static void n_SetTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tickTitlesLayout)
 		{
 			global::NChart3D_Android.NChartTimeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartTimeAxisLabelsLayout tickTitlesLayout = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisLabelsLayout> (native_tickTitlesLayout, JniHandleOwnership.DoNotTransfer);
@@ -916,31 +916,31 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getTickTitlesLayout;
-		static IntPtr id_setTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_;
+		static IntPtr id_setTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_;
 		/// <summary>
 		/// Reference-typed layout value. The getter takes ownership of the returned local
 		/// reference.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartTimeAxisLabelsLayout TickTitlesLayout {
-			[Register ("getTickTitlesLayout", "()Lcom/fenlemex/NChart/NChartTimeAxisLabelsLayout;", "GetGetTickTitlesLayoutHandler")]
+			[Register ("getTickTitlesLayout", "()Lcom/nulana/NChart/NChartTimeAxisLabelsLayout;", "GetGetTickTitlesLayoutHandler")]
 			get {
 				if (id_getTickTitlesLayout == IntPtr.Zero)
-					id_getTickTitlesLayout = JNIEnv.GetMethodID (class_ref, "getTickTitlesLayout", "()Lcom/fenlemex/NChart/NChartTimeAxisLabelsLayout;");
+					id_getTickTitlesLayout = JNIEnv.GetMethodID (class_ref, "getTickTitlesLayout", "()Lcom/nulana/NChart/NChartTimeAxisLabelsLayout;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisLabelsLayout> (JNIEnv.CallObjectMethod  (Handle, id_getTickTitlesLayout), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisLabelsLayout> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTickTitlesLayout", "()Lcom/fenlemex/NChart/NChartTimeAxisLabelsLayout;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisLabelsLayout> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTickTitlesLayout", "()Lcom/nulana/NChart/NChartTimeAxisLabelsLayout;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setTickTitlesLayout", "(Lcom/fenlemex/NChart/NChartTimeAxisLabelsLayout;)V", "GetSetTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_Handler")]
+			[Register ("setTickTitlesLayout", "(Lcom/nulana/NChart/NChartTimeAxisLabelsLayout;)V", "GetSetTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_Handler")]
 			set {
-				if (id_setTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_ == IntPtr.Zero)
-					id_setTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_ = JNIEnv.GetMethodID (class_ref, "setTickTitlesLayout", "(Lcom/fenlemex/NChart/NChartTimeAxisLabelsLayout;)V");
+				if (id_setTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_ == IntPtr.Zero)
+					id_setTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_ = JNIEnv.GetMethodID (class_ref, "setTickTitlesLayout", "(Lcom/nulana/NChart/NChartTimeAxisLabelsLayout;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setTickTitlesLayout_Lcom_fenlemex_NChart_NChartTimeAxisLabelsLayout_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setTickTitlesLayout_Lcom_nulana_NChart_NChartTimeAxisLabelsLayout_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTickTitlesLayout", "(Lcom/fenlemex/NChart/NChartTimeAxisLabelsLayout;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTickTitlesLayout", "(Lcom/nulana/NChart/NChartTimeAxisLabelsLayout;)V"), __args);
 				// The layout wrapper stays alive for the duration of the call.
 				GC.KeepAlive (value);
 			}
@@ -1016,15 +1016,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.TickTitlesPosition);
 		}
 
-		static Delegate cb_setTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_;
-		static Delegate GetSetTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_Handler ()
+		static Delegate cb_setTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_;
+		static Delegate GetSetTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_Handler ()
 		{
-			if (cb_setTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_ == null)
-				cb_setTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_);
-			return cb_setTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_;
+			if (cb_setTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_ == null)
+				cb_setTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_);
+			return cb_setTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_;
 		}
 
-		static void n_SetTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tickTitlesPosition)
+		static void n_SetTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tickTitlesPosition)
 		{
 			global::NChart3D_Android.NChartTimeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartTimeAxisLabelsPosition tickTitlesPosition = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisLabelsPosition> (native_tickTitlesPosition, JniHandleOwnership.DoNotTransfer);
@@ -1032,30 +1032,30 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getTickTitlesPosition;
-		static IntPtr id_setTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_;
+		static IntPtr id_setTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_;
 		/// <summary>
 		/// Reference-typed position value, wrapped on each read.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartTimeAxisLabelsPosition TickTitlesPosition {
-			[Register ("getTickTitlesPosition", "()Lcom/fenlemex/NChart/NChartTimeAxisLabelsPosition;", "GetGetTickTitlesPositionHandler")]
+			[Register ("getTickTitlesPosition", "()Lcom/nulana/NChart/NChartTimeAxisLabelsPosition;", "GetGetTickTitlesPositionHandler")]
 			get {
 				if (id_getTickTitlesPosition == IntPtr.Zero)
-					id_getTickTitlesPosition = JNIEnv.GetMethodID (class_ref, "getTickTitlesPosition", "()Lcom/fenlemex/NChart/NChartTimeAxisLabelsPosition;");
+					id_getTickTitlesPosition = JNIEnv.GetMethodID (class_ref, "getTickTitlesPosition", "()Lcom/nulana/NChart/NChartTimeAxisLabelsPosition;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisLabelsPosition> (JNIEnv.CallObjectMethod  (Handle, id_getTickTitlesPosition), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisLabelsPosition> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTickTitlesPosition", "()Lcom/fenlemex/NChart/NChartTimeAxisLabelsPosition;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisLabelsPosition> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTickTitlesPosition", "()Lcom/nulana/NChart/NChartTimeAxisLabelsPosition;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setTickTitlesPosition", "(Lcom/fenlemex/NChart/NChartTimeAxisLabelsPosition;)V", "GetSetTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_Handler")]
+			[Register ("setTickTitlesPosition", "(Lcom/nulana/NChart/NChartTimeAxisLabelsPosition;)V", "GetSetTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_Handler")]
 			set {
-				if (id_setTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_ == IntPtr.Zero)
-					id_setTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_ = JNIEnv.GetMethodID (class_ref, "setTickTitlesPosition", "(Lcom/fenlemex/NChart/NChartTimeAxisLabelsPosition;)V");
+				if (id_setTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_ == IntPtr.Zero)
+					id_setTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_ = JNIEnv.GetMethodID (class_ref, "setTickTitlesPosition", "(Lcom/nulana/NChart/NChartTimeAxisLabelsPosition;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setTickTitlesPosition_Lcom_fenlemex_NChart_NChartTimeAxisLabelsPosition_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setTickTitlesPosition_Lcom_nulana_NChart_NChartTimeAxisLabelsPosition_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTickTitlesPosition", "(Lcom/fenlemex/NChart/NChartTimeAxisLabelsPosition;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTickTitlesPosition", "(Lcom/nulana/NChart/NChartTimeAxisLabelsPosition;)V"), __args);
 				// The position wrapper is kept alive across setTickTitlesPosition.
 				GC.KeepAlive (value);
 			}
@@ -1075,15 +1075,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Tooltip);
 		}
 
-		static Delegate cb_setTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_;
-		static Delegate GetSetTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_Handler ()
+		static Delegate cb_setTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_;
+		static Delegate GetSetTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_Handler ()
 		{
-			if (cb_setTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_ == null)
-				cb_setTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_);
-			return cb_setTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_;
+			if (cb_setTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_ == null)
+				cb_setTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_);
+			return cb_setTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_;
 		}
 
-		static void n_SetTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tooltip)
+		static void n_SetTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tooltip)
 		{
 			global::NChart3D_Android.NChartTimeAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxis> (native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartTimeAxisTooltip tooltip = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisTooltip> (native_tooltip, JniHandleOwnership.DoNotTransfer);
@@ -1091,31 +1091,31 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getTooltip;
-		static IntPtr id_setTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_;
+		static IntPtr id_setTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_;
 		/// <summary>
 		/// Tooltip object forwarded by reference. Its visibility toggle is the separate
 		/// AutohideTooltip property.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartTimeAxisTooltip Tooltip {
-			[Register ("getTooltip", "()Lcom/fenlemex/NChart/NChartTimeAxisTooltip;", "GetGetTooltipHandler")]
+			[Register ("getTooltip", "()Lcom/nulana/NChart/NChartTimeAxisTooltip;", "GetGetTooltipHandler")]
 			get {
 				if (id_getTooltip == IntPtr.Zero)
-					id_getTooltip = JNIEnv.GetMethodID (class_ref, "getTooltip", "()Lcom/fenlemex/NChart/NChartTimeAxisTooltip;");
+					id_getTooltip = JNIEnv.GetMethodID (class_ref, "getTooltip", "()Lcom/nulana/NChart/NChartTimeAxisTooltip;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisTooltip> (JNIEnv.CallObjectMethod  (Handle, id_getTooltip), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisTooltip> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTooltip", "()Lcom/fenlemex/NChart/NChartTimeAxisTooltip;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTimeAxisTooltip> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTooltip", "()Lcom/nulana/NChart/NChartTimeAxisTooltip;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setTooltip", "(Lcom/fenlemex/NChart/NChartTimeAxisTooltip;)V", "GetSetTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_Handler")]
+			[Register ("setTooltip", "(Lcom/nulana/NChart/NChartTimeAxisTooltip;)V", "GetSetTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_Handler")]
 			set {
-				if (id_setTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_ == IntPtr.Zero)
-					id_setTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_ = JNIEnv.GetMethodID (class_ref, "setTooltip", "(Lcom/fenlemex/NChart/NChartTimeAxisTooltip;)V");
+				if (id_setTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_ == IntPtr.Zero)
+					id_setTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_ = JNIEnv.GetMethodID (class_ref, "setTooltip", "(Lcom/nulana/NChart/NChartTimeAxisTooltip;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setTooltip_Lcom_fenlemex_NChart_NChartTimeAxisTooltip_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setTooltip_Lcom_nulana_NChart_NChartTimeAxisTooltip_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTooltip", "(Lcom/fenlemex/NChart/NChartTimeAxisTooltip;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTooltip", "(Lcom/nulana/NChart/NChartTimeAxisTooltip;)V"), __args);
 				// The tooltip wrapper must outlive the JNI call.
 				GC.KeepAlive (value);
 			}

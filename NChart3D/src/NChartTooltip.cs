@@ -10,7 +10,7 @@ namespace NChart3D_Android {
 	/// Binds this type to the existing Java class of that name. DoNotGenerateAcw means no Java
 	/// wrapper class is produced for it, so the Java class must already be present at run time.
 	/// </summary>
-	[Register ("com/fenlemex/NChart/NChartTooltip", DoNotGenerateAcw = true)]
+	[Register ("com/nulana/NChart/NChartTooltip", DoNotGenerateAcw = true)]
 	public class NChartTooltip : NChartLabel {
 		/// <summary>
 		/// Filled by FindClass on the first use of class_ref and reused after that. Zero means it
@@ -27,19 +27,19 @@ namespace NChart3D_Android {
 		static IntPtr id_isAlwaysInPlotArea;
 		static IntPtr id_setAlwaysInPlotArea_Z;
 		static Delegate cb_getDefaultArrowOrientation;
-		static Delegate cb_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_;
+		static Delegate cb_setDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_;
 		static IntPtr id_getDefaultArrowOrientation;
-		static IntPtr id_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_;
+		static IntPtr id_setDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_;
 		static Delegate cb_getVerticalAlignment;
-		static Delegate cb_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_;
+		static Delegate cb_setVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_;
 		static IntPtr id_getVerticalAlignment;
-		static IntPtr id_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_;
+		static IntPtr id_setVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_;
 		static Delegate cb_setVisibleAnimated_ZF;
 		static IntPtr id_setVisibleAnimated_ZF;
 
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTooltip", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTooltip", ref java_class_handle);
 			}
 		}
 
@@ -161,14 +161,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.DefaultArrowOrientation);
 		}
 
-		static Delegate GetSetDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_Handler ()
+		static Delegate GetSetDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_Handler ()
 		{
-			if (cb_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_ == null)
-				cb_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_);
-			return cb_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_;
+			if (cb_setDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_ == null)
+				cb_setDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_);
+			return cb_setDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_;
 		}
 
-		static void n_SetDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_defaultArrowOrientation)
+		static void n_SetDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_defaultArrowOrientation)
 		{
 			NChartTooltip __this = Java.Lang.Object.GetObject<NChartTooltip> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument reference belongs to the calling Java frame, so the wrapper does not
@@ -178,29 +178,29 @@ namespace NChart3D_Android {
 		}
 
 		public virtual unsafe NChartTooltipArrowOrientation DefaultArrowOrientation {
-			[Register ("getDefaultArrowOrientation", "()Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;", "GetGetDefaultArrowOrientationHandler")]
+			[Register ("getDefaultArrowOrientation", "()Lcom/nulana/NChart/NChartTooltipArrowOrientation;", "GetGetDefaultArrowOrientationHandler")]
 			get {
 				if (id_getDefaultArrowOrientation == IntPtr.Zero)
-					id_getDefaultArrowOrientation = JNIEnv.GetMethodID (class_ref, "getDefaultArrowOrientation", "()Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;");
+					id_getDefaultArrowOrientation = JNIEnv.GetMethodID (class_ref, "getDefaultArrowOrientation", "()Lcom/nulana/NChart/NChartTooltipArrowOrientation;");
 
 				if (GetType () == ThresholdType)
 					return Java.Lang.Object.GetObject<NChartTooltipArrowOrientation> (JNIEnv.CallObjectMethod (Handle, id_getDefaultArrowOrientation), JniHandleOwnership.TransferLocalRef);
-				return Java.Lang.Object.GetObject<NChartTooltipArrowOrientation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultArrowOrientation", "()Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;")), JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<NChartTooltipArrowOrientation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultArrowOrientation", "()Lcom/nulana/NChart/NChartTooltipArrowOrientation;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setDefaultArrowOrientation", "(Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;)V", "GetSetDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_Handler")]
+			[Register ("setDefaultArrowOrientation", "(Lcom/nulana/NChart/NChartTooltipArrowOrientation;)V", "GetSetDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_Handler")]
 			set {
-				if (id_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_ == IntPtr.Zero)
-					id_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_ = JNIEnv.GetMethodID (class_ref, "setDefaultArrowOrientation", "(Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;)V");
+				if (id_setDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_ == IntPtr.Zero)
+					id_setDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_ = JNIEnv.GetMethodID (class_ref, "setDefaultArrowOrientation", "(Lcom/nulana/NChart/NChartTooltipArrowOrientation;)V");
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 
 				if (GetType () == ThresholdType) {
-					JNIEnv.CallVoidMethod (Handle, id_setDefaultArrowOrientation_Lcom_fenlemex_NChart_NChartTooltipArrowOrientation_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setDefaultArrowOrientation_Lcom_nulana_NChart_NChartTooltipArrowOrientation_, __args);
 					GC.KeepAlive (value);
 					return;
 				}
-				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultArrowOrientation", "(Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultArrowOrientation", "(Lcom/nulana/NChart/NChartTooltipArrowOrientation;)V"), __args);
 				// Keeps value reachable until the nonvirtual call has returned, so the handle
 				// copied into __args stays valid during that call.
 				GC.KeepAlive (value);
@@ -220,14 +220,14 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.VerticalAlignment);
 		}
 
-		static Delegate GetSetVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_Handler ()
+		static Delegate GetSetVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_Handler ()
 		{
-			if (cb_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_ == null)
-				cb_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_);
-			return cb_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_;
+			if (cb_setVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_ == null)
+				cb_setVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_);
+			return cb_setVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_;
 		}
 
-		static void n_SetVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_verticalAlignment)
+		static void n_SetVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_verticalAlignment)
 		{
 			NChartTooltip __this = Java.Lang.Object.GetObject<NChartTooltip> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NChartTooltipVerticalAlignment verticalAlignment = Java.Lang.Object.GetObject<NChartTooltipVerticalAlignment> (native_verticalAlignment, JniHandleOwnership.DoNotTransfer);
@@ -235,29 +235,29 @@ namespace NChart3D_Android {
 		}
 
 		public virtual unsafe NChartTooltipVerticalAlignment VerticalAlignment {
-			[Register ("getVerticalAlignment", "()Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;", "GetGetVerticalAlignmentHandler")]
+			[Register ("getVerticalAlignment", "()Lcom/nulana/NChart/NChartTooltipVerticalAlignment;", "GetGetVerticalAlignmentHandler")]
 			get {
 				if (id_getVerticalAlignment == IntPtr.Zero)
-					id_getVerticalAlignment = JNIEnv.GetMethodID (class_ref, "getVerticalAlignment", "()Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;");
+					id_getVerticalAlignment = JNIEnv.GetMethodID (class_ref, "getVerticalAlignment", "()Lcom/nulana/NChart/NChartTooltipVerticalAlignment;");
 
 				if (GetType () == ThresholdType)
 					return Java.Lang.Object.GetObject<NChartTooltipVerticalAlignment> (JNIEnv.CallObjectMethod (Handle, id_getVerticalAlignment), JniHandleOwnership.TransferLocalRef);
-				return Java.Lang.Object.GetObject<NChartTooltipVerticalAlignment> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVerticalAlignment", "()Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;")), JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<NChartTooltipVerticalAlignment> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVerticalAlignment", "()Lcom/nulana/NChart/NChartTooltipVerticalAlignment;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setVerticalAlignment", "(Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;)V", "GetSetVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_Handler")]
+			[Register ("setVerticalAlignment", "(Lcom/nulana/NChart/NChartTooltipVerticalAlignment;)V", "GetSetVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_Handler")]
 			set {
-				if (id_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_ == IntPtr.Zero)
-					id_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_ = JNIEnv.GetMethodID (class_ref, "setVerticalAlignment", "(Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;)V");
+				if (id_setVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_ == IntPtr.Zero)
+					id_setVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_ = JNIEnv.GetMethodID (class_ref, "setVerticalAlignment", "(Lcom/nulana/NChart/NChartTooltipVerticalAlignment;)V");
 
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 
 				if (GetType () == ThresholdType) {
-					JNIEnv.CallVoidMethod (Handle, id_setVerticalAlignment_Lcom_fenlemex_NChart_NChartTooltipVerticalAlignment_, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setVerticalAlignment_Lcom_nulana_NChart_NChartTooltipVerticalAlignment_, __args);
 					GC.KeepAlive (value);
 					return;
 				}
-				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVerticalAlignment", "(Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVerticalAlignment", "(Lcom/nulana/NChart/NChartTooltipVerticalAlignment;)V"), __args);
 				GC.KeepAlive (value);
 			}
 		}

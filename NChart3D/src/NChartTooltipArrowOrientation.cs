@@ -7,7 +7,7 @@ namespace NChart3D_Android {
 	/// DoNotGenerateAcw means no Java callable wrapper is emitted; the Java enum already exists in
 	/// the native library.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartTooltipArrowOrientation", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartTooltipArrowOrientation", DoNotGenerateAcw=true)]
 	public sealed class NChartTooltipArrowOrientation : global::Java.Lang.Enum {
 		static IntPtr Bottom_jfieldId;
 
@@ -18,7 +18,7 @@ namespace NChart3D_Android {
 				// read, so each call may yield a new wrapper for the same Java constant; compare
 				// values with Equals rather than reference equality.
 				if (Bottom_jfieldId == IntPtr.Zero)
-					Bottom_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Bottom", "Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;");
+					Bottom_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Bottom", "Lcom/nulana/NChart/NChartTooltipArrowOrientation;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltipArrowOrientation> (JNIEnv.GetStaticObjectField (class_ref, Bottom_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -31,7 +31,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartTooltipArrowOrientation Left {
 			get {
 				if (Left_jfieldId == IntPtr.Zero)
-					Left_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Left", "Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;");
+					Left_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Left", "Lcom/nulana/NChart/NChartTooltipArrowOrientation;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltipArrowOrientation> (JNIEnv.GetStaticObjectField (class_ref, Left_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -41,7 +41,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartTooltipArrowOrientation None {
 			get {
 				if (None_jfieldId == IntPtr.Zero)
-					None_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "None", "Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;");
+					None_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "None", "Lcom/nulana/NChart/NChartTooltipArrowOrientation;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltipArrowOrientation> (JNIEnv.GetStaticObjectField (class_ref, None_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -51,7 +51,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartTooltipArrowOrientation Right {
 			get {
 				if (Right_jfieldId == IntPtr.Zero)
-					Right_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Right", "Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;");
+					Right_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Right", "Lcom/nulana/NChart/NChartTooltipArrowOrientation;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltipArrowOrientation> (JNIEnv.GetStaticObjectField (class_ref, Right_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -61,7 +61,7 @@ namespace NChart3D_Android {
 		public static global::NChart3D_Android.NChartTooltipArrowOrientation Top {
 			get {
 				if (Top_jfieldId == IntPtr.Zero)
-					Top_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Top", "Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;");
+					Top_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Top", "Lcom/nulana/NChart/NChartTooltipArrowOrientation;");
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartTooltipArrowOrientation> (JNIEnv.GetStaticObjectField (class_ref, Top_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -71,7 +71,7 @@ namespace NChart3D_Android {
 			get {
 				// FindClass caches the global class handle in java_class_handle, so only the first
 				// access pays for the lookup and every member shares it.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTooltipArrowOrientation", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTooltipArrowOrientation", ref java_class_handle);
 			}
 		}
 
@@ -90,21 +90,21 @@ namespace NChart3D_Android {
 		internal NChartTooltipArrowOrientation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_values;
-		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;", "")]
+		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/nulana/NChart/NChartTooltipArrowOrientation;", "")]
 		public static unsafe global::NChart3D_Android.NChartTooltipArrowOrientation[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartTooltipArrowOrientation;");
 			// The Java array is returned as a local reference; TransferLocalRef lets GetArray copy
 			// it into a managed array and release that reference, so a caller never frees it.
 			return (global::NChart3D_Android.NChartTooltipArrowOrientation[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartTooltipArrowOrientation));
 		}
 
-		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;", "")]
+		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartTooltipArrowOrientation;", "")]
 		public static unsafe global::NChart3D_Android.NChartTooltipArrowOrientation ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartTooltipArrowOrientation;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartTooltipArrowOrientation;");
 			// The managed string must become a Java string before the call; the finally block
 			// deletes this local reference even if valueOf throws, so repeated lookups do not fill
 			// the JNI local reference table.

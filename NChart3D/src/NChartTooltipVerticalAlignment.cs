@@ -10,7 +10,7 @@ namespace NChart3D_Android {
 	/// Sealed wrapper for a Java enum. Each constant is read from the Java class rather than held
 	/// in .NET.
 	/// </summary>
-	[Register ("com/fenlemex/NChart/NChartTooltipVerticalAlignment", DoNotGenerateAcw = true)]
+	[Register ("com/nulana/NChart/NChartTooltipVerticalAlignment", DoNotGenerateAcw = true)]
 	public sealed class NChartTooltipVerticalAlignment : Java.Lang.Enum {
 		static IntPtr Bottom_jfieldId;
 		static IntPtr Center_jfieldId;
@@ -24,7 +24,7 @@ namespace NChart3D_Android {
 			get {
 				// The field ID is cached, but the field value is fetched from Java on each get.
 				if (Bottom_jfieldId == IntPtr.Zero)
-					Bottom_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Bottom", "Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;");
+					Bottom_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Bottom", "Lcom/nulana/NChart/NChartTooltipVerticalAlignment;");
 				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Bottom_jfieldId);
 				return Java.Lang.Object.GetObject<NChartTooltipVerticalAlignment> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
@@ -34,7 +34,7 @@ namespace NChart3D_Android {
 		public static NChartTooltipVerticalAlignment Center {
 			get {
 				if (Center_jfieldId == IntPtr.Zero)
-					Center_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Center", "Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;");
+					Center_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Center", "Lcom/nulana/NChart/NChartTooltipVerticalAlignment;");
 				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Center_jfieldId);
 				return Java.Lang.Object.GetObject<NChartTooltipVerticalAlignment> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
@@ -44,7 +44,7 @@ namespace NChart3D_Android {
 		public static NChartTooltipVerticalAlignment Top {
 			get {
 				if (Top_jfieldId == IntPtr.Zero)
-					Top_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Top", "Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;");
+					Top_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Top", "Lcom/nulana/NChart/NChartTooltipVerticalAlignment;");
 				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Top_jfieldId);
 				return Java.Lang.Object.GetObject<NChartTooltipVerticalAlignment> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
@@ -52,7 +52,7 @@ namespace NChart3D_Android {
 
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartTooltipVerticalAlignment", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartTooltipVerticalAlignment", ref java_class_handle);
 			}
 		}
 
@@ -71,11 +71,11 @@ namespace NChart3D_Android {
 		{
 		}
 
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;", "")]
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartTooltipVerticalAlignment;", "")]
 		public static unsafe NChartTooltipVerticalAlignment ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartTooltipVerticalAlignment;");
 			// The Java string is a local reference made here. The finally block deletes it even
 			// when the call throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -90,11 +90,11 @@ namespace NChart3D_Android {
 			}
 		}
 
-		[Register ("values", "()[Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;", "")]
+		[Register ("values", "()[Lcom/nulana/NChart/NChartTooltipVerticalAlignment;", "")]
 		public static NChartTooltipVerticalAlignment[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartTooltipVerticalAlignment;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartTooltipVerticalAlignment;");
 			// Java's values() returns a new array on each call, in the enum's declaration order.
 			return (NChartTooltipVerticalAlignment[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (NChartTooltipVerticalAlignment));
 		}

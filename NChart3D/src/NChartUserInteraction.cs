@@ -3,47 +3,47 @@ using Android.Runtime;
 
 namespace NChart3D_Android
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartUserInteraction", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartUserInteraction", DoNotGenerateAcw=true)]
 	public abstract class NChartUserInteraction : global::Java.Lang.Object {
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='All']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='All']"
 		[global::Android.Runtime.Register ("All")]
 		public const int All = 255;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='HorizontalMove']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='HorizontalMove']"
 		[global::Android.Runtime.Register ("HorizontalMove")]
 		public const int HorizontalMove = 2;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='HorizontalRotate']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='HorizontalRotate']"
 		[global::Android.Runtime.Register ("HorizontalRotate")]
 		public const int HorizontalRotate = 8;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='HorizontalZoom']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='HorizontalZoom']"
 		[global::Android.Runtime.Register ("HorizontalZoom")]
 		public const int HorizontalZoom = 32;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='None']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='None']"
 		[global::Android.Runtime.Register ("None")]
 		public const int None = 0;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='ProportionalZoom']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='ProportionalZoom']"
 		[global::Android.Runtime.Register ("ProportionalZoom")]
 		public const int ProportionalZoom = 64;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='Tap']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='Tap']"
 		[global::Android.Runtime.Register ("Tap")]
 		public const int Tap = 128;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='VerticalMove']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='VerticalMove']"
 		[global::Android.Runtime.Register ("VerticalMove")]
 		public const int VerticalMove = 1;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='VerticalRotate']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='VerticalRotate']"
 		[global::Android.Runtime.Register ("VerticalRotate")]
 		public const int VerticalRotate = 4;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/field[@name='VerticalZoom']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/field[@name='VerticalZoom']"
 		[global::Android.Runtime.Register ("VerticalZoom")]
 		public const int VerticalZoom = 16;
 		/// <summary>
@@ -57,7 +57,7 @@ namespace NChart3D_Android
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartUserInteraction", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartUserInteraction", ref java_class_handle);
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace NChart3D_Android
 		protected NChartUserInteraction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NChartUserInteraction']/constructor[@name='NChartUserInteraction' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NChartUserInteraction']/constructor[@name='NChartUserInteraction' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public NChartUserInteraction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -117,7 +117,7 @@ namespace NChart3D_Android
 	/// The runtime uses this concrete type to wrap Java instances of the abstract class when no
 	/// managed subclass matches.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NChartUserInteraction", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NChartUserInteraction", DoNotGenerateAcw=true)]
 	internal class NChartUserInteractionInvoker : NChartUserInteraction {
 
 		public NChartUserInteractionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}

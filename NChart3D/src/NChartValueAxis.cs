@@ -7,7 +7,7 @@ namespace NChart3D_Android {
 	/// class named here already exists in the library. The JNI class name must match that class
 	/// exactly, and class_ref repeats the same string. Change both or neither.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartValueAxis", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartValueAxis", DoNotGenerateAcw=true)]
 	public class NChartValueAxis : global::NChart3D_Android.NChartAxis {
 		/// <summary>
 		/// Hides the base class field of the same name. This type therefore caches its own Java
@@ -23,7 +23,7 @@ namespace NChart3D_Android {
 				// FindClass fills java_class_handle on the first call and returns the cached
 				// reference after that, so the class is resolved once. Every method ID below is
 				// resolved against this class.
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NChartValueAxis", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NChartValueAxis", ref java_class_handle);
 			}
 		}
 
@@ -172,10 +172,10 @@ namespace NChart3D_Android {
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartLabel Caption {
 			// Descriptor "()L...NChartLabel;": no arguments, returns an object of that Java class.
-			[Register ("getCaption", "()Lcom/fenlemex/NChart/NChartLabel;", "GetGetCaptionHandler")]
+			[Register ("getCaption", "()Lcom/nulana/NChart/NChartLabel;", "GetGetCaptionHandler")]
 			get {
 				if (id_getCaption == IntPtr.Zero)
-					id_getCaption = JNIEnv.GetMethodID (class_ref, "getCaption", "()Lcom/fenlemex/NChart/NChartLabel;");
+					id_getCaption = JNIEnv.GetMethodID (class_ref, "getCaption", "()Lcom/nulana/NChart/NChartLabel;");
 				// TransferLocalRef hands the local reference returned by the call to the wrapper,
 				// which then takes charge of releasing it. Without it, each read would leave a
 				// local reference behind in the current frame. A null result from Java gives null
@@ -183,7 +183,7 @@ namespace NChart3D_Android {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallObjectMethod  (Handle, id_getCaption), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCaption", "()Lcom/fenlemex/NChart/NChartLabel;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLabel> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCaption", "()Lcom/nulana/NChart/NChartLabel;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -380,18 +380,18 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.DataSource);
 		}
 
-		static Delegate cb_setDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_;
-		static Delegate GetSetDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_Handler ()
+		static Delegate cb_setDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_;
+		static Delegate GetSetDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_Handler ()
 		{
-			if (cb_setDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_ == null)
-				cb_setDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_);
-			return cb_setDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_;
+			if (cb_setDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_ == null)
+				cb_setDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_);
+			return cb_setDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_;
 		}
 
 		/// <summary>
 		/// Java calls this when a managed subclass overrides setDataSource.
 		/// </summary>
-		static void n_SetDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSource)
+		static void n_SetDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataSource)
 		{
 			global::NChart3D_Android.NChartValueAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument is also a local reference owned by the calling Java frame, so
@@ -401,7 +401,7 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getDataSource;
-		static IntPtr id_setDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_;
+		static IntPtr id_setDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_;
 		/// <summary>
 		/// Object-typed property: the getter wraps whatever Java returns, and the setter passes the
 		/// value's Java reference.
@@ -409,29 +409,29 @@ namespace NChart3D_Android {
 		public virtual unsafe global::NChart3D_Android.INChartValueAxisDataSource DataSource {
 			// Descriptor "()L...NChartValueAxisDataSource;": returns an object of the Java
 			// data-source type.
-			[Register ("getDataSource", "()Lcom/fenlemex/NChart/NChartValueAxisDataSource;", "GetGetDataSourceHandler")]
+			[Register ("getDataSource", "()Lcom/nulana/NChart/NChartValueAxisDataSource;", "GetGetDataSourceHandler")]
 			get {
 				if (id_getDataSource == IntPtr.Zero)
-					id_getDataSource = JNIEnv.GetMethodID (class_ref, "getDataSource", "()Lcom/fenlemex/NChart/NChartValueAxisDataSource;");
+					id_getDataSource = JNIEnv.GetMethodID (class_ref, "getDataSource", "()Lcom/nulana/NChart/NChartValueAxisDataSource;");
 				// Null from Java gives null, so callers must handle a missing data source.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (JNIEnv.CallObjectMethod  (Handle, id_getDataSource), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSource", "()Lcom/fenlemex/NChart/NChartValueAxisDataSource;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDataSource> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDataSource", "()Lcom/nulana/NChart/NChartValueAxisDataSource;")), JniHandleOwnership.TransferLocalRef);
 			}
 			// Descriptor "(L...NChartValueAxisDataSource;)V": one object argument, nothing
 			// returned.
-			[Register ("setDataSource", "(Lcom/fenlemex/NChart/NChartValueAxisDataSource;)V", "GetSetDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_Handler")]
+			[Register ("setDataSource", "(Lcom/nulana/NChart/NChartValueAxisDataSource;)V", "GetSetDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_Handler")]
 			set {
-				if (id_setDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_ == IntPtr.Zero)
-					id_setDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_ = JNIEnv.GetMethodID (class_ref, "setDataSource", "(Lcom/fenlemex/NChart/NChartValueAxisDataSource;)V");
+				if (id_setDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_ == IntPtr.Zero)
+					id_setDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_ = JNIEnv.GetMethodID (class_ref, "setDataSource", "(Lcom/nulana/NChart/NChartValueAxisDataSource;)V");
 				JValue* __args = stackalloc JValue [1];
 				// The slot stores the Java reference only, not the managed object.
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setDataSource_Lcom_fenlemex_NChart_NChartValueAxisDataSource_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setDataSource_Lcom_nulana_NChart_NChartValueAxisDataSource_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSource", "(Lcom/fenlemex/NChart/NChartValueAxisDataSource;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDataSource", "(Lcom/nulana/NChart/NChartValueAxisDataSource;)V"), __args);
 				// Keeps the managed wrapper reachable until the Java call has returned. The
 				// argument slot holds only the raw Java reference, and the GC does not track it.
 				// Without this line the wrapper could be collected during the call and its
@@ -487,18 +487,18 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Delegate);
 		}
 
-		static Delegate cb_setDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_;
-		static Delegate GetSetDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_Handler ()
+		static Delegate cb_setDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_;
+		static Delegate GetSetDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_Handler ()
 		{
-			if (cb_setDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_ == null)
-				cb_setDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_);
-			return cb_setDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_;
+			if (cb_setDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_ == null)
+				cb_setDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_);
+			return cb_setDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_;
 		}
 
 		/// <summary>
 		/// Named __delegate because delegate is a C# keyword.
 		/// </summary>
-		static void n_SetDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+		static void n_SetDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 		{
 			global::NChart3D_Android.NChartValueAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer: the argument reference belongs to the calling Java frame.
@@ -507,31 +507,31 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getDelegate;
-		static IntPtr id_setDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_;
+		static IntPtr id_setDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_;
 		/// <summary>
 		/// Object-typed like DataSource, with the same null handling. Its setter keeps the value
 		/// alive until the call returns.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.INChartValueAxisDelegate Delegate {
-			[Register ("getDelegate", "()Lcom/fenlemex/NChart/NChartValueAxisDelegate;", "GetGetDelegateHandler")]
+			[Register ("getDelegate", "()Lcom/nulana/NChart/NChartValueAxisDelegate;", "GetGetDelegateHandler")]
 			get {
 				if (id_getDelegate == IntPtr.Zero)
-					id_getDelegate = JNIEnv.GetMethodID (class_ref, "getDelegate", "()Lcom/fenlemex/NChart/NChartValueAxisDelegate;");
+					id_getDelegate = JNIEnv.GetMethodID (class_ref, "getDelegate", "()Lcom/nulana/NChart/NChartValueAxisDelegate;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDelegate> (JNIEnv.CallObjectMethod  (Handle, id_getDelegate), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDelegate> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDelegate", "()Lcom/fenlemex/NChart/NChartValueAxisDelegate;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.INChartValueAxisDelegate> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDelegate", "()Lcom/nulana/NChart/NChartValueAxisDelegate;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setDelegate", "(Lcom/fenlemex/NChart/NChartValueAxisDelegate;)V", "GetSetDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_Handler")]
+			[Register ("setDelegate", "(Lcom/nulana/NChart/NChartValueAxisDelegate;)V", "GetSetDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_Handler")]
 			set {
-				if (id_setDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_ == IntPtr.Zero)
-					id_setDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_ = JNIEnv.GetMethodID (class_ref, "setDelegate", "(Lcom/fenlemex/NChart/NChartValueAxisDelegate;)V");
+				if (id_setDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_ == IntPtr.Zero)
+					id_setDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_ = JNIEnv.GetMethodID (class_ref, "setDelegate", "(Lcom/nulana/NChart/NChartValueAxisDelegate;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setDelegate_Lcom_fenlemex_NChart_NChartValueAxisDelegate_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setDelegate_Lcom_nulana_NChart_NChartValueAxisDelegate_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDelegate", "(Lcom/fenlemex/NChart/NChartValueAxisDelegate;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDelegate", "(Lcom/nulana/NChart/NChartValueAxisDelegate;)V"), __args);
 				// Without this, the delegate wrapper could be collected while Java is still using
 				// its reference.
 				GC.KeepAlive (value);
@@ -609,15 +609,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.Font);
 		}
 
-		static Delegate cb_setFont_Lcom_fenlemex_NChart_NChartFont_;
-		static Delegate GetSetFont_Lcom_fenlemex_NChart_NChartFont_Handler ()
+		static Delegate cb_setFont_Lcom_nulana_NChart_NChartFont_;
+		static Delegate GetSetFont_Lcom_nulana_NChart_NChartFont_Handler ()
 		{
-			if (cb_setFont_Lcom_fenlemex_NChart_NChartFont_ == null)
-				cb_setFont_Lcom_fenlemex_NChart_NChartFont_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetFont_Lcom_fenlemex_NChart_NChartFont_);
-			return cb_setFont_Lcom_fenlemex_NChart_NChartFont_;
+			if (cb_setFont_Lcom_nulana_NChart_NChartFont_ == null)
+				cb_setFont_Lcom_nulana_NChart_NChartFont_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetFont_Lcom_nulana_NChart_NChartFont_);
+			return cb_setFont_Lcom_nulana_NChart_NChartFont_;
 		}
 
-		static void n_SetFont_Lcom_fenlemex_NChart_NChartFont_ (IntPtr jnienv, IntPtr native__this, IntPtr native_font)
+		static void n_SetFont_Lcom_nulana_NChart_NChartFont_ (IntPtr jnienv, IntPtr native__this, IntPtr native_font)
 		{
 			global::NChart3D_Android.NChartValueAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer again: the font reference is owned by the calling frame.
@@ -626,31 +626,31 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getFont;
-		static IntPtr id_setFont_Lcom_fenlemex_NChart_NChartFont_;
+		static IntPtr id_setFont_Lcom_nulana_NChart_NChartFont_;
 		/// <summary>
 		/// Object-typed; descriptor "()L...NChartFont;" for the getter and "(L...NChartFont;)V" for
 		/// the setter.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartFont Font {
-			[Register ("getFont", "()Lcom/fenlemex/NChart/NChartFont;", "GetGetFontHandler")]
+			[Register ("getFont", "()Lcom/nulana/NChart/NChartFont;", "GetGetFontHandler")]
 			get {
 				if (id_getFont == IntPtr.Zero)
-					id_getFont = JNIEnv.GetMethodID (class_ref, "getFont", "()Lcom/fenlemex/NChart/NChartFont;");
+					id_getFont = JNIEnv.GetMethodID (class_ref, "getFont", "()Lcom/nulana/NChart/NChartFont;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallObjectMethod  (Handle, id_getFont), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFont", "()Lcom/fenlemex/NChart/NChartFont;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartFont> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFont", "()Lcom/nulana/NChart/NChartFont;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setFont", "(Lcom/fenlemex/NChart/NChartFont;)V", "GetSetFont_Lcom_fenlemex_NChart_NChartFont_Handler")]
+			[Register ("setFont", "(Lcom/nulana/NChart/NChartFont;)V", "GetSetFont_Lcom_nulana_NChart_NChartFont_Handler")]
 			set {
-				if (id_setFont_Lcom_fenlemex_NChart_NChartFont_ == IntPtr.Zero)
-					id_setFont_Lcom_fenlemex_NChart_NChartFont_ = JNIEnv.GetMethodID (class_ref, "setFont", "(Lcom/fenlemex/NChart/NChartFont;)V");
+				if (id_setFont_Lcom_nulana_NChart_NChartFont_ == IntPtr.Zero)
+					id_setFont_Lcom_nulana_NChart_NChartFont_ = JNIEnv.GetMethodID (class_ref, "setFont", "(Lcom/nulana/NChart/NChartFont;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setFont_Lcom_fenlemex_NChart_NChartFont_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setFont_Lcom_nulana_NChart_NChartFont_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFont", "(Lcom/fenlemex/NChart/NChartFont;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFont", "(Lcom/nulana/NChart/NChartFont;)V"), __args);
 				// The font wrapper must outlive the call, because the slot holds only its raw
 				// reference.
 				GC.KeepAlive (value);
@@ -791,14 +791,14 @@ namespace NChart3D_Android {
 		/// yields null.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartValueAxisKind Kind {
-			[Register ("getKind", "()Lcom/fenlemex/NChart/NChartValueAxisKind;", "GetGetKindHandler")]
+			[Register ("getKind", "()Lcom/nulana/NChart/NChartValueAxisKind;", "GetGetKindHandler")]
 			get {
 				if (id_getKind == IntPtr.Zero)
-					id_getKind = JNIEnv.GetMethodID (class_ref, "getKind", "()Lcom/fenlemex/NChart/NChartValueAxisKind;");
+					id_getKind = JNIEnv.GetMethodID (class_ref, "getKind", "()Lcom/nulana/NChart/NChartValueAxisKind;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisKind> (JNIEnv.CallObjectMethod  (Handle, id_getKind), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisKind> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getKind", "()Lcom/fenlemex/NChart/NChartValueAxisKind;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisKind> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getKind", "()Lcom/nulana/NChart/NChartValueAxisKind;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static Delegate cb_getLabelsAlignment;
@@ -815,15 +815,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.LabelsAlignment);
 		}
 
-		static Delegate cb_setLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_;
-		static Delegate GetSetLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_Handler ()
+		static Delegate cb_setLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_;
+		static Delegate GetSetLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_Handler ()
 		{
-			if (cb_setLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_ == null)
-				cb_setLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_);
-			return cb_setLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_;
+			if (cb_setLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_ == null)
+				cb_setLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_);
+			return cb_setLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_;
 		}
 
-		static void n_SetLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_labelsAlignment)
+		static void n_SetLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_labelsAlignment)
 		{
 			global::NChart3D_Android.NChartValueAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::NChart3D_Android.NChartAxisLabelsAlignment labelsAlignment = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisLabelsAlignment> (native_labelsAlignment, JniHandleOwnership.DoNotTransfer);
@@ -831,30 +831,30 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getLabelsAlignment;
-		static IntPtr id_setLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_;
+		static IntPtr id_setLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_;
 		/// <summary>
 		/// Object-typed, with the same reference handling as Font.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartAxisLabelsAlignment LabelsAlignment {
-			[Register ("getLabelsAlignment", "()Lcom/fenlemex/NChart/NChartAxisLabelsAlignment;", "GetGetLabelsAlignmentHandler")]
+			[Register ("getLabelsAlignment", "()Lcom/nulana/NChart/NChartAxisLabelsAlignment;", "GetGetLabelsAlignmentHandler")]
 			get {
 				if (id_getLabelsAlignment == IntPtr.Zero)
-					id_getLabelsAlignment = JNIEnv.GetMethodID (class_ref, "getLabelsAlignment", "()Lcom/fenlemex/NChart/NChartAxisLabelsAlignment;");
+					id_getLabelsAlignment = JNIEnv.GetMethodID (class_ref, "getLabelsAlignment", "()Lcom/nulana/NChart/NChartAxisLabelsAlignment;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisLabelsAlignment> (JNIEnv.CallObjectMethod  (Handle, id_getLabelsAlignment), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisLabelsAlignment> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelsAlignment", "()Lcom/fenlemex/NChart/NChartAxisLabelsAlignment;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisLabelsAlignment> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelsAlignment", "()Lcom/nulana/NChart/NChartAxisLabelsAlignment;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setLabelsAlignment", "(Lcom/fenlemex/NChart/NChartAxisLabelsAlignment;)V", "GetSetLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_Handler")]
+			[Register ("setLabelsAlignment", "(Lcom/nulana/NChart/NChartAxisLabelsAlignment;)V", "GetSetLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_Handler")]
 			set {
-				if (id_setLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_ == IntPtr.Zero)
-					id_setLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_ = JNIEnv.GetMethodID (class_ref, "setLabelsAlignment", "(Lcom/fenlemex/NChart/NChartAxisLabelsAlignment;)V");
+				if (id_setLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_ == IntPtr.Zero)
+					id_setLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_ = JNIEnv.GetMethodID (class_ref, "setLabelsAlignment", "(Lcom/nulana/NChart/NChartAxisLabelsAlignment;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setLabelsAlignment_Lcom_fenlemex_NChart_NChartAxisLabelsAlignment_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLabelsAlignment_Lcom_nulana_NChart_NChartAxisLabelsAlignment_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelsAlignment", "(Lcom/fenlemex/NChart/NChartAxisLabelsAlignment;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelsAlignment", "(Lcom/nulana/NChart/NChartAxisLabelsAlignment;)V"), __args);
 				// Keeps the alignment wrapper alive until setLabelsAlignment has returned.
 				GC.KeepAlive (value);
 			}
@@ -985,15 +985,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.LabelsLineBreakMode);
 		}
 
-		static Delegate cb_setLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_;
-		static Delegate GetSetLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_Handler ()
+		static Delegate cb_setLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_;
+		static Delegate GetSetLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_Handler ()
 		{
-			if (cb_setLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ == null)
-				cb_setLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_);
-			return cb_setLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_;
+			if (cb_setLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ == null)
+				cb_setLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_);
+			return cb_setLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_;
 		}
 
-		static void n_SetLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_labelsLineBreakMode)
+		static void n_SetLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_labelsLineBreakMode)
 		{
 			global::NChart3D_Android.NChartValueAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The line-break mode arrives as an object reference, owned by the caller.
@@ -1002,30 +1002,30 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getLabelsLineBreakMode;
-		static IntPtr id_setLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_;
+		static IntPtr id_setLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_;
 		/// <summary>
 		/// Object-typed, like LabelsAlignment.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartLineBreakMode LabelsLineBreakMode {
-			[Register ("getLabelsLineBreakMode", "()Lcom/fenlemex/NChart/NChartLineBreakMode;", "GetGetLabelsLineBreakModeHandler")]
+			[Register ("getLabelsLineBreakMode", "()Lcom/nulana/NChart/NChartLineBreakMode;", "GetGetLabelsLineBreakModeHandler")]
 			get {
 				if (id_getLabelsLineBreakMode == IntPtr.Zero)
-					id_getLabelsLineBreakMode = JNIEnv.GetMethodID (class_ref, "getLabelsLineBreakMode", "()Lcom/fenlemex/NChart/NChartLineBreakMode;");
+					id_getLabelsLineBreakMode = JNIEnv.GetMethodID (class_ref, "getLabelsLineBreakMode", "()Lcom/nulana/NChart/NChartLineBreakMode;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineBreakMode> (JNIEnv.CallObjectMethod  (Handle, id_getLabelsLineBreakMode), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineBreakMode> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelsLineBreakMode", "()Lcom/fenlemex/NChart/NChartLineBreakMode;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineBreakMode> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelsLineBreakMode", "()Lcom/nulana/NChart/NChartLineBreakMode;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setLabelsLineBreakMode", "(Lcom/fenlemex/NChart/NChartLineBreakMode;)V", "GetSetLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_Handler")]
+			[Register ("setLabelsLineBreakMode", "(Lcom/nulana/NChart/NChartLineBreakMode;)V", "GetSetLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_Handler")]
 			set {
-				if (id_setLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ == IntPtr.Zero)
-					id_setLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_ = JNIEnv.GetMethodID (class_ref, "setLabelsLineBreakMode", "(Lcom/fenlemex/NChart/NChartLineBreakMode;)V");
+				if (id_setLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ == IntPtr.Zero)
+					id_setLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_ = JNIEnv.GetMethodID (class_ref, "setLabelsLineBreakMode", "(Lcom/nulana/NChart/NChartLineBreakMode;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setLabelsLineBreakMode_Lcom_fenlemex_NChart_NChartLineBreakMode_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLabelsLineBreakMode_Lcom_nulana_NChart_NChartLineBreakMode_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelsLineBreakMode", "(Lcom/fenlemex/NChart/NChartLineBreakMode;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabelsLineBreakMode", "(Lcom/nulana/NChart/NChartLineBreakMode;)V"), __args);
 				// Keeps the line-break mode wrapper alive for the duration of the call.
 				GC.KeepAlive (value);
 			}
@@ -1128,15 +1128,15 @@ namespace NChart3D_Android {
 			return JNIEnv.ToLocalJniHandle (__this.LineDash);
 		}
 
-		static Delegate cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
-		static Delegate GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler ()
+		static Delegate cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
+		static Delegate GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler ()
 		{
-			if (cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == null)
-				cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_);
-			return cb_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+			if (cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == null)
+				cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_);
+			return cb_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 		}
 
-		static void n_SetLineDash_Lcom_fenlemex_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
+		static void n_SetLineDash_Lcom_nulana_NChart_NChartLineDash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_lineDash)
 		{
 			global::NChart3D_Android.NChartValueAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer: the dash object belongs to the calling Java frame.
@@ -1145,30 +1145,30 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_getLineDash;
-		static IntPtr id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_;
+		static IntPtr id_setLineDash_Lcom_nulana_NChart_NChartLineDash_;
 		/// <summary>
 		/// Object-typed; the same reference rules as Font apply.
 		/// </summary>
 		public virtual unsafe global::NChart3D_Android.NChartLineDash LineDash {
-			[Register ("getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;", "GetGetLineDashHandler")]
+			[Register ("getLineDash", "()Lcom/nulana/NChart/NChartLineDash;", "GetGetLineDashHandler")]
 			get {
 				if (id_getLineDash == IntPtr.Zero)
-					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;");
+					id_getLineDash = JNIEnv.GetMethodID (class_ref, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallObjectMethod  (Handle, id_getLineDash), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/fenlemex/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartLineDash> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLineDash", "()Lcom/nulana/NChart/NChartLineDash;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_fenlemex_NChart_NChartLineDash_Handler")]
+			[Register ("setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V", "GetSetLineDash_Lcom_nulana_NChart_NChartLineDash_Handler")]
 			set {
-				if (id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ == IntPtr.Zero)
-					id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V");
+				if (id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ == IntPtr.Zero)
+					id_setLineDash_Lcom_nulana_NChart_NChartLineDash_ = JNIEnv.GetMethodID (class_ref, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setLineDash_Lcom_fenlemex_NChart_NChartLineDash_, __args);
+					JNIEnv.CallVoidMethod  (Handle, id_setLineDash_Lcom_nulana_NChart_NChartLineDash_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/fenlemex/NChart/NChartLineDash;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLineDash", "(Lcom/nulana/NChart/NChartLineDash;)V"), __args);
 				// Keeps the dash wrapper alive until the call returns.
 				GC.KeepAlive (value);
 			}
@@ -1365,14 +1365,14 @@ namespace NChart3D_Android {
 		/// Null from Java gives null.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisTick MajorTicks {
-			[Register ("getMajorTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;", "GetGetMajorTicksHandler")]
+			[Register ("getMajorTicks", "()Lcom/nulana/NChart/NChartAxisTick;", "GetGetMajorTicksHandler")]
 			get {
 				if (id_getMajorTicks == IntPtr.Zero)
-					id_getMajorTicks = JNIEnv.GetMethodID (class_ref, "getMajorTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;");
+					id_getMajorTicks = JNIEnv.GetMethodID (class_ref, "getMajorTicks", "()Lcom/nulana/NChart/NChartAxisTick;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallObjectMethod  (Handle, id_getMajorTicks), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMajorTicks", "()Lcom/nulana/NChart/NChartAxisTick;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static Delegate cb_getMaxDate;
@@ -1624,14 +1624,14 @@ namespace NChart3D_Android {
 		/// Read-only tick object, same descriptor as MajorTicks.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisTick MinorTicks {
-			[Register ("getMinorTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;", "GetGetMinorTicksHandler")]
+			[Register ("getMinorTicks", "()Lcom/nulana/NChart/NChartAxisTick;", "GetGetMinorTicksHandler")]
 			get {
 				if (id_getMinorTicks == IntPtr.Zero)
-					id_getMinorTicks = JNIEnv.GetMethodID (class_ref, "getMinorTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;");
+					id_getMinorTicks = JNIEnv.GetMethodID (class_ref, "getMinorTicks", "()Lcom/nulana/NChart/NChartAxisTick;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallObjectMethod  (Handle, id_getMinorTicks), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMinorTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMinorTicks", "()Lcom/nulana/NChart/NChartAxisTick;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static Delegate cb_getPositionX;
@@ -1654,14 +1654,14 @@ namespace NChart3D_Android {
 		/// "()L...NChartAxisPositionCoord;". Only the Java method name selects the coordinate.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisPositionCoord PositionX {
-			[Register ("getPositionX", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;", "GetGetPositionXHandler")]
+			[Register ("getPositionX", "()Lcom/nulana/NChart/NChartAxisPositionCoord;", "GetGetPositionXHandler")]
 			get {
 				if (id_getPositionX == IntPtr.Zero)
-					id_getPositionX = JNIEnv.GetMethodID (class_ref, "getPositionX", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;");
+					id_getPositionX = JNIEnv.GetMethodID (class_ref, "getPositionX", "()Lcom/nulana/NChart/NChartAxisPositionCoord;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallObjectMethod  (Handle, id_getPositionX), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPositionX", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPositionX", "()Lcom/nulana/NChart/NChartAxisPositionCoord;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static Delegate cb_getPositionY;
@@ -1683,14 +1683,14 @@ namespace NChart3D_Android {
 		/// Read-only position object for the Y coordinate.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisPositionCoord PositionY {
-			[Register ("getPositionY", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;", "GetGetPositionYHandler")]
+			[Register ("getPositionY", "()Lcom/nulana/NChart/NChartAxisPositionCoord;", "GetGetPositionYHandler")]
 			get {
 				if (id_getPositionY == IntPtr.Zero)
-					id_getPositionY = JNIEnv.GetMethodID (class_ref, "getPositionY", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;");
+					id_getPositionY = JNIEnv.GetMethodID (class_ref, "getPositionY", "()Lcom/nulana/NChart/NChartAxisPositionCoord;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallObjectMethod  (Handle, id_getPositionY), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPositionY", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPositionY", "()Lcom/nulana/NChart/NChartAxisPositionCoord;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static Delegate cb_getPositionZ;
@@ -1712,14 +1712,14 @@ namespace NChart3D_Android {
 		/// Read-only position object for the Z coordinate.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisPositionCoord PositionZ {
-			[Register ("getPositionZ", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;", "GetGetPositionZHandler")]
+			[Register ("getPositionZ", "()Lcom/nulana/NChart/NChartAxisPositionCoord;", "GetGetPositionZHandler")]
 			get {
 				if (id_getPositionZ == IntPtr.Zero)
-					id_getPositionZ = JNIEnv.GetMethodID (class_ref, "getPositionZ", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;");
+					id_getPositionZ = JNIEnv.GetMethodID (class_ref, "getPositionZ", "()Lcom/nulana/NChart/NChartAxisPositionCoord;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallObjectMethod  (Handle, id_getPositionZ), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPositionZ", "()Lcom/fenlemex/NChart/NChartAxisPositionCoord;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisPositionCoord> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPositionZ", "()Lcom/nulana/NChart/NChartAxisPositionCoord;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static Delegate cb_getReferenceValueInZero;
@@ -2138,25 +2138,25 @@ namespace NChart3D_Android {
 		/// Read-only tick object, same descriptor as MajorTicks and MinorTicks.
 		/// </summary>
 		public virtual global::NChart3D_Android.NChartAxisTick TinyTicks {
-			[Register ("getTinyTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;", "GetGetTinyTicksHandler")]
+			[Register ("getTinyTicks", "()Lcom/nulana/NChart/NChartAxisTick;", "GetGetTinyTicksHandler")]
 			get {
 				if (id_getTinyTicks == IntPtr.Zero)
-					id_getTinyTicks = JNIEnv.GetMethodID (class_ref, "getTinyTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;");
+					id_getTinyTicks = JNIEnv.GetMethodID (class_ref, "getTinyTicks", "()Lcom/nulana/NChart/NChartAxisTick;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallObjectMethod  (Handle, id_getTinyTicks), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTinyTicks", "()Lcom/fenlemex/NChart/NChartAxisTick;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartAxisTick> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTinyTicks", "()Lcom/nulana/NChart/NChartAxisTick;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
-		static Delegate cb_addMark_Lcom_fenlemex_NChart_NChartValueAxisMark_;
-		static Delegate GetAddMark_Lcom_fenlemex_NChart_NChartValueAxisMark_Handler ()
+		static Delegate cb_addMark_Lcom_nulana_NChart_NChartValueAxisMark_;
+		static Delegate GetAddMark_Lcom_nulana_NChart_NChartValueAxisMark_Handler ()
 		{
-			if (cb_addMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ == null)
-				cb_addMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddMark_Lcom_fenlemex_NChart_NChartValueAxisMark_);
-			return cb_addMark_Lcom_fenlemex_NChart_NChartValueAxisMark_;
+			if (cb_addMark_Lcom_nulana_NChart_NChartValueAxisMark_ == null)
+				cb_addMark_Lcom_nulana_NChart_NChartValueAxisMark_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddMark_Lcom_nulana_NChart_NChartValueAxisMark_);
+			return cb_addMark_Lcom_nulana_NChart_NChartValueAxisMark_;
 		}
 
-		static void n_AddMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mark)
+		static void n_AddMark_Lcom_nulana_NChart_NChartValueAxisMark_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mark)
 		{
 			global::NChart3D_Android.NChartValueAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The mark reference belongs to the calling Java frame; DoNotTransfer keeps it there.
@@ -2164,23 +2164,23 @@ namespace NChart3D_Android {
 			__this.AddMark (mark);
 		}
 
-		static IntPtr id_addMark_Lcom_fenlemex_NChart_NChartValueAxisMark_;
+		static IntPtr id_addMark_Lcom_nulana_NChart_NChartValueAxisMark_;
 		/// <summary>
 		/// Descriptor "(L...NChartValueAxisMark;)V": one object argument, nothing returned.
 		/// </summary>
-		[Register ("addMark", "(Lcom/fenlemex/NChart/NChartValueAxisMark;)V", "GetAddMark_Lcom_fenlemex_NChart_NChartValueAxisMark_Handler")]
+		[Register ("addMark", "(Lcom/nulana/NChart/NChartValueAxisMark;)V", "GetAddMark_Lcom_nulana_NChart_NChartValueAxisMark_Handler")]
 		public virtual unsafe void AddMark (global::NChart3D_Android.NChartValueAxisMark mark)
 		{
-			if (id_addMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ == IntPtr.Zero)
-				id_addMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ = JNIEnv.GetMethodID (class_ref, "addMark", "(Lcom/fenlemex/NChart/NChartValueAxisMark;)V");
+			if (id_addMark_Lcom_nulana_NChart_NChartValueAxisMark_ == IntPtr.Zero)
+				id_addMark_Lcom_nulana_NChart_NChartValueAxisMark_ = JNIEnv.GetMethodID (class_ref, "addMark", "(Lcom/nulana/NChart/NChartValueAxisMark;)V");
 			JValue* __args = stackalloc JValue [1];
 			// The slot holds only the mark's Java reference, which is why KeepAlive follows the
 			// call.
 			__args [0] = new JValue (mark);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_addMark_Lcom_fenlemex_NChart_NChartValueAxisMark_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_addMark_Lcom_nulana_NChart_NChartValueAxisMark_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addMark", "(Lcom/fenlemex/NChart/NChartValueAxisMark;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addMark", "(Lcom/nulana/NChart/NChartValueAxisMark;)V"), __args);
 			// Keeps the mark wrapper alive until addMark has returned.
 			GC.KeepAlive (mark);
 		}
@@ -2271,17 +2271,17 @@ namespace NChart3D_Android {
 		/// <summary>
 		/// Descriptor "()[L...NChartValueAxisMark;": returns a Java array of marks.
 		/// </summary>
-		[Register ("getMarks", "()[Lcom/fenlemex/NChart/NChartValueAxisMark;", "GetGetMarksHandler")]
+		[Register ("getMarks", "()[Lcom/nulana/NChart/NChartValueAxisMark;", "GetGetMarksHandler")]
 		public virtual unsafe global::NChart3D_Android.NChartValueAxisMark[] GetMarks ()
 		{
 			if (id_getMarks == IntPtr.Zero)
-				id_getMarks = JNIEnv.GetMethodID (class_ref, "getMarks", "()[Lcom/fenlemex/NChart/NChartValueAxisMark;");
+				id_getMarks = JNIEnv.GetMethodID (class_ref, "getMarks", "()[Lcom/nulana/NChart/NChartValueAxisMark;");
 			// GetArray converts the returned Java array into a managed array of the element type
 			// given. TransferLocalRef lets it release the array reference afterwards.
 			if (GetType () == ThresholdType)
 				return (global::NChart3D_Android.NChartValueAxisMark[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getMarks), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartValueAxisMark));
 			else
-				return (global::NChart3D_Android.NChartValueAxisMark[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMarks", "()[Lcom/fenlemex/NChart/NChartValueAxisMark;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartValueAxisMark));
+				return (global::NChart3D_Android.NChartValueAxisMark[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMarks", "()[Lcom/nulana/NChart/NChartValueAxisMark;")), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartValueAxisMark));
 		}
 
 		static Delegate cb_getTicks;
@@ -2343,15 +2343,15 @@ namespace NChart3D_Android {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeAllMarks", "()V"));
 		}
 
-		static Delegate cb_removeMark_Lcom_fenlemex_NChart_NChartValueAxisMark_;
-		static Delegate GetRemoveMark_Lcom_fenlemex_NChart_NChartValueAxisMark_Handler ()
+		static Delegate cb_removeMark_Lcom_nulana_NChart_NChartValueAxisMark_;
+		static Delegate GetRemoveMark_Lcom_nulana_NChart_NChartValueAxisMark_Handler ()
 		{
-			if (cb_removeMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ == null)
-				cb_removeMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RemoveMark_Lcom_fenlemex_NChart_NChartValueAxisMark_);
-			return cb_removeMark_Lcom_fenlemex_NChart_NChartValueAxisMark_;
+			if (cb_removeMark_Lcom_nulana_NChart_NChartValueAxisMark_ == null)
+				cb_removeMark_Lcom_nulana_NChart_NChartValueAxisMark_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RemoveMark_Lcom_nulana_NChart_NChartValueAxisMark_);
+			return cb_removeMark_Lcom_nulana_NChart_NChartValueAxisMark_;
 		}
 
-		static void n_RemoveMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mark)
+		static void n_RemoveMark_Lcom_nulana_NChart_NChartValueAxisMark_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mark)
 		{
 			global::NChart3D_Android.NChartValueAxis __this = global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer: the mark reference is owned by the calling frame.
@@ -2359,22 +2359,22 @@ namespace NChart3D_Android {
 			__this.RemoveMark (mark);
 		}
 
-		static IntPtr id_removeMark_Lcom_fenlemex_NChart_NChartValueAxisMark_;
+		static IntPtr id_removeMark_Lcom_nulana_NChart_NChartValueAxisMark_;
 		/// <summary>
 		/// Same descriptor as AddMark, but a different Java method name, so it needs a separate
 		/// method ID.
 		/// </summary>
-		[Register ("removeMark", "(Lcom/fenlemex/NChart/NChartValueAxisMark;)V", "GetRemoveMark_Lcom_fenlemex_NChart_NChartValueAxisMark_Handler")]
+		[Register ("removeMark", "(Lcom/nulana/NChart/NChartValueAxisMark;)V", "GetRemoveMark_Lcom_nulana_NChart_NChartValueAxisMark_Handler")]
 		public virtual unsafe void RemoveMark (global::NChart3D_Android.NChartValueAxisMark mark)
 		{
-			if (id_removeMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ == IntPtr.Zero)
-				id_removeMark_Lcom_fenlemex_NChart_NChartValueAxisMark_ = JNIEnv.GetMethodID (class_ref, "removeMark", "(Lcom/fenlemex/NChart/NChartValueAxisMark;)V");
+			if (id_removeMark_Lcom_nulana_NChart_NChartValueAxisMark_ == IntPtr.Zero)
+				id_removeMark_Lcom_nulana_NChart_NChartValueAxisMark_ = JNIEnv.GetMethodID (class_ref, "removeMark", "(Lcom/nulana/NChart/NChartValueAxisMark;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (mark);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_removeMark_Lcom_fenlemex_NChart_NChartValueAxisMark_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_removeMark_Lcom_nulana_NChart_NChartValueAxisMark_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeMark", "(Lcom/fenlemex/NChart/NChartValueAxisMark;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeMark", "(Lcom/nulana/NChart/NChartValueAxisMark;)V"), __args);
 			// Keeps the mark wrapper alive until removeMark has returned.
 			GC.KeepAlive (mark);
 		}
@@ -2402,15 +2402,15 @@ namespace NChart3D_Android {
 		/// A method rather than a property. Each call queries Java again. Null from Java gives
 		/// null.
 		/// </summary>
-		[Register ("visibleRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;", "GetVisibleRangeHandler")]
+		[Register ("visibleRange", "()Lcom/nulana/NChart/NChartValueAxisRange;", "GetVisibleRangeHandler")]
 		public virtual global::NChart3D_Android.NChartValueAxisRange VisibleRange ()
 		{
 			if (id_visibleRange == IntPtr.Zero)
-				id_visibleRange = JNIEnv.GetMethodID (class_ref, "visibleRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;");
+				id_visibleRange = JNIEnv.GetMethodID (class_ref, "visibleRange", "()Lcom/nulana/NChart/NChartValueAxisRange;");
 			if (GetType () == ThresholdType)
 				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallObjectMethod  (Handle, id_visibleRange), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "visibleRange", "()Lcom/fenlemex/NChart/NChartValueAxisRange;")), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChartValueAxisRange> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "visibleRange", "()Lcom/nulana/NChart/NChartValueAxisRange;")), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_zoomToRegion_FFFF;

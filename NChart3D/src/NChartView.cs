@@ -9,7 +9,7 @@ namespace NChart3D_Android
     /// Binds the Java class so that a managed subclass gets its own Java peer, and calls from Java
     /// land on the overridable members below.
     /// </summary>
-    [global::Android.Runtime.RegisterAttribute("com/fenlemex/NChart/NChartView", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.RegisterAttribute("com/nulana/NChart/NChartView", DoNotGenerateAcw=true)]
     public class NChartView : global::NChart3D_Android.NGLView
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace NChart3D_Android
         internal static IntPtr java_class_handle;
         internal new static IntPtr class_ref {
             get {
-                return JNIEnv.FindClass ("com/fenlemex/NChart/NChartView", ref java_class_handle);
+                return JNIEnv.FindClass ("com/nulana/NChart/NChartView", ref java_class_handle);
             }
         }
 
@@ -142,17 +142,17 @@ namespace NChart3D_Android
 
         static IntPtr id_getChart;
         public virtual unsafe global::NChart3D_Android.NChart Chart {
-            [Android.Runtime.RegisterAttribute ("getChart", "()Lcom/fenlemex/NChart/NChart;", "GetGetChartHandler")]
+            [Android.Runtime.RegisterAttribute ("getChart", "()Lcom/nulana/NChart/NChart;", "GetGetChartHandler")]
             get {
                 // The cached ID is valid only for the bound class. The subclass branch looks its
                 // ID up again on each call.
                 if (id_getChart == IntPtr.Zero)
-                    id_getChart = JNIEnv.GetMethodID (class_ref, "getChart", "()Lcom/fenlemex/NChart/NChart;");
+                    id_getChart = JNIEnv.GetMethodID (class_ref, "getChart", "()Lcom/nulana/NChart/NChart;");
                 // The returned local reference is taken over by the wrapper, so it is not leaked.
                 if (GetType () == ThresholdType)
                     return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallObjectMethod  (Handle, id_getChart), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChart", "()Lcom/fenlemex/NChart/NChart;")), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NChart> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChart", "()Lcom/nulana/NChart/NChart;")), JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -178,16 +178,16 @@ namespace NChart3D_Android
         /// method.
         /// </summary>
         public override unsafe global::NChart3D_Android.NGLView.SpeedQueue PanSpeedQueue {
-            [Android.Runtime.RegisterAttribute ("getPanSpeedQueue", "()Lcom/fenlemex/NChart/NGLView$SpeedQueue;", "GetGetPanSpeedQueueHandler")]
+            [Android.Runtime.RegisterAttribute ("getPanSpeedQueue", "()Lcom/nulana/NChart/NGLView$SpeedQueue;", "GetGetPanSpeedQueueHandler")]
             get {
                 if (id_getPanSpeedQueue == IntPtr.Zero)
-                    id_getPanSpeedQueue = JNIEnv.GetMethodID (class_ref, "getPanSpeedQueue", "()Lcom/fenlemex/NChart/NGLView$SpeedQueue;");
+                    id_getPanSpeedQueue = JNIEnv.GetMethodID (class_ref, "getPanSpeedQueue", "()Lcom/nulana/NChart/NGLView$SpeedQueue;");
                 // As in Chart, a managed subclass gets the base Java implementation nonvirtually,
                 // which avoids recursion into its override.
                 if (GetType () == ThresholdType)
                     return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NGLView.SpeedQueue> (JNIEnv.CallObjectMethod  (Handle, id_getPanSpeedQueue), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NGLView.SpeedQueue> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPanSpeedQueue", "()Lcom/fenlemex/NChart/NGLView$SpeedQueue;")), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::NChart3D_Android.NGLView.SpeedQueue> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPanSpeedQueue", "()Lcom/nulana/NChart/NGLView$SpeedQueue;")), JniHandleOwnership.TransferLocalRef);
             }
         }
 

@@ -7,12 +7,12 @@ namespace NChart3D_Android
     /// Managed view of a Java enum. Each constant is fetched from the Java static field on every
     /// access.
     /// </summary>
-    [global::Android.Runtime.RegisterAttribute ("com/fenlemex/NChart/NChartZoomMode", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.RegisterAttribute ("com/nulana/NChart/NChartZoomMode", DoNotGenerateAcw=true)]
     public sealed class NChartZoomMode : global::Java.Lang.Enum {
         internal static IntPtr java_class_handle;
         internal new static IntPtr class_ref {
             get {
-                return JNIEnv.FindClass ("com/fenlemex/NChart/NChartZoomMode", ref java_class_handle);
+                return JNIEnv.FindClass ("com/nulana/NChart/NChartZoomMode", ref java_class_handle);
             }
         }
 
@@ -37,7 +37,7 @@ namespace NChart3D_Android
         public static global::NChart3D_Android.NChartZoomMode Directional {
             get {
                 if (Directional_jfieldId == IntPtr.Zero)
-                    Directional_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Directional", "Lcom/fenlemex/NChart/NChartZoomMode;");
+                    Directional_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Directional", "Lcom/nulana/NChart/NChartZoomMode;");
                 // A static field read returns a new local reference, and the wrapper takes it
                 // over.
                 return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartZoomMode> (JNIEnv.GetStaticObjectField (class_ref, Directional_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -49,7 +49,7 @@ namespace NChart3D_Android
         public static global::NChart3D_Android.NChartZoomMode None {
             get {
                 if (None_jfieldId == IntPtr.Zero)
-                    None_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "None", "Lcom/fenlemex/NChart/NChartZoomMode;");
+                    None_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "None", "Lcom/nulana/NChart/NChartZoomMode;");
                 return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartZoomMode> (JNIEnv.GetStaticObjectField (class_ref, None_jfieldId), JniHandleOwnership.TransferLocalRef);
             }
         }
@@ -59,17 +59,17 @@ namespace NChart3D_Android
         public static global::NChart3D_Android.NChartZoomMode Proportional {
             get {
                 if (Proportional_jfieldId == IntPtr.Zero)
-                    Proportional_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Proportional", "Lcom/fenlemex/NChart/NChartZoomMode;");
+                    Proportional_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Proportional", "Lcom/nulana/NChart/NChartZoomMode;");
                 return global::Java.Lang.Object.GetObject<NChart3D_Android.NChartZoomMode> (JNIEnv.GetStaticObjectField (class_ref, Proportional_jfieldId), JniHandleOwnership.TransferLocalRef);
             }
         }
 
         static IntPtr id_valueOf_Ljava_lang_String_;
-        [global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartZoomMode;", "")]
+        [global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartZoomMode;", "")]
         public static unsafe global::NChart3D_Android.NChartZoomMode ValueOf (string p0)
         {
             if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-                id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/fenlemex/NChart/NChartZoomMode;");
+                id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/nulana/NChart/NChartZoomMode;");
             // The managed string is copied into a new Java string, which must be freed once the
             // call is done.
             IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -86,11 +86,11 @@ namespace NChart3D_Android
         }
 
         static IntPtr id_values;
-        [global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/fenlemex/NChart/NChartZoomMode;", "")]
+        [global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/nulana/NChart/NChartZoomMode;", "")]
         public static unsafe global::NChart3D_Android.NChartZoomMode[] Values ()
         {
             if (id_values == IntPtr.Zero)
-                id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/fenlemex/NChart/NChartZoomMode;");
+                id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/nulana/NChart/NChartZoomMode;");
             // Java's values() returns a new array on each call, and it is converted here into a
             // managed NChartZoomMode array.
             return (global::NChart3D_Android.NChartZoomMode[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::NChart3D_Android.NChartZoomMode));

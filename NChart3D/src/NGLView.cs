@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace NChart3D_Android {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView']"
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NGLView", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView']"
+	[global::Android.Runtime.Register ("com/nulana/NChart/NGLView", DoNotGenerateAcw=true)]
 	public abstract class NGLView : global::Android.Opengl.GLSurfaceView {
 		/// <summary>
 		/// Filled by FindClass on the first read of class_ref and reused on every later read.
@@ -11,7 +11,7 @@ namespace NChart3D_Android {
 		internal new static IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/fenlemex/NChart/NGLView", ref java_class_handle);
+				return JNIEnv.FindClass ("com/nulana/NChart/NGLView", ref java_class_handle);
 			}
 		}
 
@@ -32,7 +32,7 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView']/constructor[@name='NGLView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView']/constructor[@name='NGLView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;)V", "")]
 		protected unsafe NGLView (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -69,7 +69,7 @@ namespace NChart3D_Android {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView']/constructor[@name='NGLView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView']/constructor[@name='NGLView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		protected unsafe NGLView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -124,13 +124,13 @@ namespace NChart3D_Android {
 
 		static IntPtr id_getPanSpeedQueue;
 		public virtual unsafe NChart3D_Android.NGLView.SpeedQueue PanSpeedQueue {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView']/method[@name='getPanSpeedQueue' and count(parameter)=0]"
-			[Register ("getPanSpeedQueue", "()Lcom/fenlemex/NChart/NGLView$SpeedQueue;", "GetGetPanSpeedQueueHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView']/method[@name='getPanSpeedQueue' and count(parameter)=0]"
+			[Register ("getPanSpeedQueue", "()Lcom/nulana/NChart/NGLView$SpeedQueue;", "GetGetPanSpeedQueueHandler")]
 			get {
 				// Each method ID is looked up once and then cached. Two threads racing on first
 				// use repeat the same lookup and store the same value.
 				if (id_getPanSpeedQueue == IntPtr.Zero)
-					id_getPanSpeedQueue = JNIEnv.GetMethodID (class_ref, "getPanSpeedQueue", "()Lcom/fenlemex/NChart/NGLView$SpeedQueue;");
+					id_getPanSpeedQueue = JNIEnv.GetMethodID (class_ref, "getPanSpeedQueue", "()Lcom/nulana/NChart/NGLView$SpeedQueue;");
 				// An instance of exactly the threshold type uses normal Java virtual dispatch. A
 				// managed subclass calls the NGLView Java method non-virtually instead: a virtual
 				// call would reach the subclass's Java override, which forwards to the managed
@@ -139,7 +139,7 @@ namespace NChart3D_Android {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<NChart3D_Android.NGLView.SpeedQueue> (JNIEnv.CallObjectMethod  (Handle, id_getPanSpeedQueue), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<NChart3D_Android.NGLView.SpeedQueue> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPanSpeedQueue", "()Lcom/fenlemex/NChart/NGLView$SpeedQueue;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<NChart3D_Android.NGLView.SpeedQueue> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPanSpeedQueue", "()Lcom/nulana/NChart/NGLView$SpeedQueue;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_NGLDroidViewDeleted;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView']/method[@name='NGLDroidViewDeleted' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView']/method[@name='NGLDroidViewDeleted' and count(parameter)=0]"
 		[Register ("NGLDroidViewDeleted", "()V", "GetNGLDroidViewDeletedHandler")]
 		public virtual unsafe void NGLDroidViewDeleted ()
 		{
@@ -193,7 +193,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_cleanup;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView']/method[@name='cleanup' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView']/method[@name='cleanup' and count(parameter)=0]"
 		[Register ("cleanup", "()V", "GetCleanupHandler")]
 		public virtual unsafe void Cleanup ()
 		{
@@ -222,7 +222,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 		static IntPtr id_requestRenderingCB;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView']/method[@name='requestRenderingCB' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView']/method[@name='requestRenderingCB' and count(parameter)=0]"
 		[Register ("requestRenderingCB", "()V", "GetRequestRenderingCBHandler")]
 		public virtual unsafe void RequestRenderingCB ()
 		{
@@ -234,13 +234,13 @@ namespace NChart3D_Android {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestRenderingCB", "()V"));
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView.SpeedQueue']"
-		[global::Android.Runtime.Register ("com/fenlemex/NChart/NGLView$SpeedQueue", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView.SpeedQueue']"
+		[global::Android.Runtime.Register ("com/nulana/NChart/NGLView$SpeedQueue", DoNotGenerateAcw=true)]
 		public class SpeedQueue : global::Java.Lang.Object {
 			internal new static IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/fenlemex/NChart/NGLView$SpeedQueue", ref java_class_handle);
+					return JNIEnv.FindClass ("com/nulana/NChart/NGLView$SpeedQueue", ref java_class_handle);
 				}
 			}
 
@@ -257,7 +257,7 @@ namespace NChart3D_Android {
 			}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView.SpeedQueue']/constructor[@name='NGLView.SpeedQueue' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView.SpeedQueue']/constructor[@name='NGLView.SpeedQueue' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe SpeedQueue () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -306,7 +306,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 			static IntPtr id_push_DDD;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView.SpeedQueue']/method[@name='push' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView.SpeedQueue']/method[@name='push' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
 			[Register ("push", "(DDD)V", "GetPush_DDDHandler")]
 			public virtual unsafe void Push (double p0, double p1, double p2)
 			{
@@ -343,7 +343,7 @@ namespace NChart3D_Android {
 #pragma warning restore 0169
 
 			static IntPtr id_zero;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlemex.NChart']/class[@name='NGLView.SpeedQueue']/method[@name='zero' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.nulana.NChart']/class[@name='NGLView.SpeedQueue']/method[@name='zero' and count(parameter)=0]"
 			[Register ("zero", "()V", "GetZeroHandler")]
 			public virtual unsafe void Zero ()
 			{
@@ -362,7 +362,7 @@ namespace NChart3D_Android {
 	/// A concrete type that wraps an existing Java NGLView handle, because NGLView itself is
 	/// abstract. It registers the same Java class name and generates no Java wrapper of its own.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/fenlemex/NChart/NGLView", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/nulana/NChart/NGLView", DoNotGenerateAcw=true)]
 	internal class NGLViewInvoker : NGLView {
 
 		public NGLViewInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {
