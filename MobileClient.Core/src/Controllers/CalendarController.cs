@@ -89,7 +89,7 @@ namespace MobileClient.Core.Controllers
             private CalendarController controller;
             private string dateField;
             private bool orderDescending;
-            private DateTime dateTime;
+            private DateTime today;
             private RelativeGroups relativeGroups;
 
             public RelativeDataGroupGenerator(CalendarController controller, string dateField, bool orderDescending)
@@ -105,7 +105,7 @@ namespace MobileClient.Core.Controllers
                 this.orderDescending = orderDescending;
                 // Counting uses midnight of the day this generator was built, as GetGroupName
                 // uses today's midnight.
-                dateTime = DateTime.Now.Date;
+                today = DateTime.Now.Date;
                 relativeGroups = new RelativeGroups();
             }
 
@@ -132,11 +132,11 @@ namespace MobileClient.Core.Controllers
 
                         foreach (var group in groups)
                         {
-                            // Counts for a group are offsets from dateTime. For example, "today"
+                            // Counts for a group are offsets from today. For example, "today"
                             // counts from today 00:00 up to tomorrow 00:00.
                             int groupCount = GetGroupCount(
-                                group.Start == null ? (DateTime?)null : dateTime + group.Start.Value,
-                                group.End == null ? (DateTime?)null : dateTime + group.End.Value, command, connection);
+                                group.Start == null ? (DateTime?)null : today + group.Start.Value,
+                                group.End == null ? (DateTime?)null : today + group.End.Value, command, connection);
                             // Empty groups are left out, so group indexes do not map to fixed
                             // RelativeGroups entries.
                             if (groupCount == 0)

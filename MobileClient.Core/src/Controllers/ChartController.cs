@@ -265,13 +265,13 @@ namespace MobileClient.Core.Controllers
             if (view == null)
                 return;
 
-            var control = AppManager.MappingFactory.CreateController(view, this);
-            if (control == null)
+            var controller = AppManager.MappingFactory.CreateController(view, this);
+            if (controller == null)
                 return;
 
-            control.InitMvvm(GetChildHistory(row));
+            controller.InitMvvm(GetChildHistory(row));
 
-            ActionHandler.ShowController(control);
+            ActionHandler.ShowController(controller);
             
         }
 

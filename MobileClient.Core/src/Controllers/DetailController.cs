@@ -217,11 +217,11 @@ namespace MobileClient.Core.Controllers
         {
             if (IsEditMode)
             {
-                ButtonViewModel saveChanges = new ButtonViewModel(this.SaveChangesCommand, "ButtonIconSave", "ButtonIconSave");
-                this.Buttons.Add(saveChanges);
+                ButtonViewModel saveButton = new ButtonViewModel(this.SaveChangesCommand, "ButtonIconSave", "ButtonIconSave");
+                this.Buttons.Add(saveButton);
 
-                ButtonViewModel discardChanges = new ButtonViewModel(this.DiscardChangesCommand, "ButtonIconDiscard", "ButtonIconDiscard");
-                this.Buttons.Add(discardChanges);
+                ButtonViewModel discardButton = new ButtonViewModel(this.DiscardChangesCommand, "ButtonIconDiscard", "ButtonIconDiscard");
+                this.Buttons.Add(discardButton);
             }
             else
             {
@@ -248,8 +248,7 @@ namespace MobileClient.Core.Controllers
 
                 foreach (Field buttonField in this.GetTitleBarAddFields())
                 {
-                    ButtonViewModel button = this.CreateButtonForField(buttonField);
-                    compositeButton.AddButton(button);
+                    compositeButton.AddButton(this.CreateButtonForField(buttonField));
                 }
 
                 if (compositeButton.SubButtons.Count > 0)

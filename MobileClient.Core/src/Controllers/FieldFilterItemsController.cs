@@ -18,7 +18,7 @@ namespace MobileClient.Core.Controllers
     public class FieldFilterItemsController : ListControllerBase<ViewModelCollection<FieldFilterItemViewModel>>
     {
         public FieldFilterViewModel FieldFilter { get; private set; }
-        private DataController parentController;
+        private DataController dataController;
         private FieldFilterController fieldFilterController;
 
         public override bool HasGroups
@@ -51,7 +51,7 @@ namespace MobileClient.Core.Controllers
                 throw new System.ArgumentNullException("fieldFilterController");
 
             this.FieldFilter = fieldFilter;
-            this.parentController = dataController;
+            this.dataController = dataController;
             this.fieldFilterController = fieldFilterController;
 
             this.ItemSelectedCommand = new CoreUICommand<FieldFilterItemViewModel>(this, delegate (CoreUICommand<FieldFilterItemViewModel> c, FieldFilterItemViewModel p)
@@ -72,7 +72,7 @@ namespace MobileClient.Core.Controllers
                 fieldFilterController.UpdateIsEnabled();
 
                 // The data list is told to reload with the changed filter.
-                this.parentController.RequestNewVersion();
+                this.dataController.RequestNewVersion();
             }, delegate (CoreUICommand<FieldFilterItemViewModel> c, FieldFilterItemViewModel p)
             {
                 // A null item cannot be executed.
@@ -87,7 +87,7 @@ namespace MobileClient.Core.Controllers
 
             var values = this.EventHandler.GetFilterValues(this.FieldFilter.Filter.FieldName);
             if (this.SearchMode == SearchMode.Search)
-                values = values.Where(filter => filter.Caption.Contains(this.SearchQuery, System.StringComparison.OrdinalIgnoreCase)).ToArray();
+                values = values.Where(value => value.Caption.Contains(this.SearchQuery, System.StringComparison.OrdinalIgnoreCase)).ToArray();
 
             this.ItemsMvvm = new ViewModelCollection<FilterValue, FieldFilterItemViewModel>(values, value => new FieldFilterItemViewModel(value, this.FieldFilter.Filter, this));
         }

@@ -27,10 +27,10 @@ namespace MobileClient.Core.Controllers
             // notification.
             this.StepModel = new MultiStepViewModel[]
                              {
-                                 CreateMultiViewModel("Qualify"),
-                                 CreateMultiViewModel("Develop"),
-                                 CreateMultiViewModel("Propose"),
-                                 CreateMultiViewModel("Close"),
+                                 CreateStepViewModel("Qualify"),
+                                 CreateStepViewModel("Develop"),
+                                 CreateStepViewModel("Propose"),
+                                 CreateStepViewModel("Close"),
                              };
 
             // SelectionColor stays null when the definition has no SELECTIONCOLOR, so views must
@@ -42,10 +42,10 @@ namespace MobileClient.Core.Controllers
                 this.SelectionColor = null;
         }
 
-        private MultiStepViewModel CreateMultiViewModel(string Title)
+        private MultiStepViewModel CreateStepViewModel(string title)
         {
             var vm = new MultiStepViewModel();
-            vm.Title = Title;
+            vm.Title = title;
             vm.FontSize = 20;
             return vm;
         }

@@ -33,29 +33,28 @@ namespace MobileClient.Core.Controllers
         
         internal MultiViewController(MobileView view, ApplicationManager appManager, Controller parentController, Field parentField) : base(view, appManager, parentController, parentField)
         {
-            var views = this.Definitions.GetArray("views");
+            var viewIds = this.Definitions.GetArray("views");
 
             // A missing or empty list is a configuration error, so SubControllers always holds at
             // least one entry.
-            if (views == null || views.Length == 0)
+            if (viewIds == null || viewIds.Length == 0)
                 throw new ConfigurationException("No views defined.");
 
-            var _subControllers = new List<Controller>();
+            var subControllers = new List<Controller>();
 
             // One configuration connection serves every view lookup and is disposed once all
             // controllers exist.
             using (var con = this.CreateConfigConnection())
             {
-                foreach (var item in views)
+                foreach (var viewId in viewIds)
                 {
-                    var command = new GetViewCommand();
-                    var iview = command.GetView(con, item);
-                    ViewController viewController = this.AppManager.MappingFactory.CreateController(iview, this);
-                    _subControllers.Add(viewController);
+                    var subView = new GetViewCommand().GetView(con, viewId);
+                    ViewController viewController = this.AppManager.MappingFactory.CreateController(subView, this);
+                    subControllers.Add(viewController);
                 }
             }
 
-            this.SubControllers = _subControllers.ToArray();
+            this.SubControllers = subControllers.ToArray();
         }
 
         /// <summary>

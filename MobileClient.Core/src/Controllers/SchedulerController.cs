@@ -518,8 +518,7 @@ namespace MobileClient.Core.Controllers
 
 				ViewController controller = AppManager.MappingFactory.CreateController(detailView, this);
 
-				DataHistoryMvvm history = new DataHistoryMvvm(row);
-				controller.InitMvvm(history);
+				controller.InitMvvm(new DataHistoryMvvm(row));
 				return controller;
 
 			}

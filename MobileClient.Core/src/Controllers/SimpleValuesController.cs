@@ -118,16 +118,16 @@ namespace MobileClient.Core.Controllers
         {
             // The id carries a prefix saying which kind of info is wanted, and an index used for
             // display text.
-            var e = ExtendedInfoId.Parse(id);
-            if (e.Prefix == ExtendedInfoIdPrefixes.DisplayText)
-                return Field.GetDisplayText(row, e.Index);
+            var extId = ExtendedInfoId.Parse(id);
+            if (extId.Prefix == ExtendedInfoIdPrefixes.DisplayText)
+                return Field.GetDisplayText(row, extId.Index);
 
-            if (e.Prefix == ExtendedInfoIdPrefixes.Selected)
+            if (extId.Prefix == ExtendedInfoIdPrefixes.Selected)
                 return comparer.Equals(row, SelectedRow);
 
             // Only display text and selected state are supported. Any other prefix is a
             // configuration error.
-            throw new DeveloperException(String.Format("Prefix {0} not supported.", e.Prefix));
+            throw new DeveloperException(String.Format("Prefix {0} not supported.", extId.Prefix));
         }
 
         public void SetExtendedInfo(DataRow row, string id, object value)

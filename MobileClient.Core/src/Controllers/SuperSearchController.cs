@@ -21,20 +21,18 @@ namespace MobileClient.Core.Controllers
 		public SuperSearchController(ApplicationManager appManager, Controller parentController, Field parentField)
 			: base(appManager, parentController, parentField)
 		{
-			MobileView[] result;
+			MobileView[] views;
 			using (var connection = AppManager.ConnectionFactory.CreateLocalConnection())
 			{
-                var getViewsCommand = new Commands.GetViewsCommand();
                 // Falls back to the subviews of "main" only when no dedicated super-search lists
                 // are defined.
-                result = getViewsCommand.GetViews(connection, ViewType.SuperSearchList);
-                if (result.Length == 0)
+                views = new Commands.GetViewsCommand().GetViews(connection, ViewType.SuperSearchList);
+                if (views.Length == 0)
                 {
-                    var getSubviewsCommand = new Commands.GetSubviewsCommand();
-                    result = getSubviewsCommand.GetSubviews(connection, "main");
+                    views = new Commands.GetSubviewsCommand().GetSubviews(connection, "main");
                 }
 			}
-			foreach (var view in result)
+			foreach (var view in views)
 			{
 				// Accepts dedicated super-search lists, plus LIST or CALENDAR views that define
 				// their own super-search SQL.

@@ -54,15 +54,15 @@ namespace MobileClient.Core.Controllers
             if (titleField == null)
                 throw new ConfigurationException("No title field defined.");
 
-            List<SwitcherListItemViewModel> rowSourceDataBinding = new List<SwitcherListItemViewModel>();
+            List<SwitcherListItemViewModel> items = new List<SwitcherListItemViewModel>();
             // Every row in the source becomes an item, in source order.
             for (int i = 0; i < source.GetCount(); i++)
             {
                 DataRow row = source.GetItem(i);
-                rowSourceDataBinding.Add(new SwitcherListItemViewModel(titleField, row));
+                items.Add(new SwitcherListItemViewModel(titleField, row));
             }
 
-            return rowSourceDataBinding.ToArray();
+            return items.ToArray();
         }
 
         public override Field GetTitleField()

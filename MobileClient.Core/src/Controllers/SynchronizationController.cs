@@ -69,7 +69,7 @@ using MobileClient.Core.Controllers.Abstract;
 			get { return this.taskResult; }
 			set
 			{
-				if ((object)this.taskResult == (object)value)
+				if (this.taskResult == value)
 				{
 					return;
 				}
@@ -84,7 +84,7 @@ using MobileClient.Core.Controllers.Abstract;
 			get { return this.task; }
 			set
 			{
-				if ((object)this.task == (object)value)
+				if (this.task == value)
 				{
 					return;
 				}
@@ -149,9 +149,9 @@ using MobileClient.Core.Controllers.Abstract;
 			if (HasTaskRunning ()) {
 				return;
 			}
-			UpdateSyncTask task = new UpdateSyncTask (this.AppManager);
-			Task = task;
-			this.TaskResult = task.TaskResult;
+			UpdateSyncTask syncTask = new UpdateSyncTask (this.AppManager);
+			Task = syncTask;
+			this.TaskResult = syncTask.TaskResult;
 			// Handlers are attached before EnqueueTask so a fast task cannot complete before they
 			// are in place.
 			Task.TaskCompleted += Task_TaskCompleted;
@@ -165,7 +165,7 @@ using MobileClient.Core.Controllers.Abstract;
 				// new live one.
 				deserializedTracker = null;
 			}
-			this.AppManager.TaskManager.EnqueueTask(task);
+			this.AppManager.TaskManager.EnqueueTask(syncTask);
 		}
 
 			bool HasTaskRunning()
@@ -192,13 +192,13 @@ using MobileClient.Core.Controllers.Abstract;
 					new DeletePrivilegesCommand().DeletePrivileges (connection, AppManager.Application.ID);
 					
 					ResetConfigurationTask resetConfigTask = new ResetConfigurationTask (AppManager);
-					var task = AppManager.TaskManager.ExecuteTaskAsync (resetConfigTask);
+					var runningTask = AppManager.TaskManager.ExecuteTaskAsync (resetConfigTask);
 					// The blocking overlay must be shown and hidden on the main thread; on failure
 					// the error is logged and the overlay hidden.
 					await ApplicationManager.OSManager.RunOnMainThread (async () => {
 						try {
-							await ActionHandler.ShowBlockingTaskAsync (task, resetConfigTask.TaskResult);
-							await task;
+							await ActionHandler.ShowBlockingTaskAsync (runningTask, resetConfigTask.TaskResult);
+							await runningTask;
 						} catch (System.Exception ex) {
 							AppManager.Logger.WriteMessage (ex.ToString());
 							await ActionHandler.HideBlockingTaskAsync ();
@@ -231,15 +231,15 @@ using MobileClient.Core.Controllers.Abstract;
 		{
 			// The saved log file is read fully into memory and sent as a mail attachment named
 			// after the file.
-			string log = syncLogTrackerSerialization.LogFilePath ();
-			System.IO.Stream file = ApplicationManager.OSManager.OpenFile (log, FileMode.Open, FileAccess.Read);
+			string logFilePath = syncLogTrackerSerialization.LogFilePath ();
+			System.IO.Stream file = ApplicationManager.OSManager.OpenFile (logFilePath, FileMode.Open, FileAccess.Read);
 
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			file.CopyTo(ms);
-			byte[] data= ms.ToArray ();
-			ms.Dispose ();
-			AttachmentData att = new AttachmentData (System.IO.Path.GetFileName (log), data);
-			ApplicationManager.Current.SystemManager.Mail ("Log", "", new string[]{this.sendAdditionalMailAddress}, null, null, new AttachmentData[]{att});
+			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			file.CopyTo(memoryStream);
+			byte[] data= memoryStream.ToArray ();
+			memoryStream.Dispose ();
+			AttachmentData attachment = new AttachmentData (System.IO.Path.GetFileName (logFilePath), data);
+			ApplicationManager.Current.SystemManager.Mail ("Log", "", new string[]{this.sendAdditionalMailAddress}, null, null, new AttachmentData[]{attachment});
 		}
 
 		private void SendReport()

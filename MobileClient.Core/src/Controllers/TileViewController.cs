@@ -31,13 +31,13 @@ namespace MobileClient.Core.Controllers
         {
           var list = new List<Tile>();
           using (var con = CreateConfigConnection()) {
-            foreach (Field f in Fields) {
-              if (f is SubviewField) {
-                var tile = new Tile ((SubviewField)f, con);
+            foreach (Field field in Fields) {
+              if (field is SubviewField) {
+                var tile = new Tile ((SubviewField)field, con);
                 list.Add (tile);
               }
-              if (f is ButtonField) {
-                var tile = new Tile ((ButtonField)f, con);
+              if (field is ButtonField) {
+                var tile = new Tile ((ButtonField)field, con);
                 list.Add (tile);
               }
             }

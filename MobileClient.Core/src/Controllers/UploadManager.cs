@@ -241,7 +241,7 @@ namespace MobileClient.Core.Controllers
         }
 
         /**
-         * Update the FileArray with all currently queued offline files
+         * Update QueuedFiles with all currently queued offline files
          */
         private void FilesToUpload()
         {
@@ -250,17 +250,13 @@ namespace MobileClient.Core.Controllers
 
             try
             {
-                var currentDir = OfflineDirectory;
-
-                var files = ApplicationManager.OSManager.GetFilesRecursive(currentDir);
-
-                foreach (var file in files)
+                foreach (var path in ApplicationManager.OSManager.GetFilesRecursive(OfflineDirectory))
                 {
-                    FileSystemFile f = new FileSystemFile(file);
+                    FileSystemFile file = new FileSystemFile(path);
                     // Hidden files whose names start with "." are never uploaded.
-                    if (!f.Name.StartsWith("."))
+                    if (!file.Name.StartsWith("."))
                     {
-                        queuedFiles.Enqueue(f);
+                        queuedFiles.Enqueue(file);
                     }
                 }
             }

@@ -313,9 +313,9 @@ namespace MobileClient.Core.Controllers.Abstract
                 // Each ancestor's subtree includes the levels already searched, so nearer matches
                 // win and farther ones are found only when nothing closer matches. Returns null
                 // when no view has the id.
-                var v = c.MvvmGetAllControllers().OfType<ViewController>().Where(item => item.View.Id == id).FirstOrDefault();
-                if (v != null)
-                    return v;
+                var match = c.MvvmGetAllControllers().OfType<ViewController>().Where(item => item.View.Id == id).FirstOrDefault();
+                if (match != null)
+                    return match;
             }
 
             return null;

@@ -115,7 +115,7 @@ namespace MobileClient.Core.Controllers.Abstract
 
         public Dictionary<string, object> GetValues()
         {
-            Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, object> result = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
             // Nearer levels win. Within one level, values set with SetValue hide row columns of
             // the same name.
@@ -123,21 +123,21 @@ namespace MobileClient.Core.Controllers.Abstract
             {
                 foreach (KeyValuePair<string, object> pair in history.values)
                 {
-                    if (!values.ContainsKey(pair.Key))
-                        values[pair.Key] = pair.Value;
+                    if (!result.ContainsKey(pair.Key))
+                        result[pair.Key] = pair.Value;
                 }
 
                 if (history.Row != null)
                 {
                     foreach (DataColumn column in history.Row.ParentTable.Columns)
                     {
-                        if (!values.ContainsKey(column.ColumnName))
-                            values[column.ColumnName] = history.Row[column];
+                        if (!result.ContainsKey(column.ColumnName))
+                            result[column.ColumnName] = history.Row[column];
                     }
                 }
             }
 
-            return values;
+            return result;
         }
 
         public string Serialize(string keyColumn, bool keyOnly)

@@ -58,7 +58,7 @@ namespace MobileClient.Core.Controllers.Tiles
 			// if unset.
 			this.Visible = definitions.GetBool ("tile_visible") ?? true;
 			this.Color = definitions ["tile_color"];
-			this.Size = definitions.GetEnum<TileSize> ("tile_size") ?? default(TileSize);
+			this.Size = definitions.GetEnum<TileSize> ("tile_size") ?? TileSize.Default;
 			this.Rows = (int)(definitions.GetInteger ("tile_rows") ?? 1);
 
 			this.textInfo1 = new TileTextInfo (1, definitions, connection);
