@@ -648,11 +648,11 @@ namespace MobileClient.Core
             try
             {
                 Uri serverUri = new Uri(application.ServerUrl);
-                string hostUrl = serverUri.Host;
+                string host = serverUri.Host;
                 // Both checks wait 250 ms. Messages are fetched if either the host answers or the
                 // host:port is reachable.
-                bool isReachableByIp = await CrossConnectivity.Current.IsReachable(hostUrl, 250);
-                bool isRemoteReachable = await CrossConnectivity.Current.IsRemoteReachable(hostUrl, serverUri.Port, 250);
+                bool isReachableByIp = await CrossConnectivity.Current.IsReachable(host, 250);
+                bool isRemoteReachable = await CrossConnectivity.Current.IsRemoteReachable(host, serverUri.Port, 250);
 
                 if (isReachableByIp || isRemoteReachable)
                 {
@@ -826,12 +826,12 @@ namespace MobileClient.Core
 
                 if (!new GetTaskRequestsCommand().HasTaskRequest(connection, appId, TaskName.ResetConfiguration))
                 {
-                    TaskRequest initialTask = new TaskRequest
+                    TaskRequest resetTask = new TaskRequest
                     {
                         Id = new NewTaskRequestIdCommand().GetNewIdFirst(connection, appId),
                         TaskName = TaskName.ResetConfiguration
                     };
-                    initialTask.Save(connection, appId);
+                    resetTask.Save(connection, appId);
                 }
             }
         }

@@ -29,7 +29,7 @@ namespace MobileClient.Core
 
             // GetBaseException unwraps nested aggregates down to the first underlying cause.
             if (exception is AggregateException)
-                return ((AggregateException)exception).GetBaseException();
+                return exception.GetBaseException();
 
             return exception;
         }

@@ -34,9 +34,9 @@ namespace MobileClient.Core
 
     public override object GetNextParameter(string name)
     {
-      object obj;
-      if (this.dict.TryGetValue(name, out obj))
-        return obj;
+      object value;
+      if (this.dict.TryGetValue(name, out value))
+        return value;
       else
         return base.GetNextParameter(name);
     }

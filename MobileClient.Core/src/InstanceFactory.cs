@@ -26,9 +26,9 @@ namespace MobileClient.Core
 
         public static TService GetInstance<TService>() where TService : class
         {
-            Tuple<Type, bool> service = types[typeof(TService)];
+            Tuple<Type, bool> registration = types[typeof(TService)];
 
-            if (service.Item2)
+            if (registration.Item2)
             {
                 // Return singleton
                 object instance;
@@ -41,14 +41,14 @@ namespace MobileClient.Core
                 else
                 {
                     // Create, register and return new instance
-                    instance = Activator.CreateInstance(service.Item1);
+                    instance = Activator.CreateInstance(registration.Item1);
                     singletons[typeof(TService)] = instance;
                     return (TService)instance;
                 }
             }
             else
             {
-                return (TService)Activator.CreateInstance(service.Item1);
+                return (TService)Activator.CreateInstance(registration.Item1);
             }
         }
 

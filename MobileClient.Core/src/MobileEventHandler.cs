@@ -603,9 +603,9 @@ namespace MobileClient.Core
 			{
 				// Each script gets a fresh engine, so globals do not carry over from one statement
 				// to the next.
-				var js = new Engine();
-				js.SetValue("view", JsViewWrapperFactory.GetViewWrapper(js, viewController));
-				js.Execute(statement.Sql);
+				var engine = new Engine();
+				engine.SetValue("view", JsViewWrapperFactory.GetViewWrapper(engine, viewController));
+				engine.Execute(statement.Sql);
 			}
 		}
 

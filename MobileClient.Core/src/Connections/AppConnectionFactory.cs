@@ -33,9 +33,9 @@ namespace MobileClient.Core.Connections
 		{
 			using (IConnection connection = CreateLocalConnection())
 			{
-				var mconnection = new GetConnectionCommand().GetConnection(connection, connectionId);
+				var mobileConnection = new GetConnectionCommand().GetConnection(connection, connectionId);
 
-				switch (mconnection.Type)
+				switch (mobileConnection.Type)
 				{
 					case Model.ConnectionType.Local:
 						return CreateLocalConnection();
@@ -43,7 +43,7 @@ namespace MobileClient.Core.Connections
 						return CreateRemoteConnection();
 					default:
 						// Types other than local and remote query are rejected.
-						throw new Exception(string.Format("Invalid connection type: {0}", mconnection.Type));
+						throw new Exception(string.Format("Invalid connection type: {0}", mobileConnection.Type));
 				}
 			}
 		}

@@ -72,8 +72,8 @@ namespace MobileClient.Core.Connections
 					}
 					else if (token is ParameterCommandToken)
 					{
-						var t = (ParameterCommandToken)token;
-						string parameterName = t.ParameterName;
+						var parameterToken = (ParameterCommandToken)token;
+						string parameterName = parameterToken.ParameterName;
 						// Named tokens take the next value with that name; unnamed tokens take the
 						// next value in order.
 						var value = parameterName != null ? parameters.GetNextParameter(parameterName) : parameters.GetNextParameter();

@@ -17,7 +17,7 @@ namespace MobileClient.Core.Documents
 		}
 
 		/// <summary>
-		/// Per the existing comment, for attachments the link is read as a boolean; when it is not
+		/// For attachments the link is read as a boolean; when it is not
 		/// true the link itself is the download key, otherwise the file name is.
 		/// </summary>
 		private string downloadParameter()

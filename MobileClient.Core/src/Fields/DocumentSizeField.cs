@@ -38,23 +38,23 @@ namespace MobileClient.Core.Fields
                 return null;
 
             double sizeVal = size.Value;
-            string sizeStr = CoreResources.FileSizeBytes;
+            string sizeFormat = CoreResources.FileSizeBytes;
 
             if (sizeVal >= 1024)
             {
                 sizeVal /= 1024;
-                sizeStr = CoreResources.FileSizeKiloBytes;
+                sizeFormat = CoreResources.FileSizeKiloBytes;
             }
                 
             if (sizeVal >= 1024)
             {
                 sizeVal /= 1024;
-                sizeStr = CoreResources.FileSizeMegaBytes;
+                sizeFormat = CoreResources.FileSizeMegaBytes;
             }
 
             // The resource string is the format and takes the rounded number as its first
             // argument.
-            return String.Format(sizeStr, Math.Round(sizeVal, 2));
+            return String.Format(sizeFormat, Math.Round(sizeVal, 2));
         }
     }
 }

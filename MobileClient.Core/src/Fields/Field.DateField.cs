@@ -19,32 +19,32 @@ namespace MobileClient.Core.Fields
                 return null;
             // The format comes from the first available source: Viewmask, then the "wpout"
             // definition, then "out", then DisplayPattern.
-            string type = null;
+            string format = null;
             if (!String.IsNullOrEmpty(FieldMapping.Viewmask))
-                type = FieldMapping.Viewmask;
-            if (type == null && this.Definitions["wpout"] != null)
-                type = Definitions["wpout"];
-            if (type == null && Definitions["out"] != null)
-                type = Definitions["out"];
-            if (type == null)
-                type = DisplayPattern;
+                format = FieldMapping.Viewmask;
+            if (format == null && this.Definitions["wpout"] != null)
+                format = Definitions["wpout"];
+            if (format == null && Definitions["out"] != null)
+                format = Definitions["out"];
+            if (format == null)
+                format = DisplayPattern;
             // A leading "@" names a row column that holds the format, so "@fmt" reads the format
             // text from column "fmt".
-            if (type != null && type.StartsWith("@"))
-                type = DataConverter.GetText(row, type.Substring(1));
+            if (format != null && format.StartsWith("@"))
+                format = DataConverter.GetText(row, format.Substring(1));
             // .NET custom formats use lowercase y for the year, so "YYYY-MM-dd" becomes
             // "yyyy-MM-dd".
-            if (type != null)
-                type = type.Replace("Y", "y");
+            if (format != null)
+                format = format.Replace("Y", "y");
 
             var value = DataConverter.GetDateTime(row, GetColumnName());
             if (value.HasValue)
             {
                 // An empty format, for example from an empty "@" column, falls through to locale
                 // formatting.
-                if (!string.IsNullOrEmpty(type))
+                if (!string.IsNullOrEmpty(format))
                 {
-                    return value.Value.ToString(type);
+                    return value.Value.ToString(format);
                 }
                 else
                 {

@@ -152,14 +152,14 @@ namespace MobileClient.Core.Fields
 				if (editViewName == null)
 					return;
 				dataController.ValidateActionHandler();
-				MobileView detailView;
+				MobileView editView;
 				using (var conn = Controller.CreateConfigConnection())
 				{
-					detailView = new GetViewCommand().GetView(conn, editViewName);
+					editView = new GetViewCommand().GetView(conn, editViewName);
 				}
-				if (detailView != null)
+				if (editView != null)
 				{
-					var editController = ApplicationManager.Current.MappingFactory.CreateController<DetailController>(detailView, Controller, this);
+					var editController = ApplicationManager.Current.MappingFactory.CreateController<DetailController>(editView, Controller, this);
 					editController.ParentController = Controller as DataController;
 					// NewRow mode with the parent controller set lets the new record be tied back
 					// to this row.

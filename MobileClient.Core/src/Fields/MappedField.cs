@@ -168,12 +168,12 @@ namespace MobileClient.Core.Fields {
 
         protected string ComposeDisplayText(DataRow row, string[] columnNames) {
             if(String.IsNullOrEmpty(DisplayPattern)) {
-                object obj = row[columnNames.First()];
-                var str = obj?.ToString();
-                if(str != null) {
-                    str = str.Trim();
+                object value = row[columnNames.First()];
+                var text = value?.ToString();
+                if(text != null) {
+                    text = text.Trim();
                 }
-                return str;
+                return text;
             }
             var pattern = DisplayPattern;
             foreach(var name in columnNames) {
@@ -182,10 +182,10 @@ namespace MobileClient.Core.Fields {
                 // pattern still fetches the row value and is left unreplaced when the column is
                 // "City".
                 if(pattern.IndexOf(param, StringComparison.OrdinalIgnoreCase) >= 0) {
-                    object obj = row[name];
+                    object value = row[name];
                     // Names are replaced in array order, so a name that is a prefix of a later
                     // one, such as "@Name" before "@Name2", corrupts the longer placeholder.
-                    pattern = pattern.Replace(param, obj != null ? obj.ToString() : "");
+                    pattern = pattern.Replace(param, value != null ? value.ToString() : "");
                 }
             }
             // This turns the two-character sequence backslash-n written in the pattern into a real

@@ -74,13 +74,13 @@ namespace MobileClient.Core.Messages
             }
             // Handlers run outside the lock, so a handler can subscribe or send without
             // deadlocking.
-            foreach (var s in subscriptionsMainThread.Union(subscriptionsOwnThread))
+            foreach (var subscription in subscriptionsMainThread.Union(subscriptionsOwnThread))
             {
                 try
                 {
                     // A failing handler is swallowed so the remaining subscribers still receive
                     // the message.
-                    s.Invoke(message);
+                    subscription.Invoke(message);
                 }
                 catch (Exception)
                 {

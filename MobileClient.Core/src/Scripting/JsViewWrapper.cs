@@ -90,9 +90,9 @@ namespace MobileClient.Core.Scripting
         {
 			// Only view controllers have fields; other controllers always give null.
 			if (Controller is ViewController) {
-				var view = (Controllers.Abstract.ViewController)Controller;
-				if (view.Fields.ContainsFieldWithName (name)) {
-					var field = view.Fields.GetFieldByName (name);
+				var viewController = (Controllers.Abstract.ViewController)Controller;
+				if (viewController.Fields.ContainsFieldWithName (name)) {
+					var field = viewController.Fields.GetFieldByName (name);
 					// ID fields get a wrapper that also exposes the separator and multiline
 					// settings.
 					if (field is Fields.IDField) {

@@ -166,8 +166,8 @@ namespace MobileClient.Core.Tasks
 				this.UpdateProgress(1);
 
 				var imageResourceCommand = new GetResourcesCommand();
-				var imageResource = imageResourceCommand.GetImageResources(connection);
-				foreach (var resource in imageResource)
+				var imageResources = imageResourceCommand.GetImageResources(connection);
+				foreach (var resource in imageResources)
 				{
 					// Only relative names without drive colons, leading separators or ".."
 					// segments are written, keeping files inside the resources folder.

@@ -144,19 +144,19 @@ namespace MobileClient.Core.Tasks
 
 				foreach (var item in items)
 				{
-					var commands = item.Split(new char[] { ':' });
-					if (commands.Length < 1 || commands.Length > 2)
+					var columnParts = item.Split(new char[] { ':' });
+					if (columnParts.Length < 1 || columnParts.Length > 2)
 					{
 						throw new ConfigurationException(string.Format("Invalid index definition: {0} (SyncObject: {1})", index, syncObject.TableName));
 					}
 
-					if (commands.Length == 1)
+					if (columnParts.Length == 1)
 					{
-						dataIndex.Columns.Add(new DataIndexColumn(dataTable.Columns[commands[0]]));
+						dataIndex.Columns.Add(new DataIndexColumn(dataTable.Columns[columnParts[0]]));
 					}
-					if (commands.Length == 2)
+					if (columnParts.Length == 2)
 					{
-						dataIndex.Columns.Add(new DataIndexColumn(dataTable.Columns[commands[0]], commands[1]));
+						dataIndex.Columns.Add(new DataIndexColumn(dataTable.Columns[columnParts[0]], columnParts[1]));
 					}
 				}
 				if (recreateIndices)

@@ -84,9 +84,9 @@ namespace MobileClient.Core.Tasks
 			SyncObject[] syncObjects;
 			// Sync objects are read through the global connection, not the application connection
 			// used for the data below.
-			using (IConnection c = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
+			using (IConnection globalConnection = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
 			{
-				syncObjects = new GetSyncObjectsCommand().GetSyncObjects(c, app.ID);
+				syncObjects = new GetSyncObjectsCommand().GetSyncObjects(globalConnection, app.ID);
 			}
 
 			using (IConnection connection = appManager.ConnectionFactory.CreateLocalConnection())
@@ -149,9 +149,9 @@ namespace MobileClient.Core.Tasks
 									DataTable tblForAdd;
 									// LIMIT 0 reads only the column layout, giving an empty table
 									// to add the new row to.
-									using (IDataReader r = connection.Query(string.Format("SELECT * FROM {0} LIMIT 0", changeSet.Table.TableName), null))
+									using (IDataReader reader = connection.Query(string.Format("SELECT * FROM {0} LIMIT 0", changeSet.Table.TableName), null))
 									{
-										tblForAdd = new DataTable(changeSet.Table.TableName, r);
+										tblForAdd = new DataTable(changeSet.Table.TableName, reader);
 									}
 									new GetPKInfoCommand(changeSet.Table.TableName).FillInfo(connection, tblForAdd);
 
@@ -181,9 +181,9 @@ namespace MobileClient.Core.Tasks
 								case DBChangeType.Delete:
 								{
 									DataTable virtualTable;
-									using (IDataReader r = connection.Query(string.Format("SELECT * FROM {0} LIMIT 0", changeSet.Table.TableName), null))
+									using (IDataReader reader = connection.Query(string.Format("SELECT * FROM {0} LIMIT 0", changeSet.Table.TableName), null))
 									{
-										virtualTable = new DataTable(changeSet.Table.TableName, r);
+										virtualTable = new DataTable(changeSet.Table.TableName, reader);
 									}
 									new GetPKInfoCommand(changeSet.Table.TableName).FillInfo(connection, virtualTable);
 
@@ -203,10 +203,10 @@ namespace MobileClient.Core.Tasks
 									// changes the key still finds the row.
 									object oldPKValue = change.OldValues[pkColumnName];
 
-									using (IDataReader r = connection.Query(
+									using (IDataReader reader = connection.Query(
                                         string.Format("SELECT * FROM {0} WHERE {1} = ? LIMIT 1", changeSet.Table.TableName, pkColumnName), new Parameter { oldPKValue }))
 									{
-										virtualTable = new DataTable(changeSet.Table.TableName, r);
+										virtualTable = new DataTable(changeSet.Table.TableName, reader);
 									}
 									new GetPKInfoCommand(changeSet.Table.TableName).FillInfo(connection, virtualTable);
 
@@ -262,9 +262,9 @@ namespace MobileClient.Core.Tasks
                         throw new Exception("This application was never synchronized, please perform initial synchronization first");
                     }
 
-					RemoteChangesInfo remoteChangesItems = await syncService.GetRemoteChangesAsync(lastChangeDate.Value, null);
-					RemoteChangesItem[] changes = remoteChangesItems.RemoteChanges;
-					DateTime lastAppSyncDate = remoteChangesItems.LastSyncDate;
+					RemoteChangesInfo remoteChangesInfo = await syncService.GetRemoteChangesAsync(lastChangeDate.Value, null);
+					RemoteChangesItem[] changes = remoteChangesInfo.RemoteChanges;
+					DateTime lastAppSyncDate = remoteChangesInfo.LastSyncDate;
 
                     // Only tables whose entity id matches a remote item with at least one change
                     // are downloaded. The comparison ignores case.
@@ -276,12 +276,12 @@ namespace MobileClient.Core.Tasks
 
                     // Tables that sent changes but have nothing to download are marked completed
                     // here, because the download loop never visits them.
-                    foreach (var localChange in syncObjects)
+                    foreach (var syncObject in syncObjects)
                     {
-                        if ((!syncObjectsChanged.Contains(localChange)) &&
-                            (localChanges.Any(item2 => item2.Table.TableName.Equals(localChange.TableName))))
+                        if ((!syncObjectsChanged.Contains(syncObject)) &&
+                            (localChanges.Any(changeSet => changeSet.Table.TableName.Equals(syncObject.TableName))))
                         {
-                            SyncLogTracker.SetCompleted(localChange.TableName);
+                            SyncLogTracker.SetCompleted(syncObject.TableName);
                         }
                     }
 
@@ -316,9 +316,9 @@ namespace MobileClient.Core.Tasks
 							// fetched again from its old date next time.
 							item.LastSyncDate = lastSyncDate;
                             SyncLogTracker.UpdateLastSyncDate(item.TableName, lastSyncDate);
-							using (IConnection c = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
+							using (IConnection globalConnection = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
 							{
-								item.Save(c, app.ID);
+								item.Save(globalConnection, app.ID);
 							}
 						}
 						catch (Exception e)
@@ -346,9 +346,9 @@ namespace MobileClient.Core.Tasks
 					// The application sync date moves forward only after every required table
 					// succeeded.
 					app.LastAppSyncDate = lastAppSyncDate;
-					using (IConnection c = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
+					using (IConnection globalConnection = ApplicationManager.globalConnectionFactory.CreateLocalConnection())
 					{
-						app.Save(c);
+						app.Save(globalConnection);
 					}
 
     		        UpdateTaskResult(1, CoreResources.finishsync);

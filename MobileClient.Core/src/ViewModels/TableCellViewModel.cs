@@ -107,12 +107,12 @@ namespace MobileClient.Core.ViewModels
             if (viewName != null)
             {
                 MobileView view;
-                using (IConnection c = TableController.CreateConfigConnection())
+                using (IConnection connection = TableController.CreateConfigConnection())
                 {
                     // GetView throws for a view that is not found; here that gives null.
                     try
                     {
-                        view = new Commands.GetViewCommand().GetView(c, viewName);
+                        view = new Commands.GetViewCommand().GetView(connection, viewName);
                     }
                     catch (Exceptions.ConfigurationException)
                     {
@@ -150,23 +150,23 @@ namespace MobileClient.Core.ViewModels
             MappedField mappedField = Field as MappedField;
             if (mappedField != null)
             {
-                string textBoldString = mappedField.Definitions["textboldfield"];
-                if (textBoldString != null)
+                string textBoldField = mappedField.Definitions["textboldfield"];
+                if (textBoldField != null)
                 {
                     // The bold column is read as a nullable boolean; only true makes the text
                     // bold.
-                    TextBold = DataConverter.GetBool(row, textBoldString) == true;
+                    TextBold = DataConverter.GetBool(row, textBoldField) == true;
                 }
 
                 // Alignment falls back to the enum's default when none is configured.
                 TextAlignment = mappedField.Definitions.GetEnum<TextAlignment>("textalignment").GetValueOrDefault();
 
-                string textColorEntry = mappedField.Definitions["textcolorfield"];
-                if (textColorEntry != null)
+                string textColorField = mappedField.Definitions["textcolorfield"];
+                if (textColorField != null)
                 {
                     // The definition names the column with the colour; a null value clears the
                     // colour.
-                    string colorString = DataConverter.GetText(row, textColorEntry);
+                    string colorString = DataConverter.GetText(row, textColorField);
                     TextColor = colorString != null ? ApplicationManager.OSManager.GetColor(colorString) : null;
                 }
             }

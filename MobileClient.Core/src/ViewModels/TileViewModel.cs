@@ -65,12 +65,12 @@ namespace MobileClient.Core.ViewModels
             this.Rows = (int)(field.Definitions.GetInteger("tile_rows") ?? 1);
 
             // The four text definitions are loaded once and reused by every reload.
-            using (IConnection c = Field.Controller.CreateConfigConnection())
+            using (IConnection connection = Field.Controller.CreateConfigConnection())
             {
-                this.textInfo1 = TileTextInfo.Load(field.Definitions, c, 1);
-                this.textInfo2 = TileTextInfo.Load(field.Definitions, c, 2);
-                this.textInfo3 = TileTextInfo.Load(field.Definitions, c, 3);
-                this.textInfo4 = TileTextInfo.Load(field.Definitions, c, 4);
+                this.textInfo1 = TileTextInfo.Load(field.Definitions, connection, 1);
+                this.textInfo2 = TileTextInfo.Load(field.Definitions, connection, 2);
+                this.textInfo3 = TileTextInfo.Load(field.Definitions, connection, 3);
+                this.textInfo4 = TileTextInfo.Load(field.Definitions, connection, 4);
             }
 
             this.Icon = defaultIcon;
@@ -83,12 +83,12 @@ namespace MobileClient.Core.ViewModels
         /// </summary>
         private void Reload()
         {
-            using (IConnection c = Field.Controller.CreateConfigConnection())
+            using (IConnection connection = Field.Controller.CreateConfigConnection())
             {
-                this.Text1 = textInfo1.GetText(c) ?? defaultText1;
-                this.Text2 = textInfo2.GetText(c) ?? defaultText2;
-                this.Text3 = textInfo3.GetText(c) ?? defaultText3;
-                this.Text4 = textInfo4.GetText(c) ?? defaultText4;
+                this.Text1 = textInfo1.GetText(connection) ?? defaultText1;
+                this.Text2 = textInfo2.GetText(connection) ?? defaultText2;
+                this.Text3 = textInfo3.GetText(connection) ?? defaultText3;
+                this.Text4 = textInfo4.GetText(connection) ?? defaultText4;
             }
         }
     }

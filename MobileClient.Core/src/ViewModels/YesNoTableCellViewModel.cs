@@ -66,9 +66,9 @@ namespace MobileClient.Core.ViewModels
                 // Uses the row given by the last SetRow.
                 editor.SetValueMvvm(Row, value);
 
-                using (IConnection c = Field.Controller.CreateConfigConnection())
+                using (IConnection connection = Field.Controller.CreateConfigConnection())
                 {
-                    c.SaveTable(Row.ParentTable, false);
+                    connection.SaveTable(Row.ParentTable, false);
                     Field.Controller.EventHandler.AfterUpdate(Row);
                 }
 

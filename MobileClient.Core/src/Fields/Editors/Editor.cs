@@ -26,16 +26,16 @@ namespace MobileClient.Core.Fields.Editors
                 throw new ArgumentNullException("field");
             }
 
-            DataController data = field.Controller as DataController;
+            DataController dataController = field.Controller as DataController;
             // Without loaded data the column type cannot be looked up, so construction fails.
-            if (data == null || !data.DataLoaded)
+            if (dataController == null || !dataController.DataLoaded)
             {
                 throw new DeveloperException("Unable to create editor: No data");
             }
 
             this.Caption = caption;
             this.ColumnName = columnName;
-            this.ColumnDataType = data.Table.Columns[columnName].DataType;
+            this.ColumnDataType = dataController.Table.Columns[columnName].DataType;
             this.Field = field;
         }
 
@@ -64,8 +64,8 @@ namespace MobileClient.Core.Fields.Editors
             DetailFieldViewModel.NotifyUpdate();
             if (this.Field.Controller is DetailController)
             {
-                var dController = (DetailController)this.Field.Controller;
-                dController.EventHandler.OnValueChanged(dController.Row, this.ColumnName);
+                var detailController = (DetailController)this.Field.Controller;
+                detailController.EventHandler.OnValueChanged(detailController.Row, this.ColumnName);
             }
         }
 

@@ -46,18 +46,18 @@ namespace MobileClient.Core.Fields.Editors
 			// value is written unchanged.
 			if (value is DataRow)
 			{
-				object val = ((DataRow)value)[field.FieldName];
+				object selectedValue = ((DataRow)value)[field.FieldName];
 
 				switch (ColumnDataType)
 				{
 					case DataType.Integer:
-						base.SetValue(row, DataConverter.ToInteger(val));
+						base.SetValue(row, DataConverter.ToInteger(selectedValue));
 						return;
 					case DataType.Real:
-						base.SetValue(row, DataConverter.ToReal(val));
+						base.SetValue(row, DataConverter.ToReal(selectedValue));
 						return;
 					case DataType.Text:
-						base.SetValue(row, DataConverter.ToText(val));
+						base.SetValue(row, DataConverter.ToText(selectedValue));
 						return;
 					default:
 						// Only Integer, Real and Text columns can hold a linked ID.

@@ -58,8 +58,8 @@ namespace MobileClient.Core.Fields.Editors
 
             if (base.Field.Controller is DetailController)
             {
-                var dController = (DetailController)this.Field.Controller;
-                dController.EventHandler.OnValueChanged(dController.Row, this.ColumnName);
+                var detailController = (DetailController)this.Field.Controller;
+                detailController.EventHandler.OnValueChanged(detailController.Row, this.ColumnName);
             }
         }
 

@@ -35,9 +35,9 @@ namespace MobileClient.Core.ViewModels.Editors
                         ((INumberEditor)Editor).SetValueMvvm(Row, result);
                     }
                 }
-                catch (Exception e2)
+                catch (Exception ex)
                 {
-                    Editor.Field.Controller.AppManager.ErrorService.ShowException(e2);
+                    Editor.Field.Controller.AppManager.ErrorService.ShowException(ex);
                 }
             };
             if (Editor is ITextEditor)
@@ -80,10 +80,10 @@ namespace MobileClient.Core.ViewModels.Editors
                 result = 0;
                 return true;
             }
-            double r;
-            if (double.TryParse(s, out r))
+            double parsed;
+            if (double.TryParse(s, out parsed))
             {
-                result = r;
+                result = parsed;
                 return true;
             }
             result = null;
