@@ -16,7 +16,7 @@ using SQLitePCL;
 namespace MobileClient.SQLite.PortableRaw
 {
     /// <summary>
-    /// One open SQLite handle. Command text uses the code's parameter syntax: "?" takes the next
+    /// One open SQLite handle. Command text uses the client's parameter syntax: "?" takes the next
     /// unnamed value of the parameter store, "?name" and "@name" the named one; each is rewritten to
     /// a plain "?" and bound in order. The SQL functions and collations of SQLite.Common are
     /// registered when the handle is opened.

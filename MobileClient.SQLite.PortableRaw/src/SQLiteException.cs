@@ -21,20 +21,20 @@ namespace MobileClient.SQLite.PortableRaw
 
         public static SQLiteException FromResultCode(int rc)
         {
-            // The typed null picks the two-argument overload, giving a code-only message.
-            return SQLiteException.FromResultCode(rc, (SQLitePCL.sqlite3)null);
+            // Without a connection the message holds only the code.
+            return SQLiteException.FromResultCode(rc, null);
         }
 
         public static SQLiteException FromResultCode(int rc, SQLitePCL.sqlite3 db)
         {
-            string messText;
+            string message;
             // With a connection, the engine's error text for it follows the code in parentheses;
             // without one, only the number appears.
             if (db != null)
-                messText = string.Format("SQLite error: {0} ({1})", rc, SQLitePCL.raw.sqlite3_errmsg(db).utf8_to_string());
+                message = string.Format("SQLite error: {0} ({1})", rc, SQLitePCL.raw.sqlite3_errmsg(db).utf8_to_string());
             else
-                messText = string.Format("SQLite error: {0}", rc);
-            return new SQLiteException(messText);
+                message = string.Format("SQLite error: {0}", rc);
+            return new SQLiteException(message);
         }
     }
 }

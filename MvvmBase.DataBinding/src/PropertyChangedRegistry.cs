@@ -74,7 +74,7 @@ namespace MvvmBase.DataBinding
 
                 // One static event subscription per source, made the first time a handler is added
                 // for it. It is never unsubscribed, even when the set becomes empty.
-                source.PropertyChanged += PropertyChangedHandler;
+                source.PropertyChanged += OnSourcePropertyChanged;
             }
 
             // Prunes handlers whose binding has been collected; this is the only place they are
@@ -96,7 +96,7 @@ namespace MvvmBase.DataBinding
             }
         }
 
-        static void PropertyChangedHandler(object sender, PropertyChangedEventArgs e)
+        static void OnSourcePropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             HashSet<PropertyChangedHandler> set;
 

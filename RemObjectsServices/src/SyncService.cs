@@ -72,23 +72,23 @@ namespace RemObjectsServices
 
 			List<SyncObject> list = new List<SyncObject>(syncObjects.Length);
 
-			foreach (var x in syncObjects)
+			foreach (var record in syncObjects)
 			{
-				SyncObject so = new SyncObject();
-				so.Id = x.idSyncObjectID;
-				so.EntityId = x.idEntityTypeID;
-				so.DataChanged = x.dtDataChanged;
-				so.SchemaChanged = x.dtSchemaChanged;
-				so.Position = x.iPosno;
-				so.Type = x.sType;
-				so.SyncDirection = so.StringToSyncDirection(x.sSyncDirection);
-				so.TableName = x.sTableName;
-				so.Definitions = x.mDefinitions;
+				SyncObject syncObject = new SyncObject();
+				syncObject.Id = record.idSyncObjectID;
+				syncObject.EntityId = record.idEntityTypeID;
+				syncObject.DataChanged = record.dtDataChanged;
+				syncObject.SchemaChanged = record.dtSchemaChanged;
+				syncObject.Position = record.iPosno;
+				syncObject.Type = record.sType;
+				syncObject.SyncDirection = syncObject.StringToSyncDirection(record.sSyncDirection);
+				syncObject.TableName = record.sTableName;
+				syncObject.Definitions = record.mDefinitions;
 				// Objects start with the minimum date, so the first sync of each one is treated as
 				// never synced.
-				so.LastSyncDate = DateTime.MinValue;
+				syncObject.LastSyncDate = DateTime.MinValue;
 
-				list.Add(so);
+				list.Add(syncObject);
 			}
 
 			return list.ToArray();

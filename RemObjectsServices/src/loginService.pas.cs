@@ -48,11 +48,11 @@ namespace RemObjectsServices {
               };
         }
 
-        private RemObjects.DataAbstract.Server.UserInfo EndLogin_Ex(IAsyncResult r) {
-            RemObjects.DataAbstract.Server.UserInfo data_info;
+        private RemObjects.DataAbstract.Server.UserInfo EndLogin_Ex(IAsyncResult asyncResult) {
+            RemObjects.DataAbstract.Server.UserInfo userInfo;
 
-            if(base.EndLogin(r, out data_info)) {
-                return data_info;
+            if(base.EndLogin(asyncResult, out userInfo)) {
+                return userInfo;
             } else {
                 throw new Core.Exceptions.UserException(Core.Resources.CoreResources.LoginError);
             }

@@ -36,16 +36,16 @@ namespace RemObjectsServices {
 
                         var path = Core.ApplicationManager.OSManager.GetAppPath(app, Core.ApplicationPath.Logs, file.FileName); 
 
-                        using(System.IO.Stream s = Core.ApplicationManager.OSManager.OpenFile(path, Core.FileMode.OpenOrCreate, Core.FileAccess.ReadWrite)) {
-                            s.CopyTo(data); 
+                        using(System.IO.Stream stream = Core.ApplicationManager.OSManager.OpenFile(path, Core.FileMode.OpenOrCreate, Core.FileAccess.ReadWrite)) {
+                            stream.CopyTo(data); 
                         }
 
-                        var tf = new TrecFile();
-                        tf.sName = file.FileName;
-                        tf.sType = "txt";
-                        tf.bData = data;
+                        var attachment = new TrecFile();
+                        attachment.sName = file.FileName;
+                        attachment.sType = "txt";
+                        attachment.bData = data;
 
-                        files.Add(tf); 
+                        files.Add(attachment); 
                     } catch(Exception) { }
                 }
             }
@@ -59,8 +59,8 @@ namespace RemObjectsServices {
             json.Add(new RemObjects.SDK.JsonString("clientversion"), new RemObjects.SDK.JsonString(Core.ApplicationManager.OSManager.ClientVersion));
             json.Add(new RemObjects.SDK.JsonString("osversion"), new RemObjects.SDK.JsonString(Core.ApplicationManager.OSManager.OsVersion));
             var sb = new System.Text.StringBuilder();
-            var js = new RemObjects.SDK.JsonWriter(sb, false);
-            json.Serialize(js); 
+            var writer = new RemObjects.SDK.JsonWriter(sb, false);
+            json.Serialize(writer); 
 
             return sb.ToString();
 
@@ -93,11 +93,11 @@ namespace RemObjectsServices {
 
             var files = new System.Collections.Generic.List<TrecFile>();
 
-            var tf = new TrecFile();
-            tf.sName = "syncLog";
-            tf.sType = "txt";
-            tf.bData = new RemObjects.SDK.Types.Binary(message);
-            files.Add(tf);
+            var attachment = new TrecFile();
+            attachment.sName = "syncLog";
+            attachment.sType = "txt";
+            attachment.bData = new RemObjects.SDK.Types.Binary(message);
+            files.Add(attachment);
 
             return sendBugReportAsync(app.ProductKey, Core.ApplicationManager.OSManager.GetMachineIdentifier(), Core.ApplicationManager.OSManager.GetMachineType(), app.UserId, app.Name, message, GetParameters(), files.ToArray());
         }

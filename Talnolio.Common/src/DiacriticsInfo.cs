@@ -39,15 +39,15 @@ namespace Talnolio.Common
 		/// <returns>a diacritic-removed Unicode Char if it was found in the dictionary, otherwise the original Char</returns>
 		public char RemoveDiacritics(char c)
 		{
-			char r;
+			char replacement;
 			// Each char gets exactly one lookup, with no chaining. The result is never looked up a
 			// second time, so what comes back is always the value of a single entry. The
 			// dictionary uses the default char comparison: ordinal, case-sensitive and
 			// culture-independent. 'é' and 'É' are separate keys, and each keeps its own case ('é'
 			// gives 'e', 'É' gives 'E').
-			if (replacements.TryGetValue(c, out r))
+			if (replacements.TryGetValue(c, out replacement))
 			{
-				return r;
+				return replacement;
 			}
 			// Chars with no entry come back as they are, and this method never throws. That covers
 			// plain ASCII, digits, punctuation, standalone combining marks such as U+0301,

@@ -192,7 +192,7 @@ namespace CrmServer
 			return "'" + text.Replace("'", "''") + "'";
 		}
 
-		private static Dictionary<string, object> P(params object[] nameValues)
+		private static Dictionary<string, object> SqlParameters(params object[] nameValues)
 		{
 			var parameters = new Dictionary<string, object>();
 			for (int i = 0; i < nameValues.Length; i += 2)
@@ -227,7 +227,7 @@ namespace CrmServer
 			}
 
 			var user = database.Rows("SELECT idUserID, sPassword FROM srv_users WHERE sLogin = @login COLLATE NOCASE AND bActive <> 0",
-				P("login", login)).FirstOrDefault();
+				SqlParameters("login", login)).FirstOrDefault();
 			if (user == null || !string.Equals(Text(user["sPassword"]), password ?? "", StringComparison.Ordinal))
 			{
 				if (clientId != null)
@@ -239,7 +239,7 @@ namespace CrmServer
 
 			string userId = Text(user["idUserID"]);
 			var privileges = database.Rows("SELECT sEntity, sRights FROM srv_privileges WHERE idUserID = @user ORDER BY sEntity",
-				P("user", userId)).Select(r => Text(r["sEntity"]) + "=" + Text(r["sRights"])).ToArray();
+				SqlParameters("user", userId)).Select(r => Text(r["sEntity"]) + "=" + Text(r["sRights"])).ToArray();
 
 			var session = new CrmSession
 			{
@@ -288,7 +288,7 @@ namespace CrmServer
 			}
 			database.Execute("INSERT OR REPLACE INTO srv_machines (idUserID, sMachineTypeID, sMachineIdentifierID, sParameters, dtRegistered) " +
 				"VALUES (@user, @type, @id, @params, @now)",
-				P("user", session.UserId, "type", machineTypeId ?? "", "id", machineIdentifierId ?? "", "params", parameters, "now", CrmDatabase.FormatDate(DateTime.UtcNow)));
+				SqlParameters("user", session.UserId, "type", machineTypeId ?? "", "id", machineIdentifierId ?? "", "params", parameters, "now", CrmDatabase.FormatDate(DateTime.UtcNow)));
 			return true;
 		}
 
@@ -313,7 +313,7 @@ namespace CrmServer
 			now = now.AddTicks(-(now.Ticks % TimeSpan.TicksPerSecond));
 			var rows = database.Rows("SELECT * FROM srv_messages WHERE (idUserID IS NULL OR idUserID = '' OR idUserID = @user) " +
 				"AND julianday(dtChanged) > julianday(@since) AND julianday(dtChanged) <= julianday(@now) ORDER BY dtChanged, idMessageID",
-				P("user", session.UserId, "since", CrmDatabase.FormatDate(lastSync), "now", CrmDatabase.FormatDate(now)));
+				SqlParameters("user", session.UserId, "since", CrmDatabase.FormatDate(lastSync), "now", CrmDatabase.FormatDate(now)));
 			lastSync = now;
 			return rows.Select(r => new MessageInfo
 			{
@@ -343,33 +343,33 @@ namespace CrmServer
 		public List<SyncObjectInfo> GetSyncObjects(string machineType)
 		{
 			var list = new List<SyncObjectInfo>();
-			foreach (var r in database.Rows("SELECT * FROM srv_syncobjects ORDER BY iPosno, idSyncObjectID", null))
+			foreach (var row in database.Rows("SELECT * FROM srv_syncobjects ORDER BY iPosno, idSyncObjectID", null))
 			{
-				string types = Text(r["sMachineTypes"]);
+				string types = Text(row["sMachineTypes"]);
 				if (!string.IsNullOrEmpty(types) && !string.IsNullOrEmpty(machineType) &&
 					!types.Split(',').Any(t => string.Equals(t.Trim(), machineType, StringComparison.OrdinalIgnoreCase)))
 				{
 					continue;
 				}
-				list.Add(ToSyncObject(r));
+				list.Add(ToSyncObject(row));
 			}
 			return list;
 		}
 
-		private SyncObjectInfo ToSyncObject(Dictionary<string, object> r)
+		private SyncObjectInfo ToSyncObject(Dictionary<string, object> row)
 		{
 			var info = new SyncObjectInfo
 			{
-				Id = Convert.ToInt64(r["idSyncObjectID"], CultureInfo.InvariantCulture),
-				EntityTypeId = Text(r["idEntityTypeID"]),
-				TableName = Text(r["sTableName"]),
-				Type = Text(r["sType"]),
-				SyncDirection = Text(r["sSyncDirection"]),
-				Position = r["iPosno"] == null ? 0 : Convert.ToInt32(r["iPosno"], CultureInfo.InvariantCulture),
-				Definitions = Text(r["mDefinitions"]) ?? "",
-				ChangeDateField = Text(r["sChangeDateField"]),
-				SchemaChanged = r["dtSchemaChanged"] == null ? DateTime.MinValue : CrmDatabase.ParseDate(Text(r["dtSchemaChanged"])),
-				DataChanged = r["dtDataChanged"] == null ? DateTime.MinValue : CrmDatabase.ParseDate(Text(r["dtDataChanged"]))
+				Id = Convert.ToInt64(row["idSyncObjectID"], CultureInfo.InvariantCulture),
+				EntityTypeId = Text(row["idEntityTypeID"]),
+				TableName = Text(row["sTableName"]),
+				Type = Text(row["sType"]),
+				SyncDirection = Text(row["sSyncDirection"]),
+				Position = row["iPosno"] == null ? 0 : Convert.ToInt32(row["iPosno"], CultureInfo.InvariantCulture),
+				Definitions = Text(row["mDefinitions"]) ?? "",
+				ChangeDateField = Text(row["sChangeDateField"]),
+				SchemaChanged = row["dtSchemaChanged"] == null ? DateTime.MinValue : CrmDatabase.ParseDate(Text(row["dtSchemaChanged"])),
+				DataChanged = row["dtDataChanged"] == null ? DateTime.MinValue : CrmDatabase.ParseDate(Text(row["dtDataChanged"]))
 			};
 			if (!string.IsNullOrEmpty(info.ChangeDateField))
 			{
@@ -385,7 +385,7 @@ namespace CrmServer
 
 		public SyncObjectInfo GetSyncObject(long id)
 		{
-			var row = database.Rows("SELECT * FROM srv_syncobjects WHERE idSyncObjectID = @id", P("id", id)).FirstOrDefault();
+			var row = database.Rows("SELECT * FROM srv_syncobjects WHERE idSyncObjectID = @id", SqlParameters("id", id)).FirstOrDefault();
 			if (row == null)
 			{
 				throw new InvalidOperationException(string.Format("Sync object {0} does not exist.", id));
@@ -395,7 +395,7 @@ namespace CrmServer
 
 		private SyncObjectInfo GetSyncObjectByTable(string table)
 		{
-			var row = database.Rows("SELECT * FROM srv_syncobjects WHERE sTableName = @table COLLATE NOCASE", P("table", table)).FirstOrDefault();
+			var row = database.Rows("SELECT * FROM srv_syncobjects WHERE sTableName = @table COLLATE NOCASE", SqlParameters("table", table)).FirstOrDefault();
 			return row == null ? null : ToSyncObject(row);
 		}
 
@@ -427,7 +427,7 @@ namespace CrmServer
 
 			deletedEntries = database.Rows("SELECT sKeyValue FROM srv_deletions WHERE sTableName = @table COLLATE NOCASE " +
 				"AND julianday(dtDeleted) > julianday(@since) AND julianday(dtDeleted) <= julianday(@now) ORDER BY idDeletionID",
-				P("table", syncObject.TableName, "since", CrmDatabase.FormatDate(since), "now", CrmDatabase.FormatDate(now)))
+				SqlParameters("table", syncObject.TableName, "since", CrmDatabase.FormatDate(since), "now", CrmDatabase.FormatDate(now)))
 				.Select(r => Text(r["sKeyValue"])).Distinct().ToArray();
 
 			if (string.IsNullOrEmpty(syncObject.ChangeDateField))
@@ -438,7 +438,7 @@ namespace CrmServer
 
 			string condition = "julianday(" + CrmDatabase.QuoteIdentifier(syncObject.ChangeDateField) + ") > julianday(@since) AND julianday(" +
 				CrmDatabase.QuoteIdentifier(syncObject.ChangeDateField) + ") <= julianday(@now)";
-			var parameters = P("since", CrmDatabase.FormatDate(since), "now", CrmDatabase.FormatDate(now));
+			var parameters = SqlParameters("since", CrmDatabase.FormatDate(since), "now", CrmDatabase.FormatDate(now));
 			return AddToken(Task.Run(() => database.ReadTable(syncObject.TableName, condition, parameters)));
 		}
 
@@ -526,11 +526,11 @@ namespace CrmServer
 					string column = CrmDatabase.QuoteIdentifier(syncObject.ChangeDateField);
 					changed = Convert.ToInt64(database.Scalar("SELECT COUNT(*) FROM " + CrmDatabase.QuoteIdentifier(syncObject.TableName) +
 						" WHERE julianday(" + column + ") > julianday(@since) AND julianday(" + column + ") <= julianday(@now)",
-						P("since", CrmDatabase.FormatDate(since), "now", CrmDatabase.FormatDate(now))), CultureInfo.InvariantCulture);
+						SqlParameters("since", CrmDatabase.FormatDate(since), "now", CrmDatabase.FormatDate(now))), CultureInfo.InvariantCulture);
 				}
 				long deleted = Convert.ToInt64(database.Scalar("SELECT COUNT(*) FROM srv_deletions WHERE sTableName = @table COLLATE NOCASE " +
 					"AND julianday(dtDeleted) > julianday(@since) AND julianday(dtDeleted) <= julianday(@now)",
-					P("table", syncObject.TableName, "since", CrmDatabase.FormatDate(since), "now", CrmDatabase.FormatDate(now))), CultureInfo.InvariantCulture);
+					SqlParameters("table", syncObject.TableName, "since", CrmDatabase.FormatDate(since), "now", CrmDatabase.FormatDate(now))), CultureInfo.InvariantCulture);
 
 				int index = counts.FindIndex(c => string.Equals(c.Key, syncObject.EntityTypeId, StringComparison.OrdinalIgnoreCase));
 				if (index < 0)
@@ -790,7 +790,7 @@ namespace CrmServer
 		/// </summary>
 		public TableData QueryData(string queryId, int maxRecords, string parameterText)
 		{
-			var query = database.Rows("SELECT mSQL FROM srv_queries WHERE idQueryID = @id COLLATE NOCASE", P("id", queryId)).FirstOrDefault();
+			var query = database.Rows("SELECT mSQL FROM srv_queries WHERE idQueryID = @id COLLATE NOCASE", SqlParameters("id", queryId)).FirstOrDefault();
 			if (query == null)
 			{
 				throw new InvalidOperationException(string.Format("The server has no query '{0}'.", queryId));
@@ -835,10 +835,10 @@ namespace CrmServer
 			{
 				int i = 0;
 				var conditions = new List<string>();
-				foreach (var s in search)
+				foreach (var term in search)
 				{
-					conditions.Add("CAST(" + CrmDatabase.QuoteIdentifier(s.Key) + " AS TEXT) LIKE @search_" + i + " ESCAPE '\\'");
-					parameters["search_" + i] = "%" + s.Value.Replace("\\", "\\\\").Replace("%", "\\%").Replace("_", "\\_") + "%";
+					conditions.Add("CAST(" + CrmDatabase.QuoteIdentifier(term.Key) + " AS TEXT) LIKE @search_" + i + " ESCAPE '\\'");
+					parameters["search_" + i] = "%" + term.Value.Replace("\\", "\\\\").Replace("%", "\\%").Replace("_", "\\_") + "%";
 					i++;
 				}
 				sql = "SELECT * FROM (" + sql + ") WHERE " + string.Join(" OR ", conditions);
@@ -856,7 +856,7 @@ namespace CrmServer
 		/// </summary>
 		public byte[] DownloadSequence(string fileName, int sequence, out long fileSize)
 		{
-			var file = database.Rows("SELECT bData FROM srv_files WHERE sFileName = @name", P("name", fileName)).FirstOrDefault();
+			var file = database.Rows("SELECT bData FROM srv_files WHERE sFileName = @name", SqlParameters("name", fileName)).FirstOrDefault();
 			if (file == null)
 			{
 				throw new FileNotFoundException(string.Format("The server has no file '{0}'.", fileName));

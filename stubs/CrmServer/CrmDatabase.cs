@@ -111,24 +111,24 @@ namespace CrmServer
 		/// </summary>
 		public static Type ClrTypeOf(string declaredType)
 		{
-			string t = (declaredType ?? "").ToUpperInvariant();
-			if (t.Contains("BOOL"))
+			string upperType = (declaredType ?? "").ToUpperInvariant();
+			if (upperType.Contains("BOOL"))
 			{
 				return typeof(bool);
 			}
-			if (t.Contains("DATE") || t.Contains("TIME"))
+			if (upperType.Contains("DATE") || upperType.Contains("TIME"))
 			{
 				return typeof(DateTime);
 			}
-			if (t.Contains("INT"))
+			if (upperType.Contains("INT"))
 			{
 				return typeof(long);
 			}
-			if (t.Contains("REAL") || t.Contains("FLOA") || t.Contains("DOUB") || t.Contains("NUM") || t.Contains("DEC"))
+			if (upperType.Contains("REAL") || upperType.Contains("FLOA") || upperType.Contains("DOUB") || upperType.Contains("NUM") || upperType.Contains("DEC"))
 			{
 				return typeof(double);
 			}
-			if (t.Contains("BLOB"))
+			if (upperType.Contains("BLOB"))
 			{
 				return typeof(byte[]);
 			}
@@ -158,15 +158,15 @@ namespace CrmServer
 			}
 			if (type == typeof(bool))
 			{
-				if (value is string b)
+				if (value is string text)
 				{
-					return b == "1" || string.Equals(b, "true", StringComparison.OrdinalIgnoreCase);
+					return text == "1" || string.Equals(text, "true", StringComparison.OrdinalIgnoreCase);
 				}
 				return Convert.ToInt64(value, CultureInfo.InvariantCulture) != 0;
 			}
 			if (type == typeof(long))
 			{
-				return value is string ? (object)long.Parse((string)value, CultureInfo.InvariantCulture) : Convert.ToInt64(value, CultureInfo.InvariantCulture);
+				return value is string ? long.Parse((string)value, CultureInfo.InvariantCulture) : Convert.ToInt64(value, CultureInfo.InvariantCulture);
 			}
 			if (type == typeof(double))
 			{

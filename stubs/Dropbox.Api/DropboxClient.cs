@@ -1,4 +1,5 @@
-// Stand-in for the Dropbox .NET SDK (Dropbox.Api.DropboxClient), which is not obtainable here.
+// Stand-in for the Dropbox .NET SDK (Dropbox.Api.DropboxClient), which the package registry does
+// not serve.
 // A local folder stands in for the Dropbox account: AccountFolder, taken from the environment
 // variable DROPBOX_ACCOUNT_FOLDER (default: "dropbox-account" in the temp folder). Any non-empty
 // access token opens that folder. Only the members the client calls.

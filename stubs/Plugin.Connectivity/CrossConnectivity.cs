@@ -1,5 +1,5 @@
-// Stand-in for Plugin.Connectivity (Plugin.Connectivity.CrossConnectivity), which is not
-// obtainable here. Only the members the client calls; the checks are real: network interfaces
+// Stand-in for Plugin.Connectivity (Plugin.Connectivity.CrossConnectivity), which the package
+// registry does not serve. Only the members the client calls; the checks are real: network interfaces
 // that are up, a ping for IsReachable and a TCP connect within the timeout for IsRemoteReachable.
 using System;
 using Plugin.Connectivity.Abstractions;

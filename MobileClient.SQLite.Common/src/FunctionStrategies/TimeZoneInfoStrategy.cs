@@ -43,8 +43,8 @@ namespace MobileClient.SQLite.Common.FunctionStrategies
 		/// </summary>
 		private DateTime NextWeekDay(DateTime date, DayOfWeek dayOfWeek)
 		{
-			int result = dayOfWeek < date.DayOfWeek ? 7 : 0;
-			return date.AddDays(result + dayOfWeek - date.DayOfWeek);
+			int weekOffset = dayOfWeek < date.DayOfWeek ? 7 : 0;
+			return date.AddDays(weekOffset + dayOfWeek - date.DayOfWeek);
 		}
 
 		/// <summary>

@@ -84,8 +84,8 @@ namespace RemObjectsData
 					if (kind == 1)
 					{
 						StoredDataTable table = new StoredDataTable(schema);
-						int rows = reader.ReadInt32();
-						for (int r = 0; r < rows; r++)
+						int rowCount = reader.ReadInt32();
+						for (int r = 0; r < rowCount; r++)
 						{
 							object[] row = new object[schema.Fields.Count];
 							for (int f = 0; f < row.Length; f++)
@@ -101,8 +101,8 @@ namespace RemObjectsData
 					else if (kind == 2)
 					{
 						Delta delta = new Delta(schema);
-						int changes = reader.ReadInt32();
-						for (int c = 0; c < changes; c++)
+						int changeCount = reader.ReadInt32();
+						for (int c = 0; c < changeCount; c++)
 						{
 							DeltaChange change = delta.Add(reader.ReadInt32());
 							change.Type = (ChangeType)reader.ReadByte();
