@@ -1,4 +1,4 @@
--- Seed for the app management jobs (stands in for the CRM server's own data, like seed.sql):
+-- Seed for app management (stands in for the CRM server's own data, like seed.sql):
 -- a data table whose sync object names indices (indexfields), which the client builds after the
 -- download and drops and builds again on "recreate indices".
 --

@@ -1,4 +1,4 @@
--- Seed of the synchronisation jobs (stands in for the CRM server's own configuration and data):
+-- Seed of synchronisation (stands in for the CRM server's own configuration and data):
 -- the sync view in the main menu, a second data table with an integer key whose subject the
 -- server requires, and a change date on the parameters, so that a changed parameter (the
 -- reset-config flag) reaches the clients with an update sync.

@@ -1,4 +1,4 @@
--- Seed of the navigation and list jobs (stands in for the CRM server's configuration of its task
+-- Seed of navigation and lists (stands in for the CRM server's configuration of its task
 -- views): a task table shown as list, table, grouped table, cards, hierarchy, tile list and
 -- calendar; a long item list read in pages; a list over a server query; super search lists; the
 -- main view's tiles, the global menu and a view of a type the client does not map.

@@ -1,4 +1,4 @@
--- Seed of the record jobs (stands in for the CRM server's configuration of its deal views): a
+-- Seed of records (stands in for the CRM server's configuration of its deal views): a
 -- deal table with detail, form and tile views, editing with every editor kind, statements in SQL
 -- and JavaScript, a lookup, a selection list, rights, and the deal log the statements write to.
 -- Runs after seed.sql; main-menu entries take iPosno 400-499.

@@ -1,4 +1,4 @@
--- Seed of the stand-in CRM server for the dashboard jobs (stands in for the CRM server's own
+-- Seed of the stand-in CRM server for the dashboard views (stands in for the CRM server's own
 -- configuration and data of these views): dashboard, multi view, tile view, tile list, charts of
 -- every chart type, gauges, scheduler, map (addresses with and without coordinates, geocoded from
 -- srv_geocodes), web views, switcher, switcher buttons and switcher list.

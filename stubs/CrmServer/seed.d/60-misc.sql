@@ -1,5 +1,5 @@
--- Seed for the favourites, recents, shortcut, documents, fileshare and scripting jobs (stands in
--- for the part of the CRM server's configuration and data that these jobs read). Runs after
+-- Seed for favourites, recents, shortcuts, documents, fileshare and scripting (stands in
+-- for the part of the CRM server's configuration and data that these read). Runs after
 -- seed.sql; main-menu entries use iPosno 600-699.
 
 ------------------------------------------------------------------------------------------------
