@@ -45,9 +45,9 @@ namespace Talnolio.Common
 			// call.
 			if (!timerRunning)
 			{
-				timer.Change(delay, Timeout.Infinite);
-
 				timerRunning = true;
+
+				timer.Change(delay, Timeout.Infinite);
 			}
 		}
 

@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using MobileClient.Core.Fields;
 using MobileClient.Core.Controllers.Abstract;
 using Plugin.Connectivity;
+using Plugin.Connectivity.Abstractions;
 using Newtonsoft.Json;
 using System.Net.Http;
 using Dropbox.Api.Files;
@@ -67,16 +68,6 @@ namespace MobileClient.Core.Controllers
             DirectoryContents.AddRange(ApplicationManager.OSManager.GetDirectories(docsPath));
             DirectoryContents.AddRange(ApplicationManager.OSManager.GetFiles(docsPath));
 
-            // The folder is fetched again whenever the device reconnects. This handler is never
-            // removed.
-            CrossConnectivity.Current.ConnectivityChanged += (sender, e) =>
-            {
-                if (e.IsConnected)
-                {
-                    ApplicationManager.OSManager.Run(FetchFolderContentsAsync, ThreadType.BackgroundThread);
-                }
-            };
-
             DataLoadedEvent += (sender, e) => {
                 if (Table != null)
                 {
@@ -105,6 +96,30 @@ namespace MobileClient.Core.Controllers
             };
         }
         #endregion
+
+        /// <summary>
+        /// The folder is fetched again whenever the device reconnects while the controller is
+        /// shown; the handler is removed on hide, so closed controllers are not kept alive.
+        /// </summary>
+        protected override void OnShowOverride()
+        {
+            base.OnShowOverride();
+            CrossConnectivity.Current.ConnectivityChanged += ConnectivityChanged;
+        }
+
+        protected override void OnHideOverride()
+        {
+            base.OnHideOverride();
+            CrossConnectivity.Current.ConnectivityChanged -= ConnectivityChanged;
+        }
+
+        private void ConnectivityChanged(object sender, ConnectivityChangedEventArgs e)
+        {
+            if (e.IsConnected)
+            {
+                ApplicationManager.OSManager.Run(FetchFolderContentsAsync, ThreadType.BackgroundThread);
+            }
+        }
 
         #region Interaction with Dropbox API
 
